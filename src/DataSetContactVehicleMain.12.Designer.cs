@@ -1,0 +1,829 @@
+#pragma warning disable 1591
+
+namespace Services.MODEL {
+    
+    
+    /// <summary>
+    ///Represents a strongly typed in-memory cache of data.
+    ///</summary>
+    [global::System.Serializable()]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
+    [global::System.Xml.Serialization.XmlRootAttribute("DataSetContactVehicleMain")]
+    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+    public partial class DataSetContactVehicleMain : global::System.Data.DataSet {
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class V_Traffic_CanTranshipDetails_CityRow : global::System.Data.DataRow {
+            
+            private V_Traffic_CanTranshipDetails_CityDataTable tableV_Traffic_CanTranshipDetails_City;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal PlateHigh {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableV_Traffic_CanTranshipDetails_City.PlateHighColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_Traffic_CanTranshipDetails_City”中列“PlateHigh”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_Traffic_CanTranshipDetails_City.PlateHighColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string PackingType {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_Traffic_CanTranshipDetails_City.PackingTypeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_Traffic_CanTranshipDetails_City”中列“PackingType”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_Traffic_CanTranshipDetails_City.PackingTypeColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal Goods_PackCount {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableV_Traffic_CanTranshipDetails_City.Goods_PackCountColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_Traffic_CanTranshipDetails_City”中列“Goods_PackCount”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_Traffic_CanTranshipDetails_City.Goods_PackCountColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal Goods_PlateCount {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableV_Traffic_CanTranshipDetails_City.Goods_PlateCountColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_Traffic_CanTranshipDetails_City”中列“Goods_PlateCount”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_Traffic_CanTranshipDetails_City.Goods_PlateCountColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal Pack_Weight {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableV_Traffic_CanTranshipDetails_City.Pack_WeightColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_Traffic_CanTranshipDetails_City”中列“Pack_Weight”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_Traffic_CanTranshipDetails_City.Pack_WeightColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal Pack_Volume {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableV_Traffic_CanTranshipDetails_City.Pack_VolumeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_Traffic_CanTranshipDetails_City”中列“Pack_Volume”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_Traffic_CanTranshipDetails_City.Pack_VolumeColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal Plate_Weight {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableV_Traffic_CanTranshipDetails_City.Plate_WeightColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_Traffic_CanTranshipDetails_City”中列“Plate_Weight”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_Traffic_CanTranshipDetails_City.Plate_WeightColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal Plate_Volume {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableV_Traffic_CanTranshipDetails_City.Plate_VolumeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_Traffic_CanTranshipDetails_City”中列“Plate_Volume”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_Traffic_CanTranshipDetails_City.Plate_VolumeColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal Goods_NetWeight {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableV_Traffic_CanTranshipDetails_City.Goods_NetWeightColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_Traffic_CanTranshipDetails_City”中列“Goods_NetWeight”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_Traffic_CanTranshipDetails_City.Goods_NetWeightColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Currency_Type_Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_Traffic_CanTranshipDetails_City.Currency_Type_NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_Traffic_CanTranshipDetails_City”中列“Currency_Type_Name”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_Traffic_CanTranshipDetails_City.Currency_Type_NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal UnitPrice {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableV_Traffic_CanTranshipDetails_City.UnitPriceColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_Traffic_CanTranshipDetails_City”中列“UnitPrice”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_Traffic_CanTranshipDetails_City.UnitPriceColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal PlateLength {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableV_Traffic_CanTranshipDetails_City.PlateLengthColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_Traffic_CanTranshipDetails_City”中列“PlateLength”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_Traffic_CanTranshipDetails_City.PlateLengthColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Goods_Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_Traffic_CanTranshipDetails_City.Goods_NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_Traffic_CanTranshipDetails_City”中列“Goods_Name”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_Traffic_CanTranshipDetails_City.Goods_NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Goods_Model {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_Traffic_CanTranshipDetails_City.Goods_ModelColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_Traffic_CanTranshipDetails_City”中列“Goods_Model”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_Traffic_CanTranshipDetails_City.Goods_ModelColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Goods_Style {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_Traffic_CanTranshipDetails_City.Goods_StyleColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_Traffic_CanTranshipDetails_City”中列“Goods_Style”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_Traffic_CanTranshipDetails_City.Goods_StyleColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Goods_Code {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_Traffic_CanTranshipDetails_City.Goods_CodeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_Traffic_CanTranshipDetails_City”中列“Goods_Code”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_Traffic_CanTranshipDetails_City.Goods_CodeColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Cust_Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_Traffic_CanTranshipDetails_City.Cust_NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_Traffic_CanTranshipDetails_City”中列“Cust_Name”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_Traffic_CanTranshipDetails_City.Cust_NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Cust_Code {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_Traffic_CanTranshipDetails_City.Cust_CodeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_Traffic_CanTranshipDetails_City”中列“Cust_Code”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_Traffic_CanTranshipDetails_City.Cust_CodeColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ShipperName {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_Traffic_CanTranshipDetails_City.ShipperNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_Traffic_CanTranshipDetails_City”中列“ShipperName”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_Traffic_CanTranshipDetails_City.ShipperNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ShipperName_Short {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_Traffic_CanTranshipDetails_City.ShipperName_ShortColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_Traffic_CanTranshipDetails_City”中列“ShipperName_Short”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_Traffic_CanTranshipDetails_City.ShipperName_ShortColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ShipperName_Short_Eng {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_Traffic_CanTranshipDetails_City.ShipperName_Short_EngColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_Traffic_CanTranshipDetails_City”中列“ShipperName_Short_Eng”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_Traffic_CanTranshipDetails_City.ShipperName_Short_EngColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ConsigneeName {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_Traffic_CanTranshipDetails_City.ConsigneeNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_Traffic_CanTranshipDetails_City”中列“ConsigneeName”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_Traffic_CanTranshipDetails_City.ConsigneeNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ConsigneeName_Short {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_Traffic_CanTranshipDetails_City.ConsigneeName_ShortColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_Traffic_CanTranshipDetails_City”中列“ConsigneeName_Short”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_Traffic_CanTranshipDetails_City.ConsigneeName_ShortColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ConsigneeName_Short_Eng {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_Traffic_CanTranshipDetails_City.ConsigneeName_Short_EngColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_Traffic_CanTranshipDetails_City”中列“ConsigneeName_Short_Eng”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_Traffic_CanTranshipDetails_City.ConsigneeName_Short_EngColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public System.DateTime OrderDate {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableV_Traffic_CanTranshipDetails_City.OrderDateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_Traffic_CanTranshipDetails_City”中列“OrderDate”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_Traffic_CanTranshipDetails_City.OrderDateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string PlateSpec {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_Traffic_CanTranshipDetails_City.PlateSpecColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_Traffic_CanTranshipDetails_City”中列“PlateSpec”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_Traffic_CanTranshipDetails_City.PlateSpecColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string FirstBeginPlace {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_Traffic_CanTranshipDetails_City.FirstBeginPlaceColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_Traffic_CanTranshipDetails_City”中列“FirstBeginPlace”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_Traffic_CanTranshipDetails_City.FirstBeginPlaceColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string FirstTransferPlace {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_Traffic_CanTranshipDetails_City.FirstTransferPlaceColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_Traffic_CanTranshipDetails_City”中列“FirstTransferPlace”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_Traffic_CanTranshipDetails_City.FirstTransferPlaceColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string FirstEndPlace {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_Traffic_CanTranshipDetails_City.FirstEndPlaceColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_Traffic_CanTranshipDetails_City”中列“FirstEndPlace”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_Traffic_CanTranshipDetails_City.FirstEndPlaceColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string TrafficInstructionsCode {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_Traffic_CanTranshipDetails_City.TrafficInstructionsCodeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_Traffic_CanTranshipDetails_City”中列“TrafficInstructionsCode”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_Traffic_CanTranshipDetails_City.TrafficInstructionsCodeColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal OrderDetailsRowID {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableV_Traffic_CanTranshipDetails_City.OrderDetailsRowIDColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_Traffic_CanTranshipDetails_City”中列“OrderDetailsRowID”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_Traffic_CanTranshipDetails_City.OrderDetailsRowIDColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal Plate {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableV_Traffic_CanTranshipDetails_City.PlateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_Traffic_CanTranshipDetails_City”中列“Plate”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_Traffic_CanTranshipDetails_City.PlateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal Carton {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableV_Traffic_CanTranshipDetails_City.CartonColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_Traffic_CanTranshipDetails_City”中列“Carton”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_Traffic_CanTranshipDetails_City.CartonColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal Piece {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableV_Traffic_CanTranshipDetails_City.PieceColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_Traffic_CanTranshipDetails_City”中列“Piece”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_Traffic_CanTranshipDetails_City.PieceColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal Volume {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableV_Traffic_CanTranshipDetails_City.VolumeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_Traffic_CanTranshipDetails_City”中列“Volume”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_Traffic_CanTranshipDetails_City.VolumeColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal NetWeight {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableV_Traffic_CanTranshipDetails_City.NetWeightColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_Traffic_CanTranshipDetails_City”中列“NetWeight”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_Traffic_CanTranshipDetails_City.NetWeightColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal GrossWeight {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableV_Traffic_CanTranshipDetails_City.GrossWeightColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_Traffic_CanTranshipDetails_City”中列“GrossWeight”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_Traffic_CanTranshipDetails_City.GrossWeightColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal VolumeOfTimber {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableV_Traffic_CanTranshipDetails_City.VolumeOfTimberColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_Traffic_CanTranshipDetails_City”中列“VolumeOfTimber”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_Traffic_CanTranshipDetails_City.VolumeOfTimberColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal ExpensesWeight {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableV_Traffic_CanTranshipDetails_City.ExpensesWeightColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_Traffic_CanTranshipDetails_City”中列“ExpensesWeight”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_Traffic_CanTranshipDetails_City.ExpensesWeightColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal GoodsValue {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableV_Traffic_CanTranshipDetails_City.GoodsValueColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_Traffic_CanTranshipDetails_City”中列“GoodsValue”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_Traffic_CanTranshipDetails_City.GoodsValueColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Selected {
+                get {
+                    try {
+                        return ((bool)(this[this.tableV_Traffic_CanTranshipDetails_City.SelectedColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_Traffic_CanTranshipDetails_City”中列“Selected”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_Traffic_CanTranshipDetails_City.SelectedColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal RowID {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableV_Traffic_CanTranshipDetails_City.RowIDColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_Traffic_CanTranshipDetails_City”中列“RowID”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_Traffic_CanTranshipDetails_City.RowIDColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string DispatchingCode {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_Traffic_CanTranshipDetails_City.DispatchingCodeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_Traffic_CanTranshipDetails_City”中列“DispatchingCode”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_Traffic_CanTranshipDetails_City.DispatchingCodeColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string BusinessCode {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_Traffic_CanTranshipDetails_City.BusinessCodeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_Traffic_CanTranshipDetails_City”中列“BusinessCode”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_Traffic_CanTranshipDetails_City.BusinessCodeColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal StartPlaceCode {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableV_Traffic_CanTranshipDetails_City.StartPlaceCodeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_Traffic_CanTranshipDetails_City”中列“StartPlaceCode”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_Traffic_CanTranshipDetails_City.StartPlaceCodeColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string TransferPlaceName {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_Traffic_CanTranshipDetails_City.TransferPlaceNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_Traffic_CanTranshipDetails_City”中列“TransferPlaceName”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_Traffic_CanTranshipDetails_City.TransferPlaceNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal EndPlaceCode {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableV_Traffic_CanTranshipDetails_City.EndPlaceCodeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_Traffic_CanTranshipDetails_City”中列“EndPlaceCode”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_Traffic_CanTranshipDetails_City.EndPlaceCodeColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Operation_Company_Code {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_Traffic_CanTranshipDetails_City.Operation_Company_CodeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_Traffic_CanTranshipDetails_City”中列“Operation_Company_Code”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_Traffic_CanTranshipDetails_City.Operation_Company_CodeColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Sys_Company_Code {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_Traffic_CanTranshipDetails_City.Sys_Company_CodeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_Traffic_CanTranshipDetails_City”中列“Sys_Company_Code”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_Traffic_CanTranshipDetails_City.Sys_Company_CodeColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public T_trafficRegisterVehicleInfoRow T_trafficRegisterVehicleInfoRow {
+                get {
+                    return ((T_trafficRegisterVehicleInfoRow)(this.GetParentRow(this.Table.ParentRelations["T_trafficRegisterVehicleInfo_V_Traffic_CanTranshipDetails_City"])));
+                }
+                set {
+                    this.SetParentRow(value, this.Table.ParentRelations["T_trafficRegisterVehicleInfo_V_Traffic_CanTranshipDetails_City"]);
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Is_P_ONull() {
+                return this.IsNull(this.tableV_Traffic_CanTranshipDetails_City._P_OColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Set_P_ONull() {
+                this[this.tableV_Traffic_CanTranshipDetails_City._P_OColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Is_S_ONull() {
+                return this.IsNull(this.tableV_Traffic_CanTranshipDetails_City._S_OColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Set_S_ONull() {
+                this[this.tableV_Traffic_CanTranshipDetails_City._S_OColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsLotNoNull() {
+                return this.IsNull(this.tableV_Traffic_CanTranshipDetails_City.LotNoColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetLotNoNull() {
+                this[this.tableV_Traffic_CanTranshipDetails_City.LotNoColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsShippingMarkNull() {
+                return this.IsNull(this.tableV_Traffic_CanTranshipDetails_City.ShippingMarkColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetShippingMarkNull() {
+                this[this.tableV_Traffic_CanTranshipDetails_City.ShippingMarkColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsGoodsRowIDNull() {
+                return this.IsNull(this.tableV_Traffic_CanTranshipDetails_City.GoodsRowIDColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetGoodsRowIDNull() {
+                this[this.tableV_Traffic_CanTranshipDetails_City.GoodsRowIDColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsInvoiceCodeNull() {
+                return this.IsNull(this.tableV_Traffic_CanTranshipDetails_City.InvoiceCodeColumn);
+            }
+        }
+    }
+}
+
+#pragma warning restore 1591

@@ -1,0 +1,1010 @@
+#pragma warning disable 1591
+
+namespace Services.MODEL {
+    
+    
+    public partial class DataSetContactVehicleMain : global::System.Data.DataSet {
+        public partial class T_trafficRegisterRelationDataTable : global::System.Data.TypedTableBase<T_trafficRegisterRelationRow> {
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnRowID = base.Columns["RowID"];
+                this.columnDispatchingCode = base.Columns["DispatchingCode"];
+                this.columnFatherDispatchingCode = base.Columns["FatherDispatchingCode"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnRowID = new global::System.Data.DataColumn("RowID", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRowID);
+                this.columnDispatchingCode = new global::System.Data.DataColumn("DispatchingCode", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDispatchingCode);
+                this.columnFatherDispatchingCode = new global::System.Data.DataColumn("FatherDispatchingCode", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFatherDispatchingCode);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddT_trafficRegisterRelationRow(T_trafficRegisterRelationRow row) {
+                this.Rows.Add(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public T_trafficRegisterRelationRow AddT_trafficRegisterRelationRow(decimal RowID, string DispatchingCode, string FatherDispatchingCode) {
+                T_trafficRegisterRelationRow rowT_trafficRegisterRelationRow = ((T_trafficRegisterRelationRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        RowID,
+                        DispatchingCode,
+                        FatherDispatchingCode};
+                rowT_trafficRegisterRelationRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowT_trafficRegisterRelationRow);
+                return rowT_trafficRegisterRelationRow;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                T_trafficRegisterRelationDataTable cln = ((T_trafficRegisterRelationDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new T_trafficRegisterRelationDataTable();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public T_trafficRegisterRelationRow NewT_trafficRegisterRelationRow() {
+                return ((T_trafficRegisterRelationRow)(this.NewRow()));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new T_trafficRegisterRelationRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(T_trafficRegisterRelationRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.ym != null)) {
+                    this.ym(this, new T_trafficRegisterRelationRowChangeEvent(((T_trafficRegisterRelationRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.yl != null)) {
+                    this.yl(this, new T_trafficRegisterRelationRowChangeEvent(((T_trafficRegisterRelationRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.yo != null)) {
+                    this.yo(this, new T_trafficRegisterRelationRowChangeEvent(((T_trafficRegisterRelationRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.yn != null)) {
+                    this.yn(this, new T_trafficRegisterRelationRowChangeEvent(((T_trafficRegisterRelationRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveT_trafficRegisterRelationRow(T_trafficRegisterRelationRow row) {
+                this.Rows.Remove(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+                DataSetContactVehicleMain ds = new DataSetContactVehicleMain();
+                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
+                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
+                any1.MinOccurs = new decimal(0);
+                any1.MaxOccurs = decimal.MaxValue;
+                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any1);
+                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
+                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
+                any2.MinOccurs = new decimal(1);
+                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any2);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute1.Name = "namespace";
+                attribute1.FixedValue = ds.Namespace;
+                type.Attributes.Add(attribute1);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute2.Name = "tableTypeName";
+                attribute2.FixedValue = "T_trafficRegisterRelationDataTable";
+                type.Attributes.Add(attribute2);
+                type.Particle = sequence;
+                global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
+                if (xs.Contains(dsSchema.TargetNamespace)) {
+                    global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
+                    global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
+                    try {
+                        global::System.Xml.Schema.XmlSchema schema = null;
+                        dsSchema.Write(s1);
+                        for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
+                            schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
+                            s2.SetLength(0);
+                            schema.Write(s2);
+                            if ((s1.Length == s2.Length)) {
+                                s1.Position = 0;
+                                s2.Position = 0;
+                                for (; ((s1.Position != s1.Length) 
+                                            && (s1.ReadByte() == s2.ReadByte())); ) {
+                                    ;
+                                }
+                                if ((s1.Position == s1.Length)) {
+                                    return type;
+                                }
+                            }
+                        }
+                    }
+                    finally {
+                        if ((s1 != null)) {
+                            s1.Close();
+                        }
+                        if ((s2 != null)) {
+                            s2.Close();
+                        }
+                    }
+                }
+                xs.Add(dsSchema);
+                return type;
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class V_Traffic_RegisterVehicleInfoDetailsDataTable : global::System.Data.TypedTableBase<V_Traffic_RegisterVehicleInfoDetailsRow> {
+            
+            private global::System.Data.DataColumn columnSelected;
+
+            private global::System.Data.DataColumn columnRowCount;
+
+            private global::System.Data.DataColumn columnRowID;
+
+            private global::System.Data.DataColumn columnFatherRowID;
+
+            private global::System.Data.DataColumn columnTrafficInstructionsCode;
+
+            private global::System.Data.DataColumn columnDispatchingCode;
+
+            private global::System.Data.DataColumn columnOrderDetailsRowID;
+
+            private global::System.Data.DataColumn columnPlate;
+
+            private global::System.Data.DataColumn columnCarton;
+
+            private global::System.Data.DataColumn columnPiece;
+
+            private global::System.Data.DataColumn columnVolume;
+
+            private global::System.Data.DataColumn columnNetWeight;
+
+            private global::System.Data.DataColumn columnGrossWeight;
+
+            private global::System.Data.DataColumn columnVolumeOfTimber;
+
+            private global::System.Data.DataColumn columnExpensesWeight;
+
+            private global::System.Data.DataColumn columnGoodsValue;
+
+            private global::System.Data.DataColumn _columnP_O;
+
+            private global::System.Data.DataColumn _columnS_O;
+
+            private global::System.Data.DataColumn columnLotNo;
+
+            private global::System.Data.DataColumn columnShippingMark;
+
+            private global::System.Data.DataColumn columnGoodsRowID;
+
+            private global::System.Data.DataColumn columnOrderCode;
+
+            private global::System.Data.DataColumn columnInvoiceCode;
+
+            private global::System.Data.DataColumn columnPlate_Unit;
+
+            private global::System.Data.DataColumn columnCartoUnit;
+
+            private global::System.Data.DataColumn columnPieceUnit;
+
+            private global::System.Data.DataColumn columnPlateWidth;
+
+            private global::System.Data.DataColumn columnPlateHigh;
+
+            private global::System.Data.DataColumn columnPackingType;
+
+            private global::System.Data.DataColumn columnGoods_PackCount;
+
+            private global::System.Data.DataColumn columnGoods_PlateCount;
+
+            private global::System.Data.DataColumn columnPack_Weight;
+
+            private global::System.Data.DataColumn columnPack_Volume;
+
+            private global::System.Data.DataColumn columnPlate_Weight;
+
+            private global::System.Data.DataColumn columnPlate_Volume;
+
+            private global::System.Data.DataColumn columnGoods_NetWeight;
+
+            private global::System.Data.DataColumn columnCurrency_Type_Name;
+
+            private global::System.Data.DataColumn columnUnitPrice;
+
+            private global::System.Data.DataColumn columnPlateLength;
+
+            private global::System.Data.DataColumn columnGoods_Name;
+
+            private global::System.Data.DataColumn columnGoods_Model;
+
+            private global::System.Data.DataColumn columnGoods_Style;
+
+            private global::System.Data.DataColumn columnBusinessCode;
+
+            private global::System.Data.DataColumn columnBalanceCustomerName;
+
+            private global::System.Data.DataColumn columnStartPlaceName;
+
+            private global::System.Data.DataColumn columnTransferPlaceName;
+
+            private global::System.Data.DataColumn columnEndPlaceName;
+
+            private global::System.Data.DataColumn columnOperationType;
+
+            private global::System.Data.DataColumn columnOperation_Company_Code;
+
+            private global::System.Data.DataColumn columnSys_Company_Code;
+
+            private global::System.Data.DataColumn columnTranshipPlate;
+
+            private global::System.Data.DataColumn columnTranshipCarton;
+
+            private global::System.Data.DataColumn columnTranshipPiece;
+
+            private global::System.Data.DataColumn columnTranshipVolume;
+
+            private global::System.Data.DataColumn columnTranshipNetWeight;
+
+            private global::System.Data.DataColumn columnTranshipGrossWeight;
+
+            private global::System.Data.DataColumn columnTranshipVolumeOfTimber;
+
+            private global::System.Data.DataColumn columnTranshipExpensesWeight;
+
+            private global::System.Data.DataColumn columnTranshipGoodsValue;
+
+            private global::System.Data.DataColumn columnGoods_Code;
+
+            private global::System.Data.DataColumn columnCust_Name;
+
+            private global::System.Data.DataColumn columnCust_Code;
+
+            private global::System.Data.DataColumn columnStartPlaceCode;
+
+            private global::System.Data.DataColumn columnTransferPlaceCode;
+
+            private global::System.Data.DataColumn columnEndPlaceCode;
+
+            private global::System.Data.DataColumn columnKindName;
+
+            private global::System.Data.DataColumn columnVehicleModel;
+
+            private global::System.Data.DataColumn columnShipperName;
+
+            private global::System.Data.DataColumn columnShipperName_Short;
+
+            private global::System.Data.DataColumn columnShipperName_Short_Eng;
+
+            private global::System.Data.DataColumn columnConsigneeName;
+
+            private global::System.Data.DataColumn columnConsigneeName_Short;
+
+            private global::System.Data.DataColumn columnConsigneeName_Short_Eng;
+
+            private global::System.Data.DataColumn columnOrderDate;
+
+            private global::System.Data.DataColumn columnPlateSpec;
+
+            private global::System.Data.DataColumn columnStartPlace_Code;
+
+            private global::System.Data.DataColumn columnEndPlace_Code;
+
+            private global::System.Data.DataColumn columnShipperCode;
+
+            private global::System.Data.DataColumn columnConsigneeCode;
+
+            private global::System.Data.DataColumn columnIsSign;
+
+            private global::System.Data.DataColumn columnFirstCarNumber;
+
+            private global::System.Data.DataColumn columnFirstBeginPlace;
+
+            private global::System.Data.DataColumn columnFirstTransferPlace;
+
+            private global::System.Data.DataColumn columnFirstEndPlace;
+
+            private global::System.Data.DataColumn columnRecorder;
+
+            private global::System.Data.DataColumn columnxianlu;
+
+            private global::System.Data.DataColumn columnOrderCarType;
+
+            private global::System.Data.DataColumn columnCarTpye;
+
+            private global::System.Data.DataColumn columnChargeType;
+
+            private global::System.Data.DataColumn columnPriceMode;
+
+            private global::System.Data.DataColumn columnSTruckType;
+
+            private V_Traffic_RegisterVehicleInfoDetailsRowChangeEventHandler rowChangingHandler;
+
+            private V_Traffic_RegisterVehicleInfoDetailsRowChangeEventHandler rowChangedHandler;
+
+            private V_Traffic_RegisterVehicleInfoDetailsRowChangeEventHandler rowDeletingHandler;
+
+            private V_Traffic_RegisterVehicleInfoDetailsRowChangeEventHandler rowDeletedHandler;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public V_Traffic_RegisterVehicleInfoDetailsDataTable() {
+                this.TableName = "V_Traffic_RegisterVehicleInfoDetails";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal V_Traffic_RegisterVehicleInfoDetailsDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected V_Traffic_RegisterVehicleInfoDetailsDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SelectedColumn {
+                get {
+                    return this.columnSelected;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RowCountColumn {
+                get {
+                    return this.columnRowCount;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RowIDColumn {
+                get {
+                    return this.columnRowID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FatherRowIDColumn {
+                get {
+                    return this.columnFatherRowID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TrafficInstructionsCodeColumn {
+                get {
+                    return this.columnTrafficInstructionsCode;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DispatchingCodeColumn {
+                get {
+                    return this.columnDispatchingCode;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OrderDetailsRowIDColumn {
+                get {
+                    return this.columnOrderDetailsRowID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PlateColumn {
+                get {
+                    return this.columnPlate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CartonColumn {
+                get {
+                    return this.columnCarton;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PieceColumn {
+                get {
+                    return this.columnPiece;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VolumeColumn {
+                get {
+                    return this.columnVolume;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NetWeightColumn {
+                get {
+                    return this.columnNetWeight;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GrossWeightColumn {
+                get {
+                    return this.columnGrossWeight;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VolumeOfTimberColumn {
+                get {
+                    return this.columnVolumeOfTimber;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ExpensesWeightColumn {
+                get {
+                    return this.columnExpensesWeight;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GoodsValueColumn {
+                get {
+                    return this.columnGoodsValue;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn _P_OColumn {
+                get {
+                    return this._columnP_O;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn _S_OColumn {
+                get {
+                    return this._columnS_O;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LotNoColumn {
+                get {
+                    return this.columnLotNo;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ShippingMarkColumn {
+                get {
+                    return this.columnShippingMark;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GoodsRowIDColumn {
+                get {
+                    return this.columnGoodsRowID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OrderCodeColumn {
+                get {
+                    return this.columnOrderCode;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn InvoiceCodeColumn {
+                get {
+                    return this.columnInvoiceCode;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Plate_UnitColumn {
+                get {
+                    return this.columnPlate_Unit;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CartoUnitColumn {
+                get {
+                    return this.columnCartoUnit;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PieceUnitColumn {
+                get {
+                    return this.columnPieceUnit;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PlateWidthColumn {
+                get {
+                    return this.columnPlateWidth;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PlateHighColumn {
+                get {
+                    return this.columnPlateHigh;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PackingTypeColumn {
+                get {
+                    return this.columnPackingType;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Goods_PackCountColumn {
+                get {
+                    return this.columnGoods_PackCount;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Goods_PlateCountColumn {
+                get {
+                    return this.columnGoods_PlateCount;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Pack_WeightColumn {
+                get {
+                    return this.columnPack_Weight;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Pack_VolumeColumn {
+                get {
+                    return this.columnPack_Volume;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Plate_WeightColumn {
+                get {
+                    return this.columnPlate_Weight;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Plate_VolumeColumn {
+                get {
+                    return this.columnPlate_Volume;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Goods_NetWeightColumn {
+                get {
+                    return this.columnGoods_NetWeight;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Currency_Type_NameColumn {
+                get {
+                    return this.columnCurrency_Type_Name;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn UnitPriceColumn {
+                get {
+                    return this.columnUnitPrice;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PlateLengthColumn {
+                get {
+                    return this.columnPlateLength;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Goods_NameColumn {
+                get {
+                    return this.columnGoods_Name;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Goods_ModelColumn {
+                get {
+                    return this.columnGoods_Model;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Goods_StyleColumn {
+                get {
+                    return this.columnGoods_Style;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BusinessCodeColumn {
+                get {
+                    return this.columnBusinessCode;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BalanceCustomerNameColumn {
+                get {
+                    return this.columnBalanceCustomerName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn StartPlaceNameColumn {
+                get {
+                    return this.columnStartPlaceName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TransferPlaceNameColumn {
+                get {
+                    return this.columnTransferPlaceName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EndPlaceNameColumn {
+                get {
+                    return this.columnEndPlaceName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OperationTypeColumn {
+                get {
+                    return this.columnOperationType;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Operation_Company_CodeColumn {
+                get {
+                    return this.columnOperation_Company_Code;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Sys_Company_CodeColumn {
+                get {
+                    return this.columnSys_Company_Code;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TranshipPlateColumn {
+                get {
+                    return this.columnTranshipPlate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TranshipCartonColumn {
+                get {
+                    return this.columnTranshipCarton;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TranshipPieceColumn {
+                get {
+                    return this.columnTranshipPiece;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TranshipVolumeColumn {
+                get {
+                    return this.columnTranshipVolume;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TranshipNetWeightColumn {
+                get {
+                    return this.columnTranshipNetWeight;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TranshipGrossWeightColumn {
+                get {
+                    return this.columnTranshipGrossWeight;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TranshipVolumeOfTimberColumn {
+                get {
+                    return this.columnTranshipVolumeOfTimber;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TranshipExpensesWeightColumn {
+                get {
+                    return this.columnTranshipExpensesWeight;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TranshipGoodsValueColumn {
+                get {
+                    return this.columnTranshipGoodsValue;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Goods_CodeColumn {
+                get {
+                    return this.columnGoods_Code;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Cust_NameColumn {
+                get {
+                    return this.columnCust_Name;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Cust_CodeColumn {
+                get {
+                    return this.columnCust_Code;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn StartPlaceCodeColumn {
+                get {
+                    return this.columnStartPlaceCode;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TransferPlaceCodeColumn {
+                get {
+                    return this.columnTransferPlaceCode;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EndPlaceCodeColumn {
+                get {
+                    return this.columnEndPlaceCode;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn KindNameColumn {
+                get {
+                    return this.columnKindName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VehicleModelColumn {
+                get {
+                    return this.columnVehicleModel;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ShipperNameColumn {
+                get {
+                    return this.columnShipperName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ShipperName_ShortColumn {
+                get {
+                    return this.columnShipperName_Short;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ShipperName_Short_EngColumn {
+                get {
+                    return this.columnShipperName_Short_Eng;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ConsigneeNameColumn {
+                get {
+                    return this.columnConsigneeName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ConsigneeName_ShortColumn {
+                get {
+                    return this.columnConsigneeName_Short;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ConsigneeName_Short_EngColumn {
+                get {
+                    return this.columnConsigneeName_Short_Eng;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OrderDateColumn {
+                get {
+                    return this.columnOrderDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PlateSpecColumn {
+                get {
+                    return this.columnPlateSpec;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn StartPlace_CodeColumn {
+                get {
+                    return this.columnStartPlace_Code;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EndPlace_CodeColumn {
+                get {
+                    return this.columnEndPlace_Code;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ShipperCodeColumn {
+                get {
+                    return this.columnShipperCode;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ConsigneeCodeColumn {
+                get {
+                    return this.columnConsigneeCode;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IsSignColumn {
+                get {
+                    return this.columnIsSign;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FirstCarNumberColumn {
+                get {
+                    return this.columnFirstCarNumber;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FirstBeginPlaceColumn {
+                get {
+                    return this.columnFirstBeginPlace;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FirstTransferPlaceColumn {
+                get {
+                    return this.columnFirstTransferPlace;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FirstEndPlaceColumn {
+                get {
+                    return this.columnFirstEndPlace;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RecorderColumn {
+                get {
+                    return this.columnRecorder;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn xianluColumn {
+                get {
+                    return this.columnxianlu;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OrderCarTypeColumn {
+                get {
+                    return this.columnOrderCarType;
+                }
+            }
+        }
+    }
+}
+
+#pragma warning restore 1591

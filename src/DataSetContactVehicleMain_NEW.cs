@@ -1,0 +1,643 @@
+namespace Services.MODEL {
+    
+    
+    public partial class DataSetContactVehicleMain_NEW : global::System.Data.DataSet {
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public partial class trafficInstructionsDataTable : global::System.Data.TypedTableBase<trafficInstructionsRow> {
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SideWorkRowIDColumn {
+                get {
+                    return this.columnSideWorkRowID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CheckColumn {
+                get {
+                    return this.columnCheck;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn beginCityCode_Column {
+                get {
+                    return this.columnbeginCityCode_;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn beginCityColumn {
+                get {
+                    return this.columnbeginCity;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn transferCityCodeColumn {
+                get {
+                    return this.columntransferCityCode;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn transferCityColumn {
+                get {
+                    return this.columntransferCity;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn endcityCodeColumn {
+                get {
+                    return this.columnendcityCode;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn endcityColumn {
+                get {
+                    return this.columnendcity;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SumGrossWeightColumn {
+                get {
+                    return this.columnSumGrossWeight;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SumNetWeightColumn {
+                get {
+                    return this.columnSumNetWeight;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SumGoodsValueColumn {
+                get {
+                    return this.columnSumGoodsValue;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SumVolumeColumn {
+                get {
+                    return this.columnSumVolume;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SumVolumeOfTimberColumn {
+                get {
+                    return this.columnSumVolumeOfTimber;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SumPieceColumn {
+                get {
+                    return this.columnSumPiece;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SumPlateColumn {
+                get {
+                    return this.columnSumPlate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SumCartonColumn {
+                get {
+                    return this.columnSumCarton;
+                }
+            }
+            
+            /// <summary>
+            /// Counts all rows in the collection, including those marked deleted but not yet
+            /// accepted.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+            
+            /// <summary>
+            /// The index refers to the position in Rows, and that collection still includes rows
+            /// marked deleted until AcceptChanges runs.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public trafficInstructionsRow this[int index] {
+                get {
+                    return ((trafficInstructionsRow)(this.Rows[index]));
+                }
+            }
+            
+            public event trafficInstructionsRowChangeEventHandler trafficInstructionsRowChanging {
+                // Synchronized accessors lock on the instance, so concurrent subscribe and
+                // unsubscribe calls do not lose handlers.
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add {
+                    this.apd += value;
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove {
+                    this.apd -= value;
+                }
+            }
+            
+            public event trafficInstructionsRowChangeEventHandler trafficInstructionsRowChanged {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add {
+                    this.ape += value;
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove {
+                    this.ape -= value;
+                }
+            }
+            
+            public event trafficInstructionsRowChangeEventHandler trafficInstructionsRowDeleting {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add {
+                    this.apf += value;
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove {
+                    this.apf -= value;
+                }
+            }
+            
+            public event trafficInstructionsRowChangeEventHandler trafficInstructionsRowDeleted {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add {
+                    this.apg += value;
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove {
+                    this.apg -= value;
+                }
+            }
+            
+            /// <summary>
+            /// The row must come from this table's NewRow, and it must not already belong to a
+            /// table, or Rows.Add throws.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddtrafficInstructionsRow(trafficInstructionsRow row) {
+                this.Rows.Add(row);
+            }
+            
+            /// <summary>
+            /// The argument order must match the column order created in InitClass, because the
+            /// values are assigned positionally through ItemArray. Reordering either side silently
+            /// puts data in the wrong columns or raises a type error.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public trafficInstructionsRow AddtrafficInstructionsRow(string TrafficInstructionsCode, string OrderCode, string BusinessCode, string BalanceCustomerCode, string BalanceCustomerName, decimal StartPlaceCode, string StartPlaceName, decimal TransferPlaceCode, string TransferPlaceName, decimal EndPlaceCode, string EndPlaceName, string OperationType, string Recorder, System.DateTime RecordDate, string Operation_Company_Code, string Sys_Company_Code, string ShipperCode, string ShipperName, string ShipperLinkman, string ConsigneeCode, string ConsigneeName, string ConsigneeLinkman, string FirstBalanceCustomerCode, string FirstBalanceCustomerName, string PickupAddress, string AdmissibleRemark, decimal SideWorkRowID, bool Check, string beginCityCode_, string beginCity, string transferCityCode, string transferCity, string endcityCode, string endcity, decimal SumGrossWeight, decimal SumNetWeight, decimal SumGoodsValue, decimal SumVolume, decimal SumVolumeOfTimber, decimal SumPiece, decimal SumPlate, decimal SumCarton) {
+                trafficInstructionsRow rowtrafficInstructionsRow = ((trafficInstructionsRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        TrafficInstructionsCode,
+                        OrderCode,
+                        BusinessCode,
+                        BalanceCustomerCode,
+                        BalanceCustomerName,
+                        StartPlaceCode,
+                        StartPlaceName,
+                        TransferPlaceCode,
+                        TransferPlaceName,
+                        EndPlaceCode,
+                        EndPlaceName,
+                        OperationType,
+                        Recorder,
+                        RecordDate,
+                        Operation_Company_Code,
+                        Sys_Company_Code,
+                        ShipperCode,
+                        ShipperName,
+                        ShipperLinkman,
+                        ConsigneeCode,
+                        ConsigneeName,
+                        ConsigneeLinkman,
+                        FirstBalanceCustomerCode,
+                        FirstBalanceCustomerName,
+                        PickupAddress,
+                        AdmissibleRemark,
+                        SideWorkRowID,
+                        Check,
+                        beginCityCode_,
+                        beginCity,
+                        transferCityCode,
+                        transferCity,
+                        endcityCode,
+                        endcity,
+                        SumGrossWeight,
+                        SumNetWeight,
+                        SumGoodsValue,
+                        SumVolume,
+                        SumVolumeOfTimber,
+                        SumPiece,
+                        SumPlate,
+                        SumCarton};
+                // Setting ItemArray converts and checks each value against its column type and
+                // MaxLength. A bad value throws here, before the row joins the table.
+                rowtrafficInstructionsRow.ItemArray = columnValuesArray;
+                // Adding runs the unique key check, so a duplicate TrafficInstructionsCode throws
+                // at this point and the row is not added.
+                this.Rows.Add(rowtrafficInstructionsRow);
+                return rowtrafficInstructionsRow;
+            }
+            
+            /// <summary>
+            /// Returns null when no row has this code. The lookup depends on the primary key
+            /// declared in InitClass.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public trafficInstructionsRow FindByTrafficInstructionsCode(string TrafficInstructionsCode) {
+                return ((trafficInstructionsRow)(this.Rows.Find(new object[] {
+                            TrafficInstructionsCode})));
+            }
+            
+            /// <summary>
+            /// base.Clone builds the copy through CreateInstance. InitVars then rebinds the typed
+            /// column fields to the clone's own columns, because otherwise they would stay null.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                trafficInstructionsDataTable cln = ((trafficInstructionsDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                // Required so that Clone and Copy produce this typed table rather than a plain
+                // DataTable.
+                return new trafficInstructionsDataTable();
+            }
+            
+            /// <summary>
+            /// Rebinds the cached column fields by name after the column collection was built
+            /// elsewhere, such as by cloning or deserialization. Every name here must match
+            /// InitClass exactly, or the field is left null.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnTrafficInstructionsCode = base.Columns["TrafficInstructionsCode"];
+                this.columnOrderCode = base.Columns["OrderCode"];
+                this.columnBusinessCode = base.Columns["BusinessCode"];
+                this.columnBalanceCustomerCode = base.Columns["BalanceCustomerCode"];
+                this.columnBalanceCustomerName = base.Columns["BalanceCustomerName"];
+                this.columnStartPlaceCode = base.Columns["StartPlaceCode"];
+                this.columnStartPlaceName = base.Columns["StartPlaceName"];
+                this.columnTransferPlaceCode = base.Columns["TransferPlaceCode"];
+                this.columnTransferPlaceName = base.Columns["TransferPlaceName"];
+                this.columnEndPlaceCode = base.Columns["EndPlaceCode"];
+                this.columnEndPlaceName = base.Columns["EndPlaceName"];
+                this.columnOperationType = base.Columns["OperationType"];
+                this.columnRecorder = base.Columns["Recorder"];
+                this.columnRecordDate = base.Columns["RecordDate"];
+                this.columnOperation_Company_Code = base.Columns["Operation_Company_Code"];
+                this.columnSys_Company_Code = base.Columns["Sys_Company_Code"];
+                this.columnShipperCode = base.Columns["ShipperCode"];
+                this.columnShipperName = base.Columns["ShipperName"];
+                this.columnShipperLinkman = base.Columns["ShipperLinkman"];
+                this.columnConsigneeCode = base.Columns["ConsigneeCode"];
+                this.columnConsigneeName = base.Columns["ConsigneeName"];
+                this.columnConsigneeLinkman = base.Columns["ConsigneeLinkman"];
+                this.columnFirstBalanceCustomerCode = base.Columns["FirstBalanceCustomerCode"];
+                this.columnFirstBalanceCustomerName = base.Columns["FirstBalanceCustomerName"];
+                this.columnPickupAddress = base.Columns["PickupAddress"];
+                this.columnAdmissibleRemark = base.Columns["AdmissibleRemark"];
+                this.columnSideWorkRowID = base.Columns["SideWorkRowID"];
+                this.columnCheck = base.Columns["Check"];
+                // The column name carries a trailing space, so this lookup, the name given in
+                // InitClass and any external code that indexes the column by name must all use the
+                // same spelling, or the lookup returns null.
+                this.columnbeginCityCode_ = base.Columns["beginCityCode "];
+                this.columnbeginCity = base.Columns["beginCity"];
+                this.columntransferCityCode = base.Columns["transferCityCode"];
+                this.columntransferCity = base.Columns["transferCity"];
+                this.columnendcityCode = base.Columns["endcityCode"];
+                this.columnendcity = base.Columns["endcity"];
+                this.columnSumGrossWeight = base.Columns["SumGrossWeight"];
+                this.columnSumNetWeight = base.Columns["SumNetWeight"];
+                this.columnSumGoodsValue = base.Columns["SumGoodsValue"];
+                this.columnSumVolume = base.Columns["SumVolume"];
+                this.columnSumVolumeOfTimber = base.Columns["SumVolumeOfTimber"];
+                this.columnSumPiece = base.Columns["SumPiece"];
+                this.columnSumPlate = base.Columns["SumPlate"];
+                this.columnSumCarton = base.Columns["SumCarton"];
+            }
+            
+            /// <summary>
+            /// Defines the columns in a fixed order that the positional ItemArray in
+            /// AddtrafficInstructionsRow depends on. Constraints and limits are applied after all
+            /// the columns exist.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnTrafficInstructionsCode = new global::System.Data.DataColumn("TrafficInstructionsCode", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTrafficInstructionsCode);
+                this.columnOrderCode = new global::System.Data.DataColumn("OrderCode", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOrderCode);
+                this.columnBusinessCode = new global::System.Data.DataColumn("BusinessCode", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBusinessCode);
+                this.columnBalanceCustomerCode = new global::System.Data.DataColumn("BalanceCustomerCode", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBalanceCustomerCode);
+                this.columnBalanceCustomerName = new global::System.Data.DataColumn("BalanceCustomerName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBalanceCustomerName);
+                // The start, transfer and end place codes are decimal, while the city codes below
+                // are strings. Values passed in must match these types or the row assignment
+                // fails.
+                this.columnStartPlaceCode = new global::System.Data.DataColumn("StartPlaceCode", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStartPlaceCode);
+                this.columnStartPlaceName = new global::System.Data.DataColumn("StartPlaceName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStartPlaceName);
+                this.columnTransferPlaceCode = new global::System.Data.DataColumn("TransferPlaceCode", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTransferPlaceCode);
+                this.columnTransferPlaceName = new global::System.Data.DataColumn("TransferPlaceName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTransferPlaceName);
+                this.columnEndPlaceCode = new global::System.Data.DataColumn("EndPlaceCode", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEndPlaceCode);
+                this.columnEndPlaceName = new global::System.Data.DataColumn("EndPlaceName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEndPlaceName);
+                this.columnOperationType = new global::System.Data.DataColumn("OperationType", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOperationType);
+                this.columnRecorder = new global::System.Data.DataColumn("Recorder", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRecorder);
+                this.columnRecordDate = new global::System.Data.DataColumn("RecordDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRecordDate);
+                this.columnOperation_Company_Code = new global::System.Data.DataColumn("Operation_Company_Code", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOperation_Company_Code);
+                this.columnSys_Company_Code = new global::System.Data.DataColumn("Sys_Company_Code", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSys_Company_Code);
+                this.columnShipperCode = new global::System.Data.DataColumn("ShipperCode", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnShipperCode);
+                this.columnShipperName = new global::System.Data.DataColumn("ShipperName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnShipperName);
+                this.columnShipperLinkman = new global::System.Data.DataColumn("ShipperLinkman", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnShipperLinkman);
+                this.columnConsigneeCode = new global::System.Data.DataColumn("ConsigneeCode", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnConsigneeCode);
+                this.columnConsigneeName = new global::System.Data.DataColumn("ConsigneeName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnConsigneeName);
+                this.columnConsigneeLinkman = new global::System.Data.DataColumn("ConsigneeLinkman", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnConsigneeLinkman);
+                this.columnFirstBalanceCustomerCode = new global::System.Data.DataColumn("FirstBalanceCustomerCode", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFirstBalanceCustomerCode);
+                this.columnFirstBalanceCustomerName = new global::System.Data.DataColumn("FirstBalanceCustomerName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFirstBalanceCustomerName);
+                this.columnPickupAddress = new global::System.Data.DataColumn("PickupAddress", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPickupAddress);
+                this.columnAdmissibleRemark = new global::System.Data.DataColumn("AdmissibleRemark", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAdmissibleRemark);
+                this.columnSideWorkRowID = new global::System.Data.DataColumn("SideWorkRowID", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSideWorkRowID);
+                this.columnCheck = new global::System.Data.DataColumn("Check", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCheck);
+                // The trailing space in "beginCityCode " is part of the column name and has to
+                // match InitVars. Only the property and field names drop it in favour of the
+                // underscore.
+                this.columnbeginCityCode_ = new global::System.Data.DataColumn("beginCityCode ", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnbeginCityCode_);
+                this.columnbeginCity = new global::System.Data.DataColumn("beginCity", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnbeginCity);
+                this.columntransferCityCode = new global::System.Data.DataColumn("transferCityCode", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columntransferCityCode);
+                this.columntransferCity = new global::System.Data.DataColumn("transferCity", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columntransferCity);
+                this.columnendcityCode = new global::System.Data.DataColumn("endcityCode", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnendcityCode);
+                this.columnendcity = new global::System.Data.DataColumn("endcity", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnendcity);
+                this.columnSumGrossWeight = new global::System.Data.DataColumn("SumGrossWeight", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSumGrossWeight);
+                this.columnSumNetWeight = new global::System.Data.DataColumn("SumNetWeight", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSumNetWeight);
+                this.columnSumGoodsValue = new global::System.Data.DataColumn("SumGoodsValue", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSumGoodsValue);
+                this.columnSumVolume = new global::System.Data.DataColumn("SumVolume", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSumVolume);
+                this.columnSumVolumeOfTimber = new global::System.Data.DataColumn("SumVolumeOfTimber", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSumVolumeOfTimber);
+                this.columnSumPiece = new global::System.Data.DataColumn("SumPiece", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSumPiece);
+                this.columnSumPlate = new global::System.Data.DataColumn("SumPlate", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSumPlate);
+                this.columnSumCarton = new global::System.Data.DataColumn("SumCarton", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSumCarton);
+                // Marking the constraint as primary key makes TrafficInstructionsCode the key that
+                // Rows.Find uses in FindByTrafficInstructionsCode. Removing it makes Find throw
+                // because the table has no primary key.
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnTrafficInstructionsCode}, true));
+                // Null is refused for the key. Together with Unique, adding a second row with the
+                // same code throws a ConstraintException.
+                this.columnTrafficInstructionsCode.AllowDBNull = false;
+                this.columnTrafficInstructionsCode.Unique = true;
+                // MaxLength is enforced on string assignment, so a longer code throws instead of
+                // being cut short. The same applies to each limit below.
+                this.columnTrafficInstructionsCode.MaxLength = 20;
+                this.columnOrderCode.MaxLength = 50;
+                this.columnBusinessCode.MaxLength = 20;
+                this.columnBalanceCustomerCode.MaxLength = 20;
+                this.columnBalanceCustomerName.MaxLength = 50;
+                this.columnStartPlaceName.MaxLength = 500;
+                this.columnTransferPlaceName.MaxLength = 500;
+                this.columnEndPlaceName.MaxLength = 500;
+                this.columnOperationType.MaxLength = 10;
+                this.columnRecorder.MaxLength = 20;
+                this.columnOperation_Company_Code.MaxLength = 20;
+                this.columnSys_Company_Code.MaxLength = 20;
+                this.columnShipperCode.MaxLength = 20;
+                this.columnShipperName.MaxLength = 100;
+                this.columnShipperLinkman.MaxLength = 20;
+                this.columnConsigneeCode.MaxLength = 20;
+                this.columnConsigneeName.MaxLength = 100;
+                this.columnConsigneeLinkman.MaxLength = 20;
+                this.columnFirstBalanceCustomerCode.MaxLength = 20;
+                this.columnFirstBalanceCustomerName.MaxLength = 50;
+                this.columnPickupAddress.MaxLength = 100;
+                this.columnAdmissibleRemark.MaxLength = 1000;
+                // Check starts as false when a row is made through NewRow without a value. The
+                // other columns have no default and start as DBNull.
+                this.columnCheck.DefaultValue = false;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public trafficInstructionsRow NewtrafficInstructionsRow() {
+                return ((trafficInstructionsRow)(this.NewRow()));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new trafficInstructionsRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(trafficInstructionsRow);
+            }
+            
+            /// <summary>
+            /// The base handler runs first and the typed event is raised after it. Handlers see the
+            /// same row and action, cast to the typed row.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.ape != null)) {
+                    this.ape(this, new trafficInstructionsRowChangeEvent(((trafficInstructionsRow)(e.Row)), e.Action));
+                }
+            }
+            
+            /// <summary>
+            /// Raised before a change is committed. An exception thrown by a handler propagates out
+            /// of the change.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.apd != null)) {
+                    this.apd(this, new trafficInstructionsRowChangeEvent(((trafficInstructionsRow)(e.Row)), e.Action));
+                }
+            }
+            
+            /// <summary>
+            /// By the time this runs, the row is in the deleted state, and reading its current
+            /// values throws.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.apg != null)) {
+                    this.apg(this, new trafficInstructionsRowChangeEvent(((trafficInstructionsRow)(e.Row)), e.Action));
+                }
+            }
+            
+            /// <summary>
+            /// Raised before deletion, while the row's current values are still readable.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.apf != null)) {
+                    this.apf(this, new trafficInstructionsRowChangeEvent(((trafficInstructionsRow)(e.Row)), e.Action));
+                }
+            }
+            
+            /// <summary>
+            /// Remove detaches the row at once, without marking it deleted, so no deletion is sent
+            /// when changes are later saved.
+            /// </summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemovetrafficInstructionsRow(trafficInstructionsRow row) {
+                this.Rows.Remove(row);
+            }
+
+			/// <summary>
+			/// Builds the XML schema type used when this table is exposed on its own, for example
+			/// through web service serialization. The type is a sequence of any schema element plus
+			/// one diffgram element, and it carries fixed attributes that name the dataset
+			/// namespace and this table type.
+			/// </summary>
+			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+			public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+				global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+				global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+				DataSetContactVehicleMain_NEW ds = new DataSetContactVehicleMain_NEW();
+				global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
+				any1.Namespace = "http://www.w3.org/2001/XMLSchema";
+				// MinOccurs 0 with an unbounded MaxOccurs lets the inline schema part be absent or
+				// repeated.
+				any1.MinOccurs = new decimal(0);
+				any1.MaxOccurs = decimal.MaxValue;
+				any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+				sequence.Items.Add(any1);
+				global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
+				any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
+				// At least one diffgram element is required, and it holds the row data.
+				any2.MinOccurs = new decimal(1);
+				any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+				sequence.Items.Add(any2);
+				global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
+				attribute1.Name = "namespace";
+				// The fixed namespace comes from a fresh dataset instance, so it reflects the
+				// namespace that type declares by default, not any namespace changed on a live
+				// instance.
+				attribute1.FixedValue = ds.Namespace;
+				type.Attributes.Add(attribute1);
+				global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
+				attribute2.Name = "tableTypeName";
+				// This string must equal the table class name so the type can be resolved when
+				// read back.
+				attribute2.FixedValue = "trafficInstructionsDataTable";
+				type.Attributes.Add(attribute2);
+				type.Particle = sequence;
+				global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
+				// XmlSchemaSet.Contains tests only the target namespace. A content comparison
+				// follows because a schema that shares the namespace may still differ.
+				if (xs.Contains(dsSchema.TargetNamespace)) {
+					global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
+					global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
+					try {
+						global::System.Xml.Schema.XmlSchema schema = null;
+						dsSchema.Write(s1);
+						// The schema set may already hold several schemas under this target
+						// namespace. Each one is compared byte for byte against the serialized
+						// dataset schema, and the first exact match ends the search.
+						for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
+							schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
+							// Truncating s2 before each write stops a longer earlier schema from
+							// leaving trailing bytes that would spoil the comparison.
+							s2.SetLength(0);
+							schema.Write(s2);
+							// A length check first skips the byte loop for schemas that cannot be
+							// identical.
+							if ((s1.Length == s2.Length)) {
+								s1.Position = 0;
+								s2.Position = 0;
+								// The loop advances both streams together and stops at the first
+								// differing byte. It also stops when s1 is exhausted, and because
+								// the lengths are equal, s2 is exhausted at that point too.
+								for (; ((s1.Position != s1.Length) 
+											&& (s1.ReadByte() == s2.ReadByte())); ) {
+									;
+								}
+								// Reaching the end of s1 means every byte matched. The identical
+								// schema is already in the set, so adding it again is skipped to
+								// avoid a duplicate.
+								if ((s1.Position == s1.Length)) {
+									return type;
+								}
+							}
+						}
+					}
+					finally {
+						if ((s1 != null)) {
+							s1.Close();
+						}
+						if ((s2 != null)) {
+							s2.Close();
+						}
+					}
+				}
+				// This point is reached when no schema with this target namespace exists or none
+				// matched byte for byte. The dataset schema is then added so the returned type can
+				// refer to it.
+				xs.Add(dsSchema);
+				return type;
+			}
+        }
+    }
+}

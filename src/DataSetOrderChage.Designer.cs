@@ -1,0 +1,563 @@
+namespace Services.MODEL {
+    
+    
+    public partial class DataSetOrder : global::System.Data.DataSet {
+        
+        public partial class V_Order_InfoDataTable : global::System.Data.TypedTableBase<V_Order_InfoRow> {
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Sys_Company_CodeColumn {
+                get {
+                    return this.columnSys_Company_Code;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AdmissibleRemarkColumn {
+                get {
+                    return this.columnAdmissibleRemark;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PickupAddressColumn {
+                get {
+                    return this.columnPickupAddress;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PickupLinkmanColumn {
+                get {
+                    return this.columnPickupLinkman;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PickupPhoneColumn {
+                get {
+                    return this.columnPickupPhone;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TakeLinkmanColumn {
+                get {
+                    return this.columnTakeLinkman;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TakeAddressColumn {
+                get {
+                    return this.columnTakeAddress;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TakePhoneColumn {
+                get {
+                    return this.columnTakePhone;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NeedSuppliedDateColumn {
+                get {
+                    return this.columnNeedSuppliedDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NeedPickupDateColumn {
+                get {
+                    return this.columnNeedPickupDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NeedOrderBackDateColumn {
+                get {
+                    return this.columnNeedOrderBackDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NeedArriveDateColumn {
+                get {
+                    return this.columnNeedArriveDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BackOrderRequestColumn {
+                get {
+                    return this.columnBackOrderRequest;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AdmissiblePlanIdeaColumn {
+                get {
+                    return this.columnAdmissiblePlanIdea;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ChargeTypeColumn {
+                get {
+                    return this.columnChargeType;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BusinessCodeColumn {
+                get {
+                    return this.columnBusinessCode;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BusinessDateColumn {
+                get {
+                    return this.columnBusinessDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IsBalanceColumn {
+                get {
+                    return this.columnIsBalance;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IsCompleteColumn {
+                get {
+                    return this.columnIsComplete;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TakeLinkCompanyColumn {
+                get {
+                    return this.columnTakeLinkCompany;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TakeFAXColumn {
+                get {
+                    return this.columnTakeFAX;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BrokerNameColumn {
+                get {
+                    return this.columnBrokerName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BrokerAddressColumn {
+                get {
+                    return this.columnBrokerAddress;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CheckColumn {
+                get {
+                    return this.columnCheck;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BrokerTELColumn {
+                get {
+                    return this.columnBrokerTEL;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public V_Order_InfoRow this[int index] {
+                get {
+                    return ((V_Order_InfoRow)(this.Rows[index]));
+                }
+            }
+            
+            public event V_Order_InfoRowChangeEventHandler V_Order_InfoRowChanging;
+            
+            public event V_Order_InfoRowChangeEventHandler V_Order_InfoRowChanged;
+            
+            public event V_Order_InfoRowChangeEventHandler V_Order_InfoRowDeleting;
+            
+            public event V_Order_InfoRowChangeEventHandler V_Order_InfoRowDeleted;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddV_Order_InfoRow(V_Order_InfoRow row) {
+                this.Rows.Add(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public V_Order_InfoRow AddV_Order_InfoRow(string OrderCode, System.DateTime OrderDate, string ShipperCode, string ShipperName, string ShipperLinkman, string ShipperPhone, string ConsigneeCode, string ConsigneeName, string ConsigneeLinkman, string ConsigneePhone, string ProductOrder, string OrderKind, string TrafficKind, string OrderMan, string OrderManPhone, string BlanceType, string FirstBalanceCustomerCode, string FirstBalanceCustomerName, string SecondBalanceCustomerCode, string SecondBalanceCustomerName, string IsAuditing, string Auditor, System.DateTime AuditingDate, string IsCancellation, string IsUsed, string Recorder, System.DateTime RecordDate, string Modifier, System.DateTime ModifyDate, string Operation_Company_Code, string Sys_Company_Code, string AdmissibleRemark, string PickupAddress, string PickupLinkman, string PickupPhone, string TakeLinkman, string TakeAddress, string TakePhone, System.DateTime NeedSuppliedDate, System.DateTime NeedPickupDate, System.DateTime NeedOrderBackDate, System.DateTime NeedArriveDate, string BackOrderRequest, string AdmissiblePlanIdea, string ChargeType, string BusinessCode, System.DateTime BusinessDate, string IsBalance, string IsComplete, string TakeLinkCompany, string TakeFAX, string BrokerName, string BrokerAddress, bool Check, string BrokerTEL) {
+                V_Order_InfoRow rowV_Order_InfoRow = ((V_Order_InfoRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        OrderCode,
+                        OrderDate,
+                        ShipperCode,
+                        ShipperName,
+                        ShipperLinkman,
+                        ShipperPhone,
+                        ConsigneeCode,
+                        ConsigneeName,
+                        ConsigneeLinkman,
+                        ConsigneePhone,
+                        ProductOrder,
+                        OrderKind,
+                        TrafficKind,
+                        OrderMan,
+                        OrderManPhone,
+                        BlanceType,
+                        FirstBalanceCustomerCode,
+                        FirstBalanceCustomerName,
+                        SecondBalanceCustomerCode,
+                        SecondBalanceCustomerName,
+                        IsAuditing,
+                        Auditor,
+                        AuditingDate,
+                        IsCancellation,
+                        IsUsed,
+                        Recorder,
+                        RecordDate,
+                        Modifier,
+                        ModifyDate,
+                        Operation_Company_Code,
+                        Sys_Company_Code,
+                        AdmissibleRemark,
+                        PickupAddress,
+                        PickupLinkman,
+                        PickupPhone,
+                        TakeLinkman,
+                        TakeAddress,
+                        TakePhone,
+                        NeedSuppliedDate,
+                        NeedPickupDate,
+                        NeedOrderBackDate,
+                        NeedArriveDate,
+                        BackOrderRequest,
+                        AdmissiblePlanIdea,
+                        ChargeType,
+                        BusinessCode,
+                        BusinessDate,
+                        IsBalance,
+                        IsComplete,
+                        TakeLinkCompany,
+                        TakeFAX,
+                        BrokerName,
+                        BrokerAddress,
+                        Check,
+                        BrokerTEL};
+                rowV_Order_InfoRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowV_Order_InfoRow);
+                return rowV_Order_InfoRow;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                V_Order_InfoDataTable cln = ((V_Order_InfoDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new V_Order_InfoDataTable();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnOrderCode = base.Columns["OrderCode"];
+                this.columnOrderDate = base.Columns["OrderDate"];
+                this.columnShipperCode = base.Columns["ShipperCode"];
+                this.columnShipperName = base.Columns["ShipperName"];
+                this.columnShipperLinkman = base.Columns["ShipperLinkman"];
+                this.columnShipperPhone = base.Columns["ShipperPhone"];
+                this.columnConsigneeCode = base.Columns["ConsigneeCode"];
+                this.columnConsigneeName = base.Columns["ConsigneeName"];
+                this.columnConsigneeLinkman = base.Columns["ConsigneeLinkman"];
+                this.columnConsigneePhone = base.Columns["ConsigneePhone"];
+                this.columnProductOrder = base.Columns["ProductOrder"];
+                this.columnOrderKind = base.Columns["OrderKind"];
+                this.columnTrafficKind = base.Columns["TrafficKind"];
+                this.columnOrderMan = base.Columns["OrderMan"];
+                this.columnOrderManPhone = base.Columns["OrderManPhone"];
+                this.columnBlanceType = base.Columns["BlanceType"];
+                this.columnFirstBalanceCustomerCode = base.Columns["FirstBalanceCustomerCode"];
+                this.columnFirstBalanceCustomerName = base.Columns["FirstBalanceCustomerName"];
+                this.columnSecondBalanceCustomerCode = base.Columns["SecondBalanceCustomerCode"];
+                this.columnSecondBalanceCustomerName = base.Columns["SecondBalanceCustomerName"];
+                this.columnIsAuditing = base.Columns["IsAuditing"];
+                this.columnAuditor = base.Columns["Auditor"];
+                this.columnAuditingDate = base.Columns["AuditingDate"];
+                this.columnIsCancellation = base.Columns["IsCancellation"];
+                this.columnIsUsed = base.Columns["IsUsed"];
+                this.columnRecorder = base.Columns["Recorder"];
+                this.columnRecordDate = base.Columns["RecordDate"];
+                this.columnModifier = base.Columns["Modifier"];
+                this.columnModifyDate = base.Columns["ModifyDate"];
+                this.columnOperation_Company_Code = base.Columns["Operation_Company_Code"];
+                this.columnSys_Company_Code = base.Columns["Sys_Company_Code"];
+                this.columnAdmissibleRemark = base.Columns["AdmissibleRemark"];
+                this.columnPickupAddress = base.Columns["PickupAddress"];
+                this.columnPickupLinkman = base.Columns["PickupLinkman"];
+                this.columnPickupPhone = base.Columns["PickupPhone"];
+                this.columnTakeLinkman = base.Columns["TakeLinkman"];
+                this.columnTakeAddress = base.Columns["TakeAddress"];
+                this.columnTakePhone = base.Columns["TakePhone"];
+                this.columnNeedSuppliedDate = base.Columns["NeedSuppliedDate"];
+                this.columnNeedPickupDate = base.Columns["NeedPickupDate"];
+                this.columnNeedOrderBackDate = base.Columns["NeedOrderBackDate"];
+                this.columnNeedArriveDate = base.Columns["NeedArriveDate"];
+                this.columnBackOrderRequest = base.Columns["BackOrderRequest"];
+                this.columnAdmissiblePlanIdea = base.Columns["AdmissiblePlanIdea"];
+                this.columnChargeType = base.Columns["ChargeType"];
+                this.columnBusinessCode = base.Columns["BusinessCode"];
+                this.columnBusinessDate = base.Columns["BusinessDate"];
+                this.columnIsBalance = base.Columns["IsBalance"];
+                this.columnIsComplete = base.Columns["IsComplete"];
+                this.columnTakeLinkCompany = base.Columns["TakeLinkCompany"];
+                this.columnTakeFAX = base.Columns["TakeFAX"];
+                this.columnBrokerName = base.Columns["BrokerName"];
+                this.columnBrokerAddress = base.Columns["BrokerAddress"];
+                this.columnCheck = base.Columns["Check"];
+                this.columnBrokerTEL = base.Columns["BrokerTEL"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnOrderCode = new global::System.Data.DataColumn("OrderCode", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOrderCode);
+                this.columnOrderDate = new global::System.Data.DataColumn("OrderDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOrderDate);
+                this.columnShipperCode = new global::System.Data.DataColumn("ShipperCode", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnShipperCode);
+                this.columnShipperName = new global::System.Data.DataColumn("ShipperName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnShipperName);
+                this.columnShipperLinkman = new global::System.Data.DataColumn("ShipperLinkman", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnShipperLinkman);
+                this.columnShipperPhone = new global::System.Data.DataColumn("ShipperPhone", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnShipperPhone);
+                this.columnConsigneeCode = new global::System.Data.DataColumn("ConsigneeCode", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnConsigneeCode);
+                this.columnConsigneeName = new global::System.Data.DataColumn("ConsigneeName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnConsigneeName);
+                this.columnConsigneeLinkman = new global::System.Data.DataColumn("ConsigneeLinkman", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnConsigneeLinkman);
+                this.columnConsigneePhone = new global::System.Data.DataColumn("ConsigneePhone", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnConsigneePhone);
+                this.columnProductOrder = new global::System.Data.DataColumn("ProductOrder", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnProductOrder);
+                this.columnOrderKind = new global::System.Data.DataColumn("OrderKind", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOrderKind);
+                this.columnTrafficKind = new global::System.Data.DataColumn("TrafficKind", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTrafficKind);
+                this.columnOrderMan = new global::System.Data.DataColumn("OrderMan", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOrderMan);
+                this.columnOrderManPhone = new global::System.Data.DataColumn("OrderManPhone", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOrderManPhone);
+                this.columnBlanceType = new global::System.Data.DataColumn("BlanceType", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBlanceType);
+                this.columnFirstBalanceCustomerCode = new global::System.Data.DataColumn("FirstBalanceCustomerCode", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFirstBalanceCustomerCode);
+                this.columnFirstBalanceCustomerName = new global::System.Data.DataColumn("FirstBalanceCustomerName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFirstBalanceCustomerName);
+                this.columnSecondBalanceCustomerCode = new global::System.Data.DataColumn("SecondBalanceCustomerCode", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSecondBalanceCustomerCode);
+                this.columnSecondBalanceCustomerName = new global::System.Data.DataColumn("SecondBalanceCustomerName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSecondBalanceCustomerName);
+                this.columnIsAuditing = new global::System.Data.DataColumn("IsAuditing", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIsAuditing);
+                this.columnAuditor = new global::System.Data.DataColumn("Auditor", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAuditor);
+                this.columnAuditingDate = new global::System.Data.DataColumn("AuditingDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAuditingDate);
+                this.columnIsCancellation = new global::System.Data.DataColumn("IsCancellation", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIsCancellation);
+                this.columnIsUsed = new global::System.Data.DataColumn("IsUsed", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIsUsed);
+                this.columnRecorder = new global::System.Data.DataColumn("Recorder", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRecorder);
+                this.columnRecordDate = new global::System.Data.DataColumn("RecordDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRecordDate);
+                this.columnModifier = new global::System.Data.DataColumn("Modifier", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnModifier);
+                this.columnModifyDate = new global::System.Data.DataColumn("ModifyDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnModifyDate);
+                this.columnOperation_Company_Code = new global::System.Data.DataColumn("Operation_Company_Code", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOperation_Company_Code);
+                this.columnSys_Company_Code = new global::System.Data.DataColumn("Sys_Company_Code", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSys_Company_Code);
+                this.columnAdmissibleRemark = new global::System.Data.DataColumn("AdmissibleRemark", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAdmissibleRemark);
+                this.columnPickupAddress = new global::System.Data.DataColumn("PickupAddress", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPickupAddress);
+                this.columnPickupLinkman = new global::System.Data.DataColumn("PickupLinkman", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPickupLinkman);
+                this.columnPickupPhone = new global::System.Data.DataColumn("PickupPhone", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPickupPhone);
+                this.columnTakeLinkman = new global::System.Data.DataColumn("TakeLinkman", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTakeLinkman);
+                this.columnTakeAddress = new global::System.Data.DataColumn("TakeAddress", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTakeAddress);
+                this.columnTakePhone = new global::System.Data.DataColumn("TakePhone", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTakePhone);
+                this.columnNeedSuppliedDate = new global::System.Data.DataColumn("NeedSuppliedDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNeedSuppliedDate);
+                this.columnNeedPickupDate = new global::System.Data.DataColumn("NeedPickupDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNeedPickupDate);
+                this.columnNeedOrderBackDate = new global::System.Data.DataColumn("NeedOrderBackDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNeedOrderBackDate);
+                this.columnNeedArriveDate = new global::System.Data.DataColumn("NeedArriveDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNeedArriveDate);
+                this.columnBackOrderRequest = new global::System.Data.DataColumn("BackOrderRequest", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBackOrderRequest);
+                this.columnAdmissiblePlanIdea = new global::System.Data.DataColumn("AdmissiblePlanIdea", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAdmissiblePlanIdea);
+                this.columnChargeType = new global::System.Data.DataColumn("ChargeType", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnChargeType);
+                this.columnBusinessCode = new global::System.Data.DataColumn("BusinessCode", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBusinessCode);
+                this.columnBusinessDate = new global::System.Data.DataColumn("BusinessDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBusinessDate);
+                this.columnIsBalance = new global::System.Data.DataColumn("IsBalance", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIsBalance);
+                this.columnIsComplete = new global::System.Data.DataColumn("IsComplete", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIsComplete);
+                this.columnTakeLinkCompany = new global::System.Data.DataColumn("TakeLinkCompany", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTakeLinkCompany);
+                this.columnTakeFAX = new global::System.Data.DataColumn("TakeFAX", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTakeFAX);
+                this.columnBrokerName = new global::System.Data.DataColumn("BrokerName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBrokerName);
+                this.columnBrokerAddress = new global::System.Data.DataColumn("BrokerAddress", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBrokerAddress);
+                this.columnCheck = new global::System.Data.DataColumn("Check", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCheck);
+                this.columnBrokerTEL = new global::System.Data.DataColumn("BrokerTEL", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBrokerTEL);
+                this.columnOrderCode.AllowDBNull = false;
+                this.columnOrderCode.MaxLength = 50;
+                this.columnShipperCode.MaxLength = 20;
+                this.columnShipperName.MaxLength = 100;
+                this.columnShipperLinkman.MaxLength = 20;
+                this.columnShipperPhone.MaxLength = 50;
+                this.columnConsigneeCode.MaxLength = 20;
+                this.columnConsigneeName.MaxLength = 100;
+                this.columnConsigneeLinkman.MaxLength = 20;
+                this.columnConsigneePhone.MaxLength = 50;
+                this.columnProductOrder.MaxLength = 20;
+                this.columnOrderKind.MaxLength = 20;
+                this.columnTrafficKind.MaxLength = 10;
+                this.columnOrderMan.MaxLength = 20;
+                this.columnOrderManPhone.MaxLength = 50;
+                this.columnBlanceType.MaxLength = 50;
+                this.columnFirstBalanceCustomerCode.MaxLength = 20;
+                this.columnFirstBalanceCustomerName.MaxLength = 50;
+                this.columnSecondBalanceCustomerCode.MaxLength = 20;
+                this.columnSecondBalanceCustomerName.MaxLength = 50;
+                this.columnIsAuditing.AllowDBNull = false;
+                this.columnIsAuditing.MaxLength = 1;
+                this.columnAuditor.MaxLength = 20;
+                this.columnIsCancellation.AllowDBNull = false;
+                this.columnIsCancellation.MaxLength = 1;
+                this.columnIsUsed.AllowDBNull = false;
+                this.columnIsUsed.MaxLength = 1;
+                this.columnRecorder.MaxLength = 20;
+                this.columnModifier.MaxLength = 20;
+                this.columnOperation_Company_Code.MaxLength = 20;
+                this.columnSys_Company_Code.MaxLength = 20;
+                this.columnAdmissibleRemark.MaxLength = 1000;
+                this.columnPickupAddress.MaxLength = 100;
+                this.columnPickupLinkman.MaxLength = 50;
+                this.columnPickupPhone.MaxLength = 50;
+                this.columnTakeLinkman.MaxLength = 50;
+                this.columnTakeAddress.MaxLength = 100;
+                this.columnTakePhone.MaxLength = 50;
+                this.columnBackOrderRequest.MaxLength = 500;
+                this.columnAdmissiblePlanIdea.MaxLength = 500;
+                this.columnChargeType.MaxLength = 10;
+                this.columnBusinessCode.MaxLength = 20;
+                this.columnIsBalance.MaxLength = 1;
+                this.columnIsComplete.MaxLength = 1;
+                this.columnTakeLinkCompany.MaxLength = 50;
+                this.columnTakeFAX.MaxLength = 50;
+                this.columnBrokerName.MaxLength = 50;
+                this.columnBrokerAddress.MaxLength = 100;
+                this.columnBrokerTEL.MaxLength = 50;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public V_Order_InfoRow NewV_Order_InfoRow() {
+                return ((V_Order_InfoRow)(this.NewRow()));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new V_Order_InfoRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(V_Order_InfoRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.V_Order_InfoRowChanged != null)) {
+                    this.V_Order_InfoRowChanged(this, new V_Order_InfoRowChangeEvent(((V_Order_InfoRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.V_Order_InfoRowChanging != null)) {
+                    this.V_Order_InfoRowChanging(this, new V_Order_InfoRowChangeEvent(((V_Order_InfoRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.V_Order_InfoRowDeleted != null)) {
+                    this.V_Order_InfoRowDeleted(this, new V_Order_InfoRowChangeEvent(((V_Order_InfoRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.V_Order_InfoRowDeleting != null)) {
+                    this.V_Order_InfoRowDeleting(this, new V_Order_InfoRowChangeEvent(((V_Order_InfoRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveV_Order_InfoRow(V_Order_InfoRow row) {
+                this.Rows.Remove(row);
+            }
+        }
+    }
+}
+
+#pragma warning restore 1591

@@ -1,0 +1,5 @@
+using System.Data.SqlClient;
+using System.Xml.Serialization;
+
+namespace Services.MODEL {
+}
