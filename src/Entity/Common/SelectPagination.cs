@@ -5,6 +5,7 @@ namespace Entity.Common
 	/// <summary>
 	/// Paging settings for a table query; defaults give page 1 of 30 rows ordered by RowID.
 	/// </summary>
+	[Serializable]
 	public class SelectPagination
 	{
 		/// <summary>
