@@ -86,6 +86,12 @@ namespace Services.MODEL.Tests
                 list.Add(second);
                 foreach (var kv in expected)
                     AssertSameValue(kv.Value, t.Props[kv.Key].GetValue(second));
+                foreach (DataRelation rel in t.Table.ParentRelations)
+                {
+                    var parent = args.FirstOrDefault(a => a is DataRow r && r.Table == rel.ParentTable);
+                    if (parent != null)
+                        Assert.Same(parent, second.GetParentRow(rel));
+                }
 
                 if (t.Table.PrimaryKey.Length > 0)
                 {
