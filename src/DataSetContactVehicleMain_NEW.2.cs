@@ -60,31 +60,31 @@ namespace Services.MODEL {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 // The base call runs first, so the untyped RowChanged event fires before the typed
-                // one. The handler in apm is called only when one is set, with the same action and
+                // one. The T_trafficRegisterRelationRowChanged handler is called only when one is set, with the same action and
                 // the row cast to its typed form.
                 base.OnRowChanged(e);
-                if ((this.apm != null)) {
-                    this.apm(this, new T_trafficRegisterRelationRowChangeEvent(((T_trafficRegisterRelationRow)(e.Row)), e.Action));
+                if ((this.T_trafficRegisterRelationRowChanged != null)) {
+                    this.T_trafficRegisterRelationRowChanged(this, new T_trafficRegisterRelationRowChangeEvent(((T_trafficRegisterRelationRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                // Raised before the change is applied, so a handler in apl still sees the values
+                // Raised before the change is applied, so a T_trafficRegisterRelationRowChanging handler still sees the values
                 // the row held before.
                 base.OnRowChanging(e);
-                if ((this.apl != null)) {
-                    this.apl(this, new T_trafficRegisterRelationRowChangeEvent(((T_trafficRegisterRelationRow)(e.Row)), e.Action));
+                if ((this.T_trafficRegisterRelationRowChanging != null)) {
+                    this.T_trafficRegisterRelationRowChanging(this, new T_trafficRegisterRelationRowChangeEvent(((T_trafficRegisterRelationRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                // Raised after the delete. The row passed to apo is in the Deleted state, so its
+                // Raised after the delete. The row passed to T_trafficRegisterRelationRowDeleted is in the Deleted state, so its
                 // current values can no longer be read.
                 base.OnRowDeleted(e);
-                if ((this.apo != null)) {
-                    this.apo(this, new T_trafficRegisterRelationRowChangeEvent(((T_trafficRegisterRelationRow)(e.Row)), e.Action));
+                if ((this.T_trafficRegisterRelationRowDeleted != null)) {
+                    this.T_trafficRegisterRelationRowDeleted(this, new T_trafficRegisterRelationRowChangeEvent(((T_trafficRegisterRelationRow)(e.Row)), e.Action));
                 }
             }
             
@@ -92,8 +92,8 @@ namespace Services.MODEL {
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 // Raised before the delete, while the row's values can still be read.
                 base.OnRowDeleting(e);
-                if ((this.apn != null)) {
-                    this.apn(this, new T_trafficRegisterRelationRowChangeEvent(((T_trafficRegisterRelationRow)(e.Row)), e.Action));
+                if ((this.T_trafficRegisterRelationRowDeleting != null)) {
+                    this.T_trafficRegisterRelationRowDeleting(this, new T_trafficRegisterRelationRowChangeEvent(((T_trafficRegisterRelationRow)(e.Row)), e.Action));
                 }
             }
             
@@ -402,13 +402,13 @@ namespace Services.MODEL {
             /// Each slot holds the subscribers for one typed row event. A null slot means no one is
             /// subscribed.
             /// </summary>
-            private V_Traffic_RegisterVehicleInfoDetailsRowChangeEventHandler V_Traffic_RegisterVehicleInfoDetailsRowChanging;
+            private V_Traffic_RegisterVehicleInfoDetailsRowChangeEventHandler app;
 
-            private V_Traffic_RegisterVehicleInfoDetailsRowChangeEventHandler V_Traffic_RegisterVehicleInfoDetailsRowChanged;
+            private V_Traffic_RegisterVehicleInfoDetailsRowChangeEventHandler apq;
 
-            private V_Traffic_RegisterVehicleInfoDetailsRowChangeEventHandler V_Traffic_RegisterVehicleInfoDetailsRowDeleting;
+            private V_Traffic_RegisterVehicleInfoDetailsRowChangeEventHandler apr;
 
-            private V_Traffic_RegisterVehicleInfoDetailsRowChangeEventHandler V_Traffic_RegisterVehicleInfoDetailsRowDeleted;
+            private V_Traffic_RegisterVehicleInfoDetailsRowChangeEventHandler aps;
 
             /// <summary>
             /// The table name is set first. BeginInit and EndInit bracket the column setup, so the

@@ -11,6 +11,622 @@ namespace Services.MODEL {
         ///Represents strongly named DataRow class.
         ///</summary>
         public partial class V_Traffic_RegisterVehicleInfoDetailsRow : global::System.Data.DataRow {
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Selected {
+                get {
+                    try {
+                        return ((bool)(this[this.tableV_Traffic_RegisterVehicleInfoDetails.SelectedColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_Traffic_RegisterVehicleInfoDetails”中列“Selected”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_Traffic_RegisterVehicleInfoDetails.SelectedColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int RowCount {
+                get {
+                    try {
+                        return ((int)(this[this.tableV_Traffic_RegisterVehicleInfoDetails.RowCountColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_Traffic_RegisterVehicleInfoDetails”中列“RowCount”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_Traffic_RegisterVehicleInfoDetails.RowCountColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal RowID {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableV_Traffic_RegisterVehicleInfoDetails.RowIDColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_Traffic_RegisterVehicleInfoDetails”中列“RowID”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_Traffic_RegisterVehicleInfoDetails.RowIDColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal FatherRowID {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableV_Traffic_RegisterVehicleInfoDetails.FatherRowIDColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_Traffic_RegisterVehicleInfoDetails”中列“FatherRowID”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_Traffic_RegisterVehicleInfoDetails.FatherRowIDColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string TrafficInstructionsCode {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_Traffic_RegisterVehicleInfoDetails.TrafficInstructionsCodeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_Traffic_RegisterVehicleInfoDetails”中列“TrafficInstructionsCode”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_Traffic_RegisterVehicleInfoDetails.TrafficInstructionsCodeColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string DispatchingCode {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_Traffic_RegisterVehicleInfoDetails.DispatchingCodeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_Traffic_RegisterVehicleInfoDetails”中列“DispatchingCode”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_Traffic_RegisterVehicleInfoDetails.DispatchingCodeColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal OrderDetailsRowID {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableV_Traffic_RegisterVehicleInfoDetails.OrderDetailsRowIDColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_Traffic_RegisterVehicleInfoDetails”中列“OrderDetailsRowID”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_Traffic_RegisterVehicleInfoDetails.OrderDetailsRowIDColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal Plate {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableV_Traffic_RegisterVehicleInfoDetails.PlateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_Traffic_RegisterVehicleInfoDetails”中列“Plate”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_Traffic_RegisterVehicleInfoDetails.PlateColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal Carton {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableV_Traffic_RegisterVehicleInfoDetails.CartonColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_Traffic_RegisterVehicleInfoDetails”中列“Carton”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_Traffic_RegisterVehicleInfoDetails.CartonColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal Piece {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableV_Traffic_RegisterVehicleInfoDetails.PieceColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_Traffic_RegisterVehicleInfoDetails”中列“Piece”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_Traffic_RegisterVehicleInfoDetails.PieceColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal Volume {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableV_Traffic_RegisterVehicleInfoDetails.VolumeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_Traffic_RegisterVehicleInfoDetails”中列“Volume”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_Traffic_RegisterVehicleInfoDetails.VolumeColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal NetWeight {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableV_Traffic_RegisterVehicleInfoDetails.NetWeightColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_Traffic_RegisterVehicleInfoDetails”中列“NetWeight”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_Traffic_RegisterVehicleInfoDetails.NetWeightColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal GrossWeight {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableV_Traffic_RegisterVehicleInfoDetails.GrossWeightColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_Traffic_RegisterVehicleInfoDetails”中列“GrossWeight”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_Traffic_RegisterVehicleInfoDetails.GrossWeightColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal VolumeOfTimber {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableV_Traffic_RegisterVehicleInfoDetails.VolumeOfTimberColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_Traffic_RegisterVehicleInfoDetails”中列“VolumeOfTimber”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_Traffic_RegisterVehicleInfoDetails.VolumeOfTimberColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal ExpensesWeight {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableV_Traffic_RegisterVehicleInfoDetails.ExpensesWeightColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_Traffic_RegisterVehicleInfoDetails”中列“ExpensesWeight”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_Traffic_RegisterVehicleInfoDetails.ExpensesWeightColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal GoodsValue {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableV_Traffic_RegisterVehicleInfoDetails.GoodsValueColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_Traffic_RegisterVehicleInfoDetails”中列“GoodsValue”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_Traffic_RegisterVehicleInfoDetails.GoodsValueColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string _P_O {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_Traffic_RegisterVehicleInfoDetails._P_OColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_Traffic_RegisterVehicleInfoDetails”中列“P/O”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_Traffic_RegisterVehicleInfoDetails._P_OColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string _S_O {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_Traffic_RegisterVehicleInfoDetails._S_OColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_Traffic_RegisterVehicleInfoDetails”中列“S/O”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_Traffic_RegisterVehicleInfoDetails._S_OColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string LotNo {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_Traffic_RegisterVehicleInfoDetails.LotNoColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_Traffic_RegisterVehicleInfoDetails”中列“LotNo”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_Traffic_RegisterVehicleInfoDetails.LotNoColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ShippingMark {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_Traffic_RegisterVehicleInfoDetails.ShippingMarkColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_Traffic_RegisterVehicleInfoDetails”中列“ShippingMark”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_Traffic_RegisterVehicleInfoDetails.ShippingMarkColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal GoodsRowID {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableV_Traffic_RegisterVehicleInfoDetails.GoodsRowIDColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_Traffic_RegisterVehicleInfoDetails”中列“GoodsRowID”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_Traffic_RegisterVehicleInfoDetails.GoodsRowIDColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string OrderCode {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_Traffic_RegisterVehicleInfoDetails.OrderCodeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_Traffic_RegisterVehicleInfoDetails”中列“OrderCode”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_Traffic_RegisterVehicleInfoDetails.OrderCodeColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string InvoiceCode {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_Traffic_RegisterVehicleInfoDetails.InvoiceCodeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_Traffic_RegisterVehicleInfoDetails”中列“InvoiceCode”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_Traffic_RegisterVehicleInfoDetails.InvoiceCodeColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Plate_Unit {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_Traffic_RegisterVehicleInfoDetails.Plate_UnitColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_Traffic_RegisterVehicleInfoDetails”中列“Plate_Unit”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_Traffic_RegisterVehicleInfoDetails.Plate_UnitColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string CartoUnit {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_Traffic_RegisterVehicleInfoDetails.CartoUnitColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_Traffic_RegisterVehicleInfoDetails”中列“CartoUnit”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_Traffic_RegisterVehicleInfoDetails.CartoUnitColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string PieceUnit {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_Traffic_RegisterVehicleInfoDetails.PieceUnitColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_Traffic_RegisterVehicleInfoDetails”中列“PieceUnit”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_Traffic_RegisterVehicleInfoDetails.PieceUnitColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal PlateWidth {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableV_Traffic_RegisterVehicleInfoDetails.PlateWidthColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_Traffic_RegisterVehicleInfoDetails”中列“PlateWidth”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_Traffic_RegisterVehicleInfoDetails.PlateWidthColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal PlateHigh {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableV_Traffic_RegisterVehicleInfoDetails.PlateHighColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_Traffic_RegisterVehicleInfoDetails”中列“PlateHigh”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_Traffic_RegisterVehicleInfoDetails.PlateHighColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string PackingType {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_Traffic_RegisterVehicleInfoDetails.PackingTypeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_Traffic_RegisterVehicleInfoDetails”中列“PackingType”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_Traffic_RegisterVehicleInfoDetails.PackingTypeColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal Goods_PackCount {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableV_Traffic_RegisterVehicleInfoDetails.Goods_PackCountColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_Traffic_RegisterVehicleInfoDetails”中列“Goods_PackCount”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_Traffic_RegisterVehicleInfoDetails.Goods_PackCountColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal Goods_PlateCount {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableV_Traffic_RegisterVehicleInfoDetails.Goods_PlateCountColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_Traffic_RegisterVehicleInfoDetails”中列“Goods_PlateCount”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_Traffic_RegisterVehicleInfoDetails.Goods_PlateCountColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal Pack_Weight {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableV_Traffic_RegisterVehicleInfoDetails.Pack_WeightColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_Traffic_RegisterVehicleInfoDetails”中列“Pack_Weight”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_Traffic_RegisterVehicleInfoDetails.Pack_WeightColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal Pack_Volume {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableV_Traffic_RegisterVehicleInfoDetails.Pack_VolumeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_Traffic_RegisterVehicleInfoDetails”中列“Pack_Volume”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_Traffic_RegisterVehicleInfoDetails.Pack_VolumeColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal Plate_Weight {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableV_Traffic_RegisterVehicleInfoDetails.Plate_WeightColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_Traffic_RegisterVehicleInfoDetails”中列“Plate_Weight”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_Traffic_RegisterVehicleInfoDetails.Plate_WeightColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal Plate_Volume {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableV_Traffic_RegisterVehicleInfoDetails.Plate_VolumeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_Traffic_RegisterVehicleInfoDetails”中列“Plate_Volume”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_Traffic_RegisterVehicleInfoDetails.Plate_VolumeColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal Goods_NetWeight {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableV_Traffic_RegisterVehicleInfoDetails.Goods_NetWeightColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_Traffic_RegisterVehicleInfoDetails”中列“Goods_NetWeight”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_Traffic_RegisterVehicleInfoDetails.Goods_NetWeightColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Currency_Type_Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_Traffic_RegisterVehicleInfoDetails.Currency_Type_NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_Traffic_RegisterVehicleInfoDetails”中列“Currency_Type_Name”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_Traffic_RegisterVehicleInfoDetails.Currency_Type_NameColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal UnitPrice {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableV_Traffic_RegisterVehicleInfoDetails.UnitPriceColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_Traffic_RegisterVehicleInfoDetails”中列“UnitPrice”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_Traffic_RegisterVehicleInfoDetails.UnitPriceColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal PlateLength {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableV_Traffic_RegisterVehicleInfoDetails.PlateLengthColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_Traffic_RegisterVehicleInfoDetails”中列“PlateLength”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_Traffic_RegisterVehicleInfoDetails.PlateLengthColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Goods_Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_Traffic_RegisterVehicleInfoDetails.Goods_NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_Traffic_RegisterVehicleInfoDetails”中列“Goods_Name”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_Traffic_RegisterVehicleInfoDetails.Goods_NameColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Goods_Model {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_Traffic_RegisterVehicleInfoDetails.Goods_ModelColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_Traffic_RegisterVehicleInfoDetails”中列“Goods_Model”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_Traffic_RegisterVehicleInfoDetails.Goods_ModelColumn] = value;
+                }
+            }
+            
             /// <summary>
             /// DebuggerNonUserCode makes the debugger step over these accessors, so a break lands
             /// in the calling code. The exception raised below still propagates as usual.

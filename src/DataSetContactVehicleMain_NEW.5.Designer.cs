@@ -9,19 +9,610 @@ using System.IO;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 namespace Services.MODEL {
-	[Serializable()]
-	[GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-	[DesignerCategory("code")]
-	[ToolboxItem(true)]
-	[XmlSchemaProvider("GetTypedDataSetSchema")]
-	[XmlRoot("DataSetContactVehicleMain_NEW")]
-	[HelpKeyword("vs.data.DataSet")]
 	public partial class DataSetContactVehicleMain_NEW : DataSet {
 
 		[Serializable()]
 		[XmlSchemaProvider("GetTypedTableSchema")]
 		[GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
 		public partial class V_Traffic_CanTranshipDetails_CityDataTable : TypedTableBase<V_Traffic_CanTranshipDetails_CityRow> {
+			private DataColumn _columnP_O;
+			
+			private DataColumn _columnS_O;
+			
+			private DataColumn columnLotNo;
+			
+			private DataColumn columnShippingMark;
+			
+			private DataColumn columnGoodsRowID;
+			
+			private DataColumn columnOrderCode;
+			
+			private DataColumn columnInvoiceCode;
+			
+			private DataColumn columnPlate_Unit;
+			
+			private DataColumn columnCartoUnit;
+			
+			private DataColumn columnPieceUnit;
+			
+			private DataColumn columnPlateWidth;
+			
+			private DataColumn columnPlateHigh;
+			
+			private DataColumn columnPackingType;
+			
+			private DataColumn columnGoods_PackCount;
+			
+			private DataColumn columnGoods_PlateCount;
+			
+			private DataColumn columnPack_Weight;
+			
+			private DataColumn columnPack_Volume;
+			
+			private DataColumn columnPlate_Weight;
+			
+			private DataColumn columnPlate_Volume;
+			
+			private DataColumn columnGoods_NetWeight;
+			
+			private DataColumn columnCurrency_Type_Name;
+			
+			private DataColumn columnUnitPrice;
+			
+			private DataColumn columnPlateLength;
+			
+			private DataColumn columnGoods_Name;
+			
+			private DataColumn columnGoods_Model;
+			
+			private DataColumn columnGoods_Style;
+			
+			private DataColumn columnGoods_Code;
+			
+			private DataColumn columnCust_Name;
+			
+			private DataColumn columnCust_Code;
+			
+			private DataColumn columnShipperName;
+			
+			private DataColumn columnShipperName_Short;
+			
+			private DataColumn columnShipperName_Short_Eng;
+			
+			private DataColumn columnConsigneeName;
+			
+			private DataColumn columnConsigneeName_Short;
+			
+			private DataColumn columnConsigneeName_Short_Eng;
+			
+			private DataColumn columnOrderDate;
+			
+			private DataColumn columnPlateSpec;
+			
+			private DataColumn columnFirstBeginPlace;
+			
+			private DataColumn columnFirstTransferPlace;
+			
+			private DataColumn columnFirstEndPlace;
+			
+			private DataColumn columnTrafficInstructionsCode;
+			
+			private DataColumn columnOrderDetailsRowID;
+			
+			private DataColumn columnPlate;
+			
+			private DataColumn columnCarton;
+			
+			private DataColumn columnPiece;
+			
+			private DataColumn columnVolume;
+			
+			private DataColumn columnNetWeight;
+			
+			private DataColumn columnGrossWeight;
+			
+			private DataColumn columnVolumeOfTimber;
+			
+			private DataColumn columnExpensesWeight;
+			
+			private DataColumn columnGoodsValue;
+			
+			private DataColumn columnSelected;
+			
+			private DataColumn columnRowID;
+			
+			private DataColumn columnDispatchingCode;
+			
+			private DataColumn columnBusinessCode;
+			
+			private DataColumn columnStartPlaceCode;
+			
+			private DataColumn columnTransferPlaceName;
+			
+			private DataColumn columnEndPlaceCode;
+			
+			private DataColumn columnOperation_Company_Code;
+			
+			private DataColumn columnSys_Company_Code;
+			
+			[DebuggerNonUserCode()]
+			public V_Traffic_CanTranshipDetails_CityDataTable() {
+				this.TableName = "V_Traffic_CanTranshipDetails_City";
+				this.BeginInit();
+				this.InitClass();
+				this.EndInit();
+			}
+			
+			[DebuggerNonUserCode()]
+			internal V_Traffic_CanTranshipDetails_CityDataTable(DataTable table) {
+				this.TableName = table.TableName;
+				if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+					this.CaseSensitive = table.CaseSensitive;
+				}
+				if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+					this.Locale = table.Locale;
+				}
+				if ((table.Namespace != table.DataSet.Namespace)) {
+					this.Namespace = table.Namespace;
+				}
+				this.Prefix = table.Prefix;
+				this.MinimumCapacity = table.MinimumCapacity;
+			}
+			
+			[DebuggerNonUserCode()]
+			protected V_Traffic_CanTranshipDetails_CityDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : 
+					base(info, context) {
+				this.InitVars();
+			}
+			
+			[DebuggerNonUserCode()]
+			public DataColumn _P_OColumn {
+				get {
+					return this._columnP_O;
+				}
+			}
+			
+			[DebuggerNonUserCode()]
+			public DataColumn _S_OColumn {
+				get {
+					return this._columnS_O;
+				}
+			}
+			
+			[DebuggerNonUserCode()]
+			public DataColumn LotNoColumn {
+				get {
+					return this.columnLotNo;
+				}
+			}
+			
+			[DebuggerNonUserCode()]
+			public DataColumn ShippingMarkColumn {
+				get {
+					return this.columnShippingMark;
+				}
+			}
+			
+			[DebuggerNonUserCode()]
+			public DataColumn GoodsRowIDColumn {
+				get {
+					return this.columnGoodsRowID;
+				}
+			}
+			
+			[DebuggerNonUserCode()]
+			public DataColumn OrderCodeColumn {
+				get {
+					return this.columnOrderCode;
+				}
+			}
+			
+			[DebuggerNonUserCode()]
+			public DataColumn InvoiceCodeColumn {
+				get {
+					return this.columnInvoiceCode;
+				}
+			}
+			
+			[DebuggerNonUserCode()]
+			public DataColumn Plate_UnitColumn {
+				get {
+					return this.columnPlate_Unit;
+				}
+			}
+			
+			[DebuggerNonUserCode()]
+			public DataColumn CartoUnitColumn {
+				get {
+					return this.columnCartoUnit;
+				}
+			}
+			
+			[DebuggerNonUserCode()]
+			public DataColumn PieceUnitColumn {
+				get {
+					return this.columnPieceUnit;
+				}
+			}
+			
+			[DebuggerNonUserCode()]
+			public DataColumn PlateWidthColumn {
+				get {
+					return this.columnPlateWidth;
+				}
+			}
+			
+			[DebuggerNonUserCode()]
+			public DataColumn PlateHighColumn {
+				get {
+					return this.columnPlateHigh;
+				}
+			}
+			
+			[DebuggerNonUserCode()]
+			public DataColumn PackingTypeColumn {
+				get {
+					return this.columnPackingType;
+				}
+			}
+			
+			[DebuggerNonUserCode()]
+			public DataColumn Goods_PackCountColumn {
+				get {
+					return this.columnGoods_PackCount;
+				}
+			}
+			
+			[DebuggerNonUserCode()]
+			public DataColumn Goods_PlateCountColumn {
+				get {
+					return this.columnGoods_PlateCount;
+				}
+			}
+			
+			[DebuggerNonUserCode()]
+			public DataColumn Pack_WeightColumn {
+				get {
+					return this.columnPack_Weight;
+				}
+			}
+			
+			[DebuggerNonUserCode()]
+			public DataColumn Pack_VolumeColumn {
+				get {
+					return this.columnPack_Volume;
+				}
+			}
+			
+			[DebuggerNonUserCode()]
+			public DataColumn Plate_WeightColumn {
+				get {
+					return this.columnPlate_Weight;
+				}
+			}
+			
+			[DebuggerNonUserCode()]
+			public DataColumn Plate_VolumeColumn {
+				get {
+					return this.columnPlate_Volume;
+				}
+			}
+			
+			[DebuggerNonUserCode()]
+			public DataColumn Goods_NetWeightColumn {
+				get {
+					return this.columnGoods_NetWeight;
+				}
+			}
+			
+			[DebuggerNonUserCode()]
+			public DataColumn Currency_Type_NameColumn {
+				get {
+					return this.columnCurrency_Type_Name;
+				}
+			}
+			
+			[DebuggerNonUserCode()]
+			public DataColumn UnitPriceColumn {
+				get {
+					return this.columnUnitPrice;
+				}
+			}
+			
+			[DebuggerNonUserCode()]
+			public DataColumn PlateLengthColumn {
+				get {
+					return this.columnPlateLength;
+				}
+			}
+			
+			[DebuggerNonUserCode()]
+			public DataColumn Goods_NameColumn {
+				get {
+					return this.columnGoods_Name;
+				}
+			}
+			
+			[DebuggerNonUserCode()]
+			public DataColumn Goods_ModelColumn {
+				get {
+					return this.columnGoods_Model;
+				}
+			}
+			
+			[DebuggerNonUserCode()]
+			public DataColumn Goods_StyleColumn {
+				get {
+					return this.columnGoods_Style;
+				}
+			}
+			
+			[DebuggerNonUserCode()]
+			public DataColumn Goods_CodeColumn {
+				get {
+					return this.columnGoods_Code;
+				}
+			}
+			
+			[DebuggerNonUserCode()]
+			public DataColumn Cust_NameColumn {
+				get {
+					return this.columnCust_Name;
+				}
+			}
+			
+			[DebuggerNonUserCode()]
+			public DataColumn Cust_CodeColumn {
+				get {
+					return this.columnCust_Code;
+				}
+			}
+			
+			[DebuggerNonUserCode()]
+			public DataColumn ShipperNameColumn {
+				get {
+					return this.columnShipperName;
+				}
+			}
+			
+			[DebuggerNonUserCode()]
+			public DataColumn ShipperName_ShortColumn {
+				get {
+					return this.columnShipperName_Short;
+				}
+			}
+			
+			[DebuggerNonUserCode()]
+			public DataColumn ShipperName_Short_EngColumn {
+				get {
+					return this.columnShipperName_Short_Eng;
+				}
+			}
+			
+			[DebuggerNonUserCode()]
+			public DataColumn ConsigneeNameColumn {
+				get {
+					return this.columnConsigneeName;
+				}
+			}
+			
+			[DebuggerNonUserCode()]
+			public DataColumn ConsigneeName_ShortColumn {
+				get {
+					return this.columnConsigneeName_Short;
+				}
+			}
+			
+			[DebuggerNonUserCode()]
+			public DataColumn ConsigneeName_Short_EngColumn {
+				get {
+					return this.columnConsigneeName_Short_Eng;
+				}
+			}
+			
+			[DebuggerNonUserCode()]
+			public DataColumn OrderDateColumn {
+				get {
+					return this.columnOrderDate;
+				}
+			}
+			
+			[DebuggerNonUserCode()]
+			public DataColumn PlateSpecColumn {
+				get {
+					return this.columnPlateSpec;
+				}
+			}
+			
+			[DebuggerNonUserCode()]
+			public DataColumn FirstBeginPlaceColumn {
+				get {
+					return this.columnFirstBeginPlace;
+				}
+			}
+			
+			[DebuggerNonUserCode()]
+			public DataColumn FirstTransferPlaceColumn {
+				get {
+					return this.columnFirstTransferPlace;
+				}
+			}
+			
+			[DebuggerNonUserCode()]
+			public DataColumn FirstEndPlaceColumn {
+				get {
+					return this.columnFirstEndPlace;
+				}
+			}
+			
+			[DebuggerNonUserCode()]
+			public DataColumn TrafficInstructionsCodeColumn {
+				get {
+					return this.columnTrafficInstructionsCode;
+				}
+			}
+			
+			[DebuggerNonUserCode()]
+			public DataColumn OrderDetailsRowIDColumn {
+				get {
+					return this.columnOrderDetailsRowID;
+				}
+			}
+			
+			[DebuggerNonUserCode()]
+			public DataColumn PlateColumn {
+				get {
+					return this.columnPlate;
+				}
+			}
+			
+			[DebuggerNonUserCode()]
+			public DataColumn CartonColumn {
+				get {
+					return this.columnCarton;
+				}
+			}
+			
+			[DebuggerNonUserCode()]
+			public DataColumn PieceColumn {
+				get {
+					return this.columnPiece;
+				}
+			}
+			
+			[DebuggerNonUserCode()]
+			public DataColumn VolumeColumn {
+				get {
+					return this.columnVolume;
+				}
+			}
+			
+			[DebuggerNonUserCode()]
+			public DataColumn NetWeightColumn {
+				get {
+					return this.columnNetWeight;
+				}
+			}
+			
+			[DebuggerNonUserCode()]
+			public DataColumn GrossWeightColumn {
+				get {
+					return this.columnGrossWeight;
+				}
+			}
+			
+			[DebuggerNonUserCode()]
+			public DataColumn VolumeOfTimberColumn {
+				get {
+					return this.columnVolumeOfTimber;
+				}
+			}
+			
+			[DebuggerNonUserCode()]
+			public DataColumn ExpensesWeightColumn {
+				get {
+					return this.columnExpensesWeight;
+				}
+			}
+			
+			[DebuggerNonUserCode()]
+			public DataColumn GoodsValueColumn {
+				get {
+					return this.columnGoodsValue;
+				}
+			}
+			
+			[DebuggerNonUserCode()]
+			public DataColumn SelectedColumn {
+				get {
+					return this.columnSelected;
+				}
+			}
+			
+			[DebuggerNonUserCode()]
+			public DataColumn RowIDColumn {
+				get {
+					return this.columnRowID;
+				}
+			}
+			
+			[DebuggerNonUserCode()]
+			public DataColumn DispatchingCodeColumn {
+				get {
+					return this.columnDispatchingCode;
+				}
+			}
+			
+			[DebuggerNonUserCode()]
+			public DataColumn BusinessCodeColumn {
+				get {
+					return this.columnBusinessCode;
+				}
+			}
+			
+			[DebuggerNonUserCode()]
+			public DataColumn StartPlaceCodeColumn {
+				get {
+					return this.columnStartPlaceCode;
+				}
+			}
+			
+			[DebuggerNonUserCode()]
+			public DataColumn TransferPlaceNameColumn {
+				get {
+					return this.columnTransferPlaceName;
+				}
+			}
+			
+			[DebuggerNonUserCode()]
+			public DataColumn EndPlaceCodeColumn {
+				get {
+					return this.columnEndPlaceCode;
+				}
+			}
+			
+			[DebuggerNonUserCode()]
+			public DataColumn Operation_Company_CodeColumn {
+				get {
+					return this.columnOperation_Company_Code;
+				}
+			}
+			
+			[DebuggerNonUserCode()]
+			public DataColumn Sys_Company_CodeColumn {
+				get {
+					return this.columnSys_Company_Code;
+				}
+			}
+			
+			[DebuggerNonUserCode()]
+			[Browsable(false)]
+			public int Count {
+				get {
+					return this.Rows.Count;
+				}
+			}
+			
+			[DebuggerNonUserCode()]
+			public V_Traffic_CanTranshipDetails_CityRow this[int index] {
+				get {
+					return ((V_Traffic_CanTranshipDetails_CityRow)(this.Rows[index]));
+				}
+			}
+			
+			public event V_Traffic_CanTranshipDetails_CityRowChangeEventHandler V_Traffic_CanTranshipDetails_CityRowChanging;
+			
+			public event V_Traffic_CanTranshipDetails_CityRowChangeEventHandler V_Traffic_CanTranshipDetails_CityRowChanged;
+			
+			public event V_Traffic_CanTranshipDetails_CityRowChangeEventHandler V_Traffic_CanTranshipDetails_CityRowDeleting;
+			
+			public event V_Traffic_CanTranshipDetails_CityRowChangeEventHandler V_Traffic_CanTranshipDetails_CityRowDeleted;
+			
+			[DebuggerNonUserCode()]
+			public void AddV_Traffic_CanTranshipDetails_CityRow(V_Traffic_CanTranshipDetails_CityRow row) {
+				this.Rows.Add(row);
+			}
+			
 			[DebuggerNonUserCode()]
 			public V_Traffic_CanTranshipDetails_CityRow AddV_Traffic_CanTranshipDetails_CityRow(
 						string _P_O, string _S_O, string LotNo, string ShippingMark, decimal GoodsRowID, string OrderCode, 

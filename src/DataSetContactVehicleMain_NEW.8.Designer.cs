@@ -902,6 +902,64 @@ namespace Services.MODEL {
             {
                 this[this.tableT_trafficRegisterVehicleInfo.IsDummyColumn] = global::System.Convert.DBNull;
             }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsdayBalBalanceNull()
+            {
+                return this.IsNull(this.tableT_trafficRegisterVehicleInfo.dayBalBalanceColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetdayBalBalanceNull()
+            {
+                this[this.tableT_trafficRegisterVehicleInfo.dayBalBalanceColumn] = global::System.Convert.DBNull;
+            }            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFreeMarkNull()
+            {
+                return this.IsNull(this.tableT_trafficRegisterVehicleInfo.FreeMarkColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFreeMarkNull()
+            {
+                this[this.tableT_trafficRegisterVehicleInfo.FreeMarkColumn] = global::System.Convert.DBNull;
+            }            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCSIsAuditingNull()
+            {
+                return this.IsNull(this.tableT_trafficRegisterVehicleInfo.CSIsAuditingColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCSIsAuditingNull()
+            {
+                this[this.tableT_trafficRegisterVehicleInfo.CSIsAuditingColumn] = global::System.Convert.DBNull;
+            }            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIsBookTypeNull()
+            {
+                return this.IsNull(this.tableT_trafficRegisterVehicleInfo.IsBookTypeColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIsBookTypeNull()
+            {
+                this[this.tableT_trafficRegisterVehicleInfo.IsBookTypeColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public V_Traffic_CanTranshipDetails_CityRow[] GetV_Traffic_CanTranshipDetails_CityRows()
+            {
+                if ((this.Table.ChildRelations["T_trafficRegisterVehicleInfo_V_Traffic_CanTranshipDetails_City"] == null))
+                {
+                    return new V_Traffic_CanTranshipDetails_CityRow[0];
+                }
+                else
+                {
+                    return ((V_Traffic_CanTranshipDetails_CityRow[])(base.GetChildRows(this.Table.ChildRelations["T_trafficRegisterVehicleInfo_V_Traffic_CanTranshipDetails_City"])));
+                }
+            }
         }
     }
 }

@@ -8,6 +8,96 @@ namespace Services.MODEL {
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class T_trafficRegisterRelationRow : global::System.Data.DataRow {
+            
+            private T_trafficRegisterRelationDataTable tableT_trafficRegisterRelation;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal T_trafficRegisterRelationRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableT_trafficRegisterRelation = ((T_trafficRegisterRelationDataTable)(this.Table));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal RowID {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_trafficRegisterRelation.RowIDColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_trafficRegisterRelation”中列“RowID”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_trafficRegisterRelation.RowIDColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string DispatchingCode {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_trafficRegisterRelation.DispatchingCodeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_trafficRegisterRelation”中列“DispatchingCode”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_trafficRegisterRelation.DispatchingCodeColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string FatherDispatchingCode {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_trafficRegisterRelation.FatherDispatchingCodeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_trafficRegisterRelation”中列“FatherDispatchingCode”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_trafficRegisterRelation.FatherDispatchingCodeColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsRowIDNull() {
+                return this.IsNull(this.tableT_trafficRegisterRelation.RowIDColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetRowIDNull() {
+                this[this.tableT_trafficRegisterRelation.RowIDColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDispatchingCodeNull() {
+                return this.IsNull(this.tableT_trafficRegisterRelation.DispatchingCodeColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDispatchingCodeNull() {
+                this[this.tableT_trafficRegisterRelation.DispatchingCodeColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFatherDispatchingCodeNull() {
+                return this.IsNull(this.tableT_trafficRegisterRelation.FatherDispatchingCodeColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFatherDispatchingCodeNull() {
+                this[this.tableT_trafficRegisterRelation.FatherDispatchingCodeColumn] = global::System.Convert.DBNull;
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
         public partial class V_Traffic_RegisterVehicleInfoDetailsRow : global::System.Data.DataRow {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
