@@ -7,9 +7,6 @@ namespace Services.MODEL {
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
-        [global::System.Serializable()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class V_Warehouse_StockDataTable : global::System.Data.TypedTableBase<V_Warehouse_StockRow> {
             private global::System.Data.DataColumn columnGoodsInfoRowID;
             
@@ -220,7 +217,455 @@ namespace Services.MODEL {
             }
         }
 
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class V_Warehouse_SumDoStockDataTable : global::System.Data.TypedTableBase<V_Warehouse_SumDoStockRow> {
+            private global::System.Data.DataColumn columnGoodsInfoRowID;
+
+            private global::System.Data.DataColumn columnShipperCode;
+
+            private global::System.Data.DataColumn columnShipperName;
+
+            private global::System.Data.DataColumn columnGoods_Code;
+
+            private global::System.Data.DataColumn columnGoods_Name;
+
+            private global::System.Data.DataColumn columnGoods_Model;
+
+            private global::System.Data.DataColumn columnGoods_Style;
+
+            private global::System.Data.DataColumn columnPlate_Unit;
+
+            private global::System.Data.DataColumn columnCartoUnit;
+
+            private global::System.Data.DataColumn columnPieceUnit;
+
+            private global::System.Data.DataColumn columnGoodsRank;
+
+            private global::System.Data.DataColumn columnGoodsType;
+
+            private global::System.Data.DataColumn columnGoods_PackCount;
+
+            private global::System.Data.DataColumn columnGoods_PlateCount;
+
+            private global::System.Data.DataColumn columnPack_Weight;
+
+            private global::System.Data.DataColumn columnPack_Volume;
+
+            private global::System.Data.DataColumn columnPlate_Weight;
+
+            private global::System.Data.DataColumn columnPlate_Volume;
+
+            private global::System.Data.DataColumn columnPlateSpec;
+
+            private global::System.Data.DataColumn columnPlateLength;
+
+            private global::System.Data.DataColumn columnPlateHigh;
+
+            private global::System.Data.DataColumn columnPlateWidth;
+
+            private global::System.Data.DataColumn columnOperation_Company_Code;
+
+            private global::System.Data.DataColumn columnSys_Company_Code;
+
+            private global::System.Data.DataColumn columnPlate;
+
+            private global::System.Data.DataColumn columnCarton;
+
+            private global::System.Data.DataColumn columnPiece;
+
+            private global::System.Data.DataColumn columnVolume;
+
+            private global::System.Data.DataColumn columnNetWeight;
+
+            private global::System.Data.DataColumn columnGrossWeight;
+
+            private global::System.Data.DataColumn columnGoods_Level;
+
+            private global::System.Data.DataColumn columnGoods_Load_Type;
+
+            private global::System.Data.DataColumn columnConsigneeCode;
+
+            private global::System.Data.DataColumn columnConsigneeName;
+
+            private global::System.Data.DataColumn columnConsigneeGoodsCode;
+
+            private global::System.Data.DataColumn columnConsigneeGoodsName;
+
+            private global::System.Data.DataColumn columnHighest_Storage_Count;
+
+            private global::System.Data.DataColumn columnLowest_Storage_Count;
+
+            private global::System.Data.DataColumn columnGoods_Packtype;
+
+            private global::System.Data.DataColumn columnGoods_Volume;
+
+            private global::System.Data.DataColumn columnGoods_NetWeight;
+
+            private global::System.Data.DataColumn columnGoods_GrossWeight;
+
+            private global::System.Data.DataColumn columnGoods_Sign;
+
+            private global::System.Data.DataColumn columnEradio_Code;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public V_Warehouse_SumDoStockDataTable() {
+                this.TableName = "V_Warehouse_SumDoStock";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal V_Warehouse_SumDoStockDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected V_Warehouse_SumDoStockDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GoodsInfoRowIDColumn {
+                get {
+                    return this.columnGoodsInfoRowID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ShipperCodeColumn {
+                get {
+                    return this.columnShipperCode;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ShipperNameColumn {
+                get {
+                    return this.columnShipperName;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Goods_CodeColumn {
+                get {
+                    return this.columnGoods_Code;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Goods_NameColumn {
+                get {
+                    return this.columnGoods_Name;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Goods_ModelColumn {
+                get {
+                    return this.columnGoods_Model;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Goods_StyleColumn {
+                get {
+                    return this.columnGoods_Style;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Plate_UnitColumn {
+                get {
+                    return this.columnPlate_Unit;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CartoUnitColumn {
+                get {
+                    return this.columnCartoUnit;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PieceUnitColumn {
+                get {
+                    return this.columnPieceUnit;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GoodsRankColumn {
+                get {
+                    return this.columnGoodsRank;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GoodsTypeColumn {
+                get {
+                    return this.columnGoodsType;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Goods_PackCountColumn {
+                get {
+                    return this.columnGoods_PackCount;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Goods_PlateCountColumn {
+                get {
+                    return this.columnGoods_PlateCount;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Pack_WeightColumn {
+                get {
+                    return this.columnPack_Weight;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Pack_VolumeColumn {
+                get {
+                    return this.columnPack_Volume;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Plate_WeightColumn {
+                get {
+                    return this.columnPlate_Weight;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Plate_VolumeColumn {
+                get {
+                    return this.columnPlate_Volume;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PlateSpecColumn {
+                get {
+                    return this.columnPlateSpec;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PlateLengthColumn {
+                get {
+                    return this.columnPlateLength;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PlateHighColumn {
+                get {
+                    return this.columnPlateHigh;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PlateWidthColumn {
+                get {
+                    return this.columnPlateWidth;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Operation_Company_CodeColumn {
+                get {
+                    return this.columnOperation_Company_Code;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Sys_Company_CodeColumn {
+                get {
+                    return this.columnSys_Company_Code;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PlateColumn {
+                get {
+                    return this.columnPlate;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CartonColumn {
+                get {
+                    return this.columnCarton;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PieceColumn {
+                get {
+                    return this.columnPiece;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VolumeColumn {
+                get {
+                    return this.columnVolume;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NetWeightColumn {
+                get {
+                    return this.columnNetWeight;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GrossWeightColumn {
+                get {
+                    return this.columnGrossWeight;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Goods_LevelColumn {
+                get {
+                    return this.columnGoods_Level;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Goods_Load_TypeColumn {
+                get {
+                    return this.columnGoods_Load_Type;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ConsigneeCodeColumn {
+                get {
+                    return this.columnConsigneeCode;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ConsigneeNameColumn {
+                get {
+                    return this.columnConsigneeName;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ConsigneeGoodsCodeColumn {
+                get {
+                    return this.columnConsigneeGoodsCode;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ConsigneeGoodsNameColumn {
+                get {
+                    return this.columnConsigneeGoodsName;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Highest_Storage_CountColumn {
+                get {
+                    return this.columnHighest_Storage_Count;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Lowest_Storage_CountColumn {
+                get {
+                    return this.columnLowest_Storage_Count;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Goods_PacktypeColumn {
+                get {
+                    return this.columnGoods_Packtype;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Goods_VolumeColumn {
+                get {
+                    return this.columnGoods_Volume;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Goods_NetWeightColumn {
+                get {
+                    return this.columnGoods_NetWeight;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Goods_GrossWeightColumn {
+                get {
+                    return this.columnGoods_GrossWeight;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Goods_SignColumn {
+                get {
+                    return this.columnGoods_Sign;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Eradio_CodeColumn {
+                get {
+                    return this.columnEradio_Code;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public V_Warehouse_SumDoStockRow this[int index] {
+                get {
+                    return ((V_Warehouse_SumDoStockRow)(this.Rows[index]));
+                }
+            }
+
+            public event V_Warehouse_SumDoStockRowChangeEventHandler V_Warehouse_SumDoStockRowChanging;
 
             public event V_Warehouse_SumDoStockRowChangeEventHandler V_Warehouse_SumDoStockRowChanged;
 

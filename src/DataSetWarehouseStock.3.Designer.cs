@@ -577,6 +577,14 @@ namespace Services.MODEL {
                 }
             }
             
+            private V_Warehouse_StockRowChangeEventHandler abf;
+            
+            private V_Warehouse_StockRowChangeEventHandler abg;
+            
+            private V_Warehouse_StockRowChangeEventHandler abh;
+            
+            private V_Warehouse_StockRowChangeEventHandler abi;
+            
             public event V_Warehouse_StockRowChangeEventHandler V_Warehouse_StockRowChanging {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {

@@ -12,6 +12,368 @@ namespace Services.MODEL {
     [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class DataSetWarehouseStock : global::System.Data.DataSet {
+        private IOStockHistoryDataTable tableIOStockHistory;
+
+        private T_warehouseStockBarcodeDataTable tableT_warehouseStockBarcode;
+
+        private V_Warehouse_StockDataTable tableV_Warehouse_Stock;
+
+        private V_Warehouse_SumDoStockDataTable tableV_Warehouse_SumDoStock;
+
+        private V_report_WarehouseStockDataTable tableV_report_WarehouseStock;
+
+        private global::System.Data.SchemaSerializationMode _schemaSerializationMode = global::System.Data.SchemaSerializationMode.IncludeSchema;
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public DataSetWarehouseStock() {
+            this.BeginInit();
+            this.InitClass();
+            global::System.ComponentModel.CollectionChangeEventHandler schemaChangedHandler1 = new global::System.ComponentModel.CollectionChangeEventHandler(this.SchemaChanged);
+            base.Tables.CollectionChanged += schemaChangedHandler1;
+            base.Relations.CollectionChanged += schemaChangedHandler1;
+            this.EndInit();
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected DataSetWarehouseStock(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                base(info, context, false) {
+            if ((this.IsBinarySerialized(info, context) == true)) {
+                this.InitVars(false);
+                global::System.ComponentModel.CollectionChangeEventHandler schemaChangedHandler1 = new global::System.ComponentModel.CollectionChangeEventHandler(this.SchemaChanged);
+                this.Tables.CollectionChanged += schemaChangedHandler1;
+                this.Relations.CollectionChanged += schemaChangedHandler1;
+                return;
+            }
+            string strSchema = ((string)(info.GetValue("XmlSchema", typeof(string))));
+            if ((this.DetermineSchemaSerializationMode(info, context) == global::System.Data.SchemaSerializationMode.IncludeSchema)) {
+                global::System.Data.DataSet ds = new global::System.Data.DataSet();
+                ds.ReadXmlSchema(new global::System.Xml.XmlTextReader(new global::System.IO.StringReader(strSchema)));
+                if ((ds.Tables["IOStockHistory"] != null)) {
+                    base.Tables.Add(new IOStockHistoryDataTable(ds.Tables["IOStockHistory"]));
+                }
+                if ((ds.Tables["T_warehouseStockBarcode"] != null)) {
+                    base.Tables.Add(new T_warehouseStockBarcodeDataTable(ds.Tables["T_warehouseStockBarcode"]));
+                }
+                if ((ds.Tables["V_Warehouse_Stock"] != null)) {
+                    base.Tables.Add(new V_Warehouse_StockDataTable(ds.Tables["V_Warehouse_Stock"]));
+                }
+                if ((ds.Tables["V_Warehouse_SumDoStock"] != null)) {
+                    base.Tables.Add(new V_Warehouse_SumDoStockDataTable(ds.Tables["V_Warehouse_SumDoStock"]));
+                }
+                if ((ds.Tables["V_report_WarehouseStock"] != null)) {
+                    base.Tables.Add(new V_report_WarehouseStockDataTable(ds.Tables["V_report_WarehouseStock"]));
+                }
+                this.DataSetName = ds.DataSetName;
+                this.Prefix = ds.Prefix;
+                this.Namespace = ds.Namespace;
+                this.Locale = ds.Locale;
+                this.CaseSensitive = ds.CaseSensitive;
+                this.EnforceConstraints = ds.EnforceConstraints;
+                this.Merge(ds, false, global::System.Data.MissingSchemaAction.Add);
+                this.InitVars();
+            }
+            else {
+                this.ReadXmlSchema(new global::System.Xml.XmlTextReader(new global::System.IO.StringReader(strSchema)));
+            }
+            this.GetSerializationData(info, context);
+            global::System.ComponentModel.CollectionChangeEventHandler schemaChangedHandler = new global::System.ComponentModel.CollectionChangeEventHandler(this.SchemaChanged);
+            base.Tables.CollectionChanged += schemaChangedHandler;
+            this.Relations.CollectionChanged += schemaChangedHandler;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public IOStockHistoryDataTable IOStockHistory {
+            get {
+                return this.tableIOStockHistory;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public T_warehouseStockBarcodeDataTable T_warehouseStockBarcode {
+            get {
+                return this.tableT_warehouseStockBarcode;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public V_Warehouse_StockDataTable V_Warehouse_Stock {
+            get {
+                return this.tableV_Warehouse_Stock;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public V_Warehouse_SumDoStockDataTable V_Warehouse_SumDoStock {
+            get {
+                return this.tableV_Warehouse_SumDoStock;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public V_report_WarehouseStockDataTable V_report_WarehouseStock {
+            get {
+                return this.tableV_report_WarehouseStock;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.BrowsableAttribute(true)]
+        [global::System.ComponentModel.DesignerSerializationVisibilityAttribute(global::System.ComponentModel.DesignerSerializationVisibility.Visible)]
+        public override global::System.Data.SchemaSerializationMode SchemaSerializationMode {
+            get {
+                return this._schemaSerializationMode;
+            }
+            set {
+                this._schemaSerializationMode = value;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.DesignerSerializationVisibilityAttribute(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        public new global::System.Data.DataTableCollection Tables {
+            get {
+                return base.Tables;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.DesignerSerializationVisibilityAttribute(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        public new global::System.Data.DataRelationCollection Relations {
+            get {
+                return base.Relations;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override void InitializeDerivedDataSet() {
+            this.BeginInit();
+            this.InitClass();
+            this.EndInit();
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public override global::System.Data.DataSet Clone() {
+            DataSetWarehouseStock cln = ((DataSetWarehouseStock)(base.Clone()));
+            cln.InitVars();
+            cln.SchemaSerializationMode = this.SchemaSerializationMode;
+            return cln;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override bool ShouldSerializeTables() {
+            return false;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override bool ShouldSerializeRelations() {
+            return false;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override void ReadXmlSerializable(global::System.Xml.XmlReader reader) {
+            if ((this.DetermineSchemaSerializationMode(reader) == global::System.Data.SchemaSerializationMode.IncludeSchema)) {
+                this.Reset();
+                global::System.Data.DataSet ds = new global::System.Data.DataSet();
+                ds.ReadXml(reader);
+                if ((ds.Tables["IOStockHistory"] != null)) {
+                    base.Tables.Add(new IOStockHistoryDataTable(ds.Tables["IOStockHistory"]));
+                }
+                if ((ds.Tables["T_warehouseStockBarcode"] != null)) {
+                    base.Tables.Add(new T_warehouseStockBarcodeDataTable(ds.Tables["T_warehouseStockBarcode"]));
+                }
+                if ((ds.Tables["V_Warehouse_Stock"] != null)) {
+                    base.Tables.Add(new V_Warehouse_StockDataTable(ds.Tables["V_Warehouse_Stock"]));
+                }
+                if ((ds.Tables["V_Warehouse_SumDoStock"] != null)) {
+                    base.Tables.Add(new V_Warehouse_SumDoStockDataTable(ds.Tables["V_Warehouse_SumDoStock"]));
+                }
+                if ((ds.Tables["V_report_WarehouseStock"] != null)) {
+                    base.Tables.Add(new V_report_WarehouseStockDataTable(ds.Tables["V_report_WarehouseStock"]));
+                }
+                this.DataSetName = ds.DataSetName;
+                this.Prefix = ds.Prefix;
+                this.Namespace = ds.Namespace;
+                this.Locale = ds.Locale;
+                this.CaseSensitive = ds.CaseSensitive;
+                this.EnforceConstraints = ds.EnforceConstraints;
+                this.Merge(ds, false, global::System.Data.MissingSchemaAction.Add);
+                this.InitVars();
+            }
+            else {
+                this.ReadXml(reader);
+                this.InitVars();
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override global::System.Xml.Schema.XmlSchema GetSchemaSerializable() {
+            global::System.IO.MemoryStream stream = new global::System.IO.MemoryStream();
+            this.WriteXmlSchema(new global::System.Xml.XmlTextWriter(stream, null));
+            stream.Position = 0;
+            return global::System.Xml.Schema.XmlSchema.Read(new global::System.Xml.XmlTextReader(stream), null);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        internal void InitVars() {
+            this.InitVars(true);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        internal void InitVars(bool initTable) {
+            this.tableIOStockHistory = ((IOStockHistoryDataTable)(base.Tables["IOStockHistory"]));
+            if ((initTable == true)) {
+                if ((this.tableIOStockHistory != null)) {
+                    this.tableIOStockHistory.InitVars();
+                }
+            }
+            this.tableT_warehouseStockBarcode = ((T_warehouseStockBarcodeDataTable)(base.Tables["T_warehouseStockBarcode"]));
+            if ((initTable == true)) {
+                if ((this.tableT_warehouseStockBarcode != null)) {
+                    this.tableT_warehouseStockBarcode.InitVars();
+                }
+            }
+            this.tableV_Warehouse_Stock = ((V_Warehouse_StockDataTable)(base.Tables["V_Warehouse_Stock"]));
+            if ((initTable == true)) {
+                if ((this.tableV_Warehouse_Stock != null)) {
+                    this.tableV_Warehouse_Stock.InitVars();
+                }
+            }
+            this.tableV_Warehouse_SumDoStock = ((V_Warehouse_SumDoStockDataTable)(base.Tables["V_Warehouse_SumDoStock"]));
+            if ((initTable == true)) {
+                if ((this.tableV_Warehouse_SumDoStock != null)) {
+                    this.tableV_Warehouse_SumDoStock.InitVars();
+                }
+            }
+            this.tableV_report_WarehouseStock = ((V_report_WarehouseStockDataTable)(base.Tables["V_report_WarehouseStock"]));
+            if ((initTable == true)) {
+                if ((this.tableV_report_WarehouseStock != null)) {
+                    this.tableV_report_WarehouseStock.InitVars();
+                }
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitClass() {
+            this.DataSetName = "DataSetWarehouseStock";
+            this.Prefix = "";
+            this.Namespace = "http://tempuri.org/DataSetWarehouseStock.xsd";
+            this.EnforceConstraints = true;
+            this.SchemaSerializationMode = global::System.Data.SchemaSerializationMode.IncludeSchema;
+            this.tableIOStockHistory = new IOStockHistoryDataTable();
+            base.Tables.Add(this.tableIOStockHistory);
+            this.tableT_warehouseStockBarcode = new T_warehouseStockBarcodeDataTable();
+            base.Tables.Add(this.tableT_warehouseStockBarcode);
+            this.tableV_Warehouse_Stock = new V_Warehouse_StockDataTable();
+            base.Tables.Add(this.tableV_Warehouse_Stock);
+            this.tableV_Warehouse_SumDoStock = new V_Warehouse_SumDoStockDataTable();
+            base.Tables.Add(this.tableV_Warehouse_SumDoStock);
+            this.tableV_report_WarehouseStock = new V_report_WarehouseStockDataTable();
+            base.Tables.Add(this.tableV_report_WarehouseStock);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private bool ShouldSerializeIOStockHistory() {
+            return false;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private bool ShouldSerializeT_warehouseStockBarcode() {
+            return false;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private bool ShouldSerializeV_Warehouse_Stock() {
+            return false;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private bool ShouldSerializeV_Warehouse_SumDoStock() {
+            return false;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private bool ShouldSerializeV_report_WarehouseStock() {
+            return false;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void SchemaChanged(object sender, global::System.ComponentModel.CollectionChangeEventArgs e) {
+            if ((e.Action == global::System.ComponentModel.CollectionChangeAction.Remove)) {
+                this.InitVars();
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedDataSetSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            DataSetWarehouseStock ds = new DataSetWarehouseStock();
+            global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+            global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+            global::System.Xml.Schema.XmlSchemaAny any = new global::System.Xml.Schema.XmlSchemaAny();
+            any.Namespace = ds.Namespace;
+            sequence.Items.Add(any);
+            type.Particle = sequence;
+            global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
+            if (xs.Contains(dsSchema.TargetNamespace)) {
+                global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
+                global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
+                try {
+                    global::System.Xml.Schema.XmlSchema schema = null;
+                    dsSchema.Write(s1);
+                    for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
+                        schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
+                        s2.SetLength(0);
+                        schema.Write(s2);
+                        if ((s1.Length == s2.Length)) {
+                            s1.Position = 0;
+                            s2.Position = 0;
+                            for (; ((s1.Position != s1.Length) 
+                                        && (s1.ReadByte() == s2.ReadByte())); ) {
+                                ;
+                            }
+                            if ((s1.Position == s1.Length)) {
+                                return type;
+                            }
+                        }
+                    }
+                }
+                finally {
+                    if ((s1 != null)) {
+                        s1.Close();
+                    }
+                    if ((s2 != null)) {
+                        s2.Close();
+                    }
+                }
+            }
+            xs.Add(dsSchema);
+            return type;
+        }
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public delegate void IOStockHistoryRowChangeEventHandler(object sender, IOStockHistoryRowChangeEvent e);
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public delegate void T_warehouseStockBarcodeRowChangeEventHandler(object sender, T_warehouseStockBarcodeRowChangeEvent e);
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public delegate void V_Warehouse_StockRowChangeEventHandler(object sender, V_Warehouse_StockRowChangeEvent e);
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public delegate void V_Warehouse_SumDoStockRowChangeEventHandler(object sender, V_Warehouse_SumDoStockRowChangeEvent e);
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public delegate void V_report_WarehouseStockRowChangeEventHandler(object sender, V_report_WarehouseStockRowChangeEvent e);
+
         /// <summary>
         ///表示强类型运行时表。
         ///</summary>
@@ -245,32 +607,32 @@ namespace Services.MODEL {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.V_Warehouse_StockRowChanged != null)) {
-                    this.V_Warehouse_StockRowChanged(this, new V_Warehouse_StockRowChangeEvent(((V_Warehouse_StockRow)(e.Row)), e.Action));
+                if ((this.abg != null)) {
+                    this.abg(this, new V_Warehouse_StockRowChangeEvent(((V_Warehouse_StockRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.V_Warehouse_StockRowChanging != null)) {
-                    this.V_Warehouse_StockRowChanging(this, new V_Warehouse_StockRowChangeEvent(((V_Warehouse_StockRow)(e.Row)), e.Action));
+                if ((this.abf != null)) {
+                    this.abf(this, new V_Warehouse_StockRowChangeEvent(((V_Warehouse_StockRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.V_Warehouse_StockRowDeleted != null)) {
-                    this.V_Warehouse_StockRowDeleted(this, new V_Warehouse_StockRowChangeEvent(((V_Warehouse_StockRow)(e.Row)), e.Action));
+                if ((this.abi != null)) {
+                    this.abi(this, new V_Warehouse_StockRowChangeEvent(((V_Warehouse_StockRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.V_Warehouse_StockRowDeleting != null)) {
-                    this.V_Warehouse_StockRowDeleting(this, new V_Warehouse_StockRowChangeEvent(((V_Warehouse_StockRow)(e.Row)), e.Action));
+                if ((this.abh != null)) {
+                    this.abh(this, new V_Warehouse_StockRowChangeEvent(((V_Warehouse_StockRow)(e.Row)), e.Action));
                 }
             }
             
@@ -475,6 +837,347 @@ namespace Services.MODEL {
                 this.columnOrderCode = base.Columns["OrderCode"];
                 this.columnPiece = base.Columns["Piece"];
                 this.columnIOType = base.Columns["IOType"];
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class T_warehouseStockBarcodeDataTable : global::System.Data.TypedTableBase<T_warehouseStockBarcodeRow> {
+            private global::System.Data.DataColumn columnRowID;
+
+            private global::System.Data.DataColumn columnBarcode;
+
+            private global::System.Data.DataColumn columnNumber;
+
+            private global::System.Data.DataColumn columnStockID;
+
+            private global::System.Data.DataColumn columnOperation_Company_Code;
+
+            private global::System.Data.DataColumn columnSys_Company_Code;
+
+            private global::System.Data.DataColumn columnRecorder;
+
+            private global::System.Data.DataColumn columnRecordDate;
+
+            private global::System.Data.DataColumn columnModifier;
+
+            private global::System.Data.DataColumn columnModifyDate;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public T_warehouseStockBarcodeDataTable() {
+                this.TableName = "T_warehouseStockBarcode";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal T_warehouseStockBarcodeDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected T_warehouseStockBarcodeDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RowIDColumn {
+                get {
+                    return this.columnRowID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BarcodeColumn {
+                get {
+                    return this.columnBarcode;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NumberColumn {
+                get {
+                    return this.columnNumber;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn StockIDColumn {
+                get {
+                    return this.columnStockID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Operation_Company_CodeColumn {
+                get {
+                    return this.columnOperation_Company_Code;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Sys_Company_CodeColumn {
+                get {
+                    return this.columnSys_Company_Code;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RecorderColumn {
+                get {
+                    return this.columnRecorder;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RecordDateColumn {
+                get {
+                    return this.columnRecordDate;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ModifierColumn {
+                get {
+                    return this.columnModifier;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ModifyDateColumn {
+                get {
+                    return this.columnModifyDate;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public T_warehouseStockBarcodeRow this[int index] {
+                get {
+                    return ((T_warehouseStockBarcodeRow)(this.Rows[index]));
+                }
+            }
+
+            public event T_warehouseStockBarcodeRowChangeEventHandler T_warehouseStockBarcodeRowChanging;
+
+            public event T_warehouseStockBarcodeRowChangeEventHandler T_warehouseStockBarcodeRowChanged;
+
+            public event T_warehouseStockBarcodeRowChangeEventHandler T_warehouseStockBarcodeRowDeleting;
+
+            public event T_warehouseStockBarcodeRowChangeEventHandler T_warehouseStockBarcodeRowDeleted;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddT_warehouseStockBarcodeRow(T_warehouseStockBarcodeRow row) {
+                this.Rows.Add(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public T_warehouseStockBarcodeRow AddT_warehouseStockBarcodeRow(decimal RowID, string Barcode, int Number, decimal StockID, string Operation_Company_Code, string Sys_Company_Code, string Recorder, global::System.DateTime RecordDate, string Modifier, global::System.DateTime ModifyDate) {
+                T_warehouseStockBarcodeRow rowT_warehouseStockBarcodeRow = ((T_warehouseStockBarcodeRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        RowID,
+                        Barcode,
+                        Number,
+                        StockID,
+                        Operation_Company_Code,
+                        Sys_Company_Code,
+                        Recorder,
+                        RecordDate,
+                        Modifier,
+                        ModifyDate};
+                rowT_warehouseStockBarcodeRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowT_warehouseStockBarcodeRow);
+                return rowT_warehouseStockBarcodeRow;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                T_warehouseStockBarcodeDataTable cln = ((T_warehouseStockBarcodeDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new T_warehouseStockBarcodeDataTable();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnRowID = base.Columns["RowID"];
+                this.columnBarcode = base.Columns["Barcode"];
+                this.columnNumber = base.Columns["Number"];
+                this.columnStockID = base.Columns["StockID"];
+                this.columnOperation_Company_Code = base.Columns["Operation_Company_Code"];
+                this.columnSys_Company_Code = base.Columns["Sys_Company_Code"];
+                this.columnRecorder = base.Columns["Recorder"];
+                this.columnRecordDate = base.Columns["RecordDate"];
+                this.columnModifier = base.Columns["Modifier"];
+                this.columnModifyDate = base.Columns["ModifyDate"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnRowID = new global::System.Data.DataColumn("RowID", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRowID);
+                this.columnBarcode = new global::System.Data.DataColumn("Barcode", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBarcode);
+                this.columnNumber = new global::System.Data.DataColumn("Number", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNumber);
+                this.columnStockID = new global::System.Data.DataColumn("StockID", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStockID);
+                this.columnOperation_Company_Code = new global::System.Data.DataColumn("Operation_Company_Code", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOperation_Company_Code);
+                this.columnSys_Company_Code = new global::System.Data.DataColumn("Sys_Company_Code", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSys_Company_Code);
+                this.columnRecorder = new global::System.Data.DataColumn("Recorder", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRecorder);
+                this.columnRecordDate = new global::System.Data.DataColumn("RecordDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRecordDate);
+                this.columnModifier = new global::System.Data.DataColumn("Modifier", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnModifier);
+                this.columnModifyDate = new global::System.Data.DataColumn("ModifyDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnModifyDate);
+                this.columnRowID.AllowDBNull = false;
+                this.columnStockID.AllowDBNull = false;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public T_warehouseStockBarcodeRow NewT_warehouseStockBarcodeRow() {
+                return ((T_warehouseStockBarcodeRow)(this.NewRow()));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new T_warehouseStockBarcodeRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(T_warehouseStockBarcodeRow);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.T_warehouseStockBarcodeRowChanged != null)) {
+                    this.T_warehouseStockBarcodeRowChanged(this, new T_warehouseStockBarcodeRowChangeEvent(((T_warehouseStockBarcodeRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.T_warehouseStockBarcodeRowChanging != null)) {
+                    this.T_warehouseStockBarcodeRowChanging(this, new T_warehouseStockBarcodeRowChangeEvent(((T_warehouseStockBarcodeRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.T_warehouseStockBarcodeRowDeleted != null)) {
+                    this.T_warehouseStockBarcodeRowDeleted(this, new T_warehouseStockBarcodeRowChangeEvent(((T_warehouseStockBarcodeRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.T_warehouseStockBarcodeRowDeleting != null)) {
+                    this.T_warehouseStockBarcodeRowDeleting(this, new T_warehouseStockBarcodeRowChangeEvent(((T_warehouseStockBarcodeRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveT_warehouseStockBarcodeRow(T_warehouseStockBarcodeRow row) {
+                this.Rows.Remove(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+                DataSetWarehouseStock ds = new DataSetWarehouseStock();
+                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
+                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
+                any1.MinOccurs = new decimal(0);
+                any1.MaxOccurs = decimal.MaxValue;
+                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any1);
+                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
+                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
+                any2.MinOccurs = new decimal(1);
+                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any2);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute1.Name = "namespace";
+                attribute1.FixedValue = ds.Namespace;
+                type.Attributes.Add(attribute1);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute2.Name = "tableTypeName";
+                attribute2.FixedValue = "T_warehouseStockBarcodeDataTable";
+                type.Attributes.Add(attribute2);
+                type.Particle = sequence;
+                global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
+                if (xs.Contains(dsSchema.TargetNamespace)) {
+                    global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
+                    global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
+                    try {
+                        global::System.Xml.Schema.XmlSchema schema = null;
+                        dsSchema.Write(s1);
+                        for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
+                            schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
+                            s2.SetLength(0);
+                            schema.Write(s2);
+                            if ((s1.Length == s2.Length)) {
+                                s1.Position = 0;
+                                s2.Position = 0;
+                                for (; ((s1.Position != s1.Length) 
+                                            && (s1.ReadByte() == s2.ReadByte())); ) {
+                                    ;
+                                }
+                                if ((s1.Position == s1.Length)) {
+                                    return type;
+                                }
+                            }
+                        }
+                    }
+                    finally {
+                        if ((s1 != null)) {
+                            s1.Close();
+                        }
+                        if ((s2 != null)) {
+                            s2.Close();
+                        }
+                    }
+                }
+                xs.Add(dsSchema);
+                return type;
             }
         }
     }

@@ -42,32 +42,32 @@ namespace Services.MODEL {
 			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 			protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
 				base.OnRowChanged(e);
-				if ((this.abk != null)) {
-					this.abk(this, new IOStockHistoryRowChangeEvent(((IOStockHistoryRow)(e.Row)), e.Action));
+				if ((this.IOStockHistoryRowChanged != null)) {
+					this.IOStockHistoryRowChanged(this, new IOStockHistoryRowChangeEvent(((IOStockHistoryRow)(e.Row)), e.Action));
 				}
 			}
 			
 			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 			protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
 				base.OnRowChanging(e);
-				if ((this.abj != null)) {
-					this.abj(this, new IOStockHistoryRowChangeEvent(((IOStockHistoryRow)(e.Row)), e.Action));
+				if ((this.IOStockHistoryRowChanging != null)) {
+					this.IOStockHistoryRowChanging(this, new IOStockHistoryRowChangeEvent(((IOStockHistoryRow)(e.Row)), e.Action));
 				}
 			}
 			
 			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 			protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
 				base.OnRowDeleted(e);
-				if ((this.abm != null)) {
-					this.abm(this, new IOStockHistoryRowChangeEvent(((IOStockHistoryRow)(e.Row)), e.Action));
+				if ((this.IOStockHistoryRowDeleted != null)) {
+					this.IOStockHistoryRowDeleted(this, new IOStockHistoryRowChangeEvent(((IOStockHistoryRow)(e.Row)), e.Action));
 				}
 			}
 			
 			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 			protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
 				base.OnRowDeleting(e);
-				if ((this.abl != null)) {
-					this.abl(this, new IOStockHistoryRowChangeEvent(((IOStockHistoryRow)(e.Row)), e.Action));
+				if ((this.IOStockHistoryRowDeleting != null)) {
+					this.IOStockHistoryRowDeleting(this, new IOStockHistoryRowChangeEvent(((IOStockHistoryRow)(e.Row)), e.Action));
 				}
 			}
 			

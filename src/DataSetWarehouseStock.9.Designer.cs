@@ -886,6 +886,256 @@ namespace Services.MODEL {
 			{
 				this.tableIOStockHistory = ((IOStockHistoryDataTable)(this.Table));
 			}
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string BusinessCode {
+                get {
+                    try {
+                        return ((string)(this[this.tableIOStockHistory.BusinessCodeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“IOStockHistory”中列“BusinessCode”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableIOStockHistory.BusinessCodeColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string OrderCode {
+                get {
+                    try {
+                        return ((string)(this[this.tableIOStockHistory.OrderCodeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“IOStockHistory”中列“OrderCode”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableIOStockHistory.OrderCodeColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal Piece {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableIOStockHistory.PieceColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“IOStockHistory”中列“Piece”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableIOStockHistory.PieceColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string IOType {
+                get {
+                    try {
+                        return ((string)(this[this.tableIOStockHistory.IOTypeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“IOStockHistory”中列“IOType”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableIOStockHistory.IOTypeColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsBusinessCodeNull() {
+                return this.IsNull(this.tableIOStockHistory.BusinessCodeColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetBusinessCodeNull() {
+                this[this.tableIOStockHistory.BusinessCodeColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOrderCodeNull() {
+                return this.IsNull(this.tableIOStockHistory.OrderCodeColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOrderCodeNull() {
+                this[this.tableIOStockHistory.OrderCodeColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPieceNull() {
+                return this.IsNull(this.tableIOStockHistory.PieceColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPieceNull() {
+                this[this.tableIOStockHistory.PieceColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIOTypeNull() {
+                return this.IsNull(this.tableIOStockHistory.IOTypeColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIOTypeNull() {
+                this[this.tableIOStockHistory.IOTypeColumn] = global::System.Convert.DBNull;
+            }
 		}
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class IOStockHistoryRowChangeEvent : global::System.EventArgs {
+            private IOStockHistoryRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public IOStockHistoryRowChangeEvent(IOStockHistoryRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public IOStockHistoryRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class T_warehouseStockBarcodeRowChangeEvent : global::System.EventArgs {
+            private T_warehouseStockBarcodeRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public T_warehouseStockBarcodeRowChangeEvent(T_warehouseStockBarcodeRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public T_warehouseStockBarcodeRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class V_Warehouse_StockRowChangeEvent : global::System.EventArgs {
+            private V_Warehouse_StockRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public V_Warehouse_StockRowChangeEvent(V_Warehouse_StockRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public V_Warehouse_StockRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class V_Warehouse_SumDoStockRowChangeEvent : global::System.EventArgs {
+            private V_Warehouse_SumDoStockRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public V_Warehouse_SumDoStockRowChangeEvent(V_Warehouse_SumDoStockRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public V_Warehouse_SumDoStockRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class V_report_WarehouseStockRowChangeEvent : global::System.EventArgs {
+            private V_report_WarehouseStockRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public V_report_WarehouseStockRowChangeEvent(V_report_WarehouseStockRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public V_report_WarehouseStockRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
     }
 }
