@@ -29,39 +29,41 @@ namespace Services.MODEL {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 // The base handler runs first, so DataTable's own RowChanged processing is
-                // complete before the typed callback sees the row. The call is skipped when fo is
-                // null. The cast of e.Row holds because NewRowFromBuilder creates only
-                // T_CsPortGoodsWayBillRow.
+                // complete before the typed callback sees the row. The call is skipped when
+                // T_CsPortGoodsWayBillRowChanged has no handler. The cast of e.Row holds
+                // because NewRowFromBuilder creates only T_CsPortGoodsWayBillRow.
                 base.OnRowChanged(e);
-                if ((this.fo != null)) {
-                    this.fo(this, new T_CsPortGoodsWayBillRowChangeEvent(((T_CsPortGoodsWayBillRow)(e.Row)), e.Action));
+                if ((this.T_CsPortGoodsWayBillRowChanged != null)) {
+                    this.T_CsPortGoodsWayBillRowChanged(this, new T_CsPortGoodsWayBillRowChangeEvent(((T_CsPortGoodsWayBillRow)(e.Row)), e.Action));
                 }
             }
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 // Runs before the change is applied. An exception thrown from the base call or
-                // from fn aborts the change. Skipped when fn is null.
+                // from a T_CsPortGoodsWayBillRowChanging handler aborts the change. Skipped when
+                // it has no handler.
                 base.OnRowChanging(e);
-                if ((this.fn != null)) {
-                    this.fn(this, new T_CsPortGoodsWayBillRowChangeEvent(((T_CsPortGoodsWayBillRow)(e.Row)), e.Action));
+                if ((this.T_CsPortGoodsWayBillRowChanging != null)) {
+                    this.T_CsPortGoodsWayBillRowChanging(this, new T_CsPortGoodsWayBillRowChangeEvent(((T_CsPortGoodsWayBillRow)(e.Row)), e.Action));
                 }
             }
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 // Raised after deletion. The row is then in the Deleted state, so reading its
-                // column values through the typed properties can fail. Skipped when fq is null.
+                // column values through the typed properties can fail. Skipped when
+                // T_CsPortGoodsWayBillRowDeleted has no handler.
                 base.OnRowDeleted(e);
-                if ((this.fq != null)) {
-                    this.fq(this, new T_CsPortGoodsWayBillRowChangeEvent(((T_CsPortGoodsWayBillRow)(e.Row)), e.Action));
+                if ((this.T_CsPortGoodsWayBillRowDeleted != null)) {
+                    this.T_CsPortGoodsWayBillRowDeleted(this, new T_CsPortGoodsWayBillRowChangeEvent(((T_CsPortGoodsWayBillRow)(e.Row)), e.Action));
                 }
             }
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 // Raised before deletion, while the row's values are still readable. Skipped when
-                // fp is null.
+                // T_CsPortGoodsWayBillRowDeleting has no handler.
                 base.OnRowDeleting(e);
-                if ((this.fp != null)) {
-                    this.fp(this, new T_CsPortGoodsWayBillRowChangeEvent(((T_CsPortGoodsWayBillRow)(e.Row)), e.Action));
+                if ((this.T_CsPortGoodsWayBillRowDeleting != null)) {
+                    this.T_CsPortGoodsWayBillRowDeleting(this, new T_CsPortGoodsWayBillRowChangeEvent(((T_CsPortGoodsWayBillRow)(e.Row)), e.Action));
                 }
             }
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
