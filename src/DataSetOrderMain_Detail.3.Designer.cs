@@ -762,32 +762,32 @@ namespace Services.MODEL {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.V_orderMainRowChanged != null)) {
-                    this.V_orderMainRowChanged(this, new V_orderMainRowChangeEvent(((V_orderMainRow)(e.Row)), e.Action));
+                if ((this.bgd != null)) {
+                    this.bgd(this, new V_orderMainRowChangeEvent(((V_orderMainRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.V_orderMainRowChanging != null)) {
-                    this.V_orderMainRowChanging(this, new V_orderMainRowChangeEvent(((V_orderMainRow)(e.Row)), e.Action));
+                if ((this.bgc != null)) {
+                    this.bgc(this, new V_orderMainRowChangeEvent(((V_orderMainRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.V_orderMainRowDeleted != null)) {
-                    this.V_orderMainRowDeleted(this, new V_orderMainRowChangeEvent(((V_orderMainRow)(e.Row)), e.Action));
+                if ((this.bgf != null)) {
+                    this.bgf(this, new V_orderMainRowChangeEvent(((V_orderMainRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.V_orderMainRowDeleting != null)) {
-                    this.V_orderMainRowDeleting(this, new V_orderMainRowChangeEvent(((V_orderMainRow)(e.Row)), e.Action));
+                if ((this.bge != null)) {
+                    this.bge(this, new V_orderMainRowChangeEvent(((V_orderMainRow)(e.Row)), e.Action));
                 }
             }
             
