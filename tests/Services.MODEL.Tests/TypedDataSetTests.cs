@@ -64,33 +64,36 @@ namespace Services.MODEL.Tests
                 Assert.Contains(fired, f => f.Item1.EndsWith("RowChanging") && f.Item2 == first && f.Item3 == DataRowAction.Add);
                 Assert.Contains(fired, f => f.Item1.EndsWith("RowChanged") && f.Item2 == first && f.Item3 == DataRowAction.Add);
 
-                var ps = t.AddValues.GetParameters();
-                var args = new object[ps.Length];
-                var expected = new Dictionary<DataColumn, object>();
-                for (int i = 0; i < ps.Length; i++)
+                foreach (var addValues in t.AddValues)
                 {
-                    if (typeof(DataRow).IsAssignableFrom(ps[i].ParameterType))
+                    var ps = addValues.GetParameters();
+                    var args = new object[ps.Length];
+                    var expected = new Dictionary<DataColumn, object>();
+                    for (int i = 0; i < ps.Length; i++)
                     {
-                        var parentTable = rows.Keys.FirstOrDefault(k => k.NewRow().GetType() == ps[i].ParameterType);
-                        args[i] = parentTable == null ? null : parentTable == t.Table ? first : rows[parentTable].Last();
-                        continue;
+                        if (typeof(DataRow).IsAssignableFrom(ps[i].ParameterType))
+                        {
+                            var parentTable = rows.Keys.FirstOrDefault(k => k.NewRow().GetType() == ps[i].ParameterType);
+                            args[i] = parentTable == null ? null : parentTable == t.Table ? first : rows[parentTable][Math.Min(list.Count, rows[parentTable].Count - 1)];
+                            continue;
+                        }
+                        var col = ColumnOf(t.Table, ps[i].Name) ?? ColumnOf(t.Table, ps[i].Name.TrimEnd("0123456789".ToCharArray()));
+                        Assert.True(col != null, addValues.Name + " has a parameter for no column: " + ps[i].Name);
+                        args[i] = expected[col] = Value(col, list.Count + 1);
                     }
-                    var col = ColumnOf(t.Table, ps[i].Name) ?? ColumnOf(t.Table, ps[i].Name.TrimEnd("0123456789".ToCharArray()));
-                    Assert.True(col != null, t.AddValues.Name + " has a parameter for no column: " + ps[i].Name);
-                    args[i] = expected[col] = Value(col, 2);
-                }
-                var second = (DataRow)t.AddValues.Invoke(t.Table, args);
-                Assert.IsType(t.RowType, second);
-                Assert.Same(t.Table, second.Table);
-                Assert.Equal(DataRowState.Added, second.RowState);
-                list.Add(second);
-                foreach (var kv in expected)
-                    AssertSameValue(kv.Value, t.Props[kv.Key].GetValue(second));
-                foreach (DataRelation rel in t.Table.ParentRelations)
-                {
-                    var parent = args.FirstOrDefault(a => a is DataRow r && r.Table == rel.ParentTable);
-                    if (parent != null)
-                        Assert.Same(parent, second.GetParentRow(rel));
+                    var added = (DataRow)addValues.Invoke(t.Table, args);
+                    Assert.IsType(t.RowType, added);
+                    Assert.Same(t.Table, added.Table);
+                    Assert.Equal(DataRowState.Added, added.RowState);
+                    list.Add(added);
+                    foreach (var kv in expected)
+                        AssertSameValue(kv.Value, t.Props[kv.Key].GetValue(added));
+                    foreach (DataRelation rel in t.Table.ParentRelations)
+                    {
+                        var parent = args.FirstOrDefault(a => a is DataRow r && r.Table == rel.ParentTable);
+                        if (parent != null)
+                            Assert.Same(parent, added.GetParentRow(rel));
+                    }
                 }
 
                 if (t.Table.PrimaryKey.Length > 0)
@@ -161,7 +164,8 @@ namespace Services.MODEL.Tests
         {
             public DataTable Table;
             public Type RowType;
-            public MethodInfo NewRow, AddRow, AddValues, FindBy;
+            public MethodInfo NewRow, AddRow, FindBy;
+            public List<MethodInfo> AddValues;
             public Dictionary<DataColumn, PropertyInfo> Props = new Dictionary<DataColumn, PropertyInfo>();
         }
 
@@ -183,7 +187,8 @@ namespace Services.MODEL.Tests
                 t.RowType = t.NewRow.ReturnType;
                 var adds = tt.GetMethods(Members).Where(m => m.Name == "Add" + t.RowType.Name).ToList();
                 t.AddRow = adds.Single(m => m.GetParameters().Length == 1 && m.GetParameters()[0].ParameterType == t.RowType);
-                t.AddValues = adds.Single(m => m != t.AddRow);
+                t.AddValues = adds.Where(m => m != t.AddRow).ToList();
+                Assert.NotEmpty(t.AddValues);
                 t.FindBy = tt.GetMethods(Members).SingleOrDefault(m => m.Name.StartsWith("FindBy"));
                 foreach (var cp in tt.GetProperties(Members).Where(p => p.PropertyType == typeof(DataColumn) && p.Name.EndsWith("Column")))
                 {
