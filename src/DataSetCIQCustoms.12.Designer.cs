@@ -5,18 +5,9 @@ namespace Services.MODEL {
     /// <summary>
     ///表示已键入的数据集。
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("DataSetCIQCustoms")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class DataSetCIQCustoms : global::System.Data.DataSet {
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class V_CIQCustomsGoodsInfoAtomRow : global::System.Data.DataRow {
             
-            private V_CIQCustomsGoodsInfoAtomDataTable tableV_CIQCustomsGoodsInfoAtom;
 
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

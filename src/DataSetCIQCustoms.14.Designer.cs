@@ -387,7 +387,6 @@ namespace Services.MODEL {
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class V_CIQCustomsGoodsInfoRow : global::System.Data.DataRow {
             
-            private V_CIQCustomsGoodsInfoDataTable tableV_CIQCustomsGoodsInfo;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal V_CIQCustomsGoodsInfoRow(global::System.Data.DataRowBuilder rb) : 

@@ -12,7 +12,6 @@ namespace Services.MODEL {
         ///</summary>
         public partial class V_CIQCustomsGoodsInfoRow : global::System.Data.DataRow {
             
-            private V_CIQCustomsGoodsInfoDataTable tableV_CIQCustomsGoodsInfo;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetContainerTypeNull() {

@@ -11,6 +11,9 @@ namespace Services.MODEL {
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class V_CIQCustomsGoodsInfoAtomDataTable : global::System.Data.TypedTableBase<V_CIQCustomsGoodsInfoAtomRow> {
             
             private global::System.Data.DataColumn columnRowID;
@@ -186,6 +189,717 @@ namespace Services.MODEL {
             private global::System.Data.DataColumn columnOutOrderDetailKeyID;
 
             private global::System.Data.DataColumn columnGoodsCode;
+
+            private V_CIQCustomsGoodsInfoAtomRowChangeEventHandler aki;
+
+            private V_CIQCustomsGoodsInfoAtomRowChangeEventHandler akj;
+
+            private V_CIQCustomsGoodsInfoAtomRowChangeEventHandler akk;
+
+            private V_CIQCustomsGoodsInfoAtomRowChangeEventHandler akl;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public V_CIQCustomsGoodsInfoAtomDataTable() {
+                this.TableName = "V_CIQCustomsGoodsInfoAtom";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal V_CIQCustomsGoodsInfoAtomDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected V_CIQCustomsGoodsInfoAtomDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RowIDColumn {
+                get {
+                    return this.columnRowID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn KeyIDColumn {
+                get {
+                    return this.columnKeyID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CustomsKeyIDColumn {
+                get {
+                    return this.columnCustomsKeyID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OrderKeyIDColumn {
+                get {
+                    return this.columnOrderKeyID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AtomCustomsKeyIDColumn {
+                get {
+                    return this.columnAtomCustomsKeyID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OrderDetailKeyIDColumn {
+                get {
+                    return this.columnOrderDetailKeyID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ElecBookKeyIDColumn {
+                get {
+                    return this.columnElecBookKeyID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GoodsItemNoColumn {
+                get {
+                    return this.columnGoodsItemNo;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ElecBookNoColumn {
+                get {
+                    return this.columnElecBookNo;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CIQGoodsCodeColumn {
+                get {
+                    return this.columnCIQGoodsCode;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CIQGoodsNameColumn {
+                get {
+                    return this.columnCIQGoodsName;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CIQGoodsTypeColumn {
+                get {
+                    return this.columnCIQGoodsType;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CIQFirstNumColumn {
+                get {
+                    return this.columnCIQFirstNum;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CIQFirstNumCollectionColumn {
+                get {
+                    return this.columnCIQFirstNumCollection;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CIQFirstUnitKeyIDColumn {
+                get {
+                    return this.columnCIQFirstUnitKeyID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CIQFirstUnitCodeColumn {
+                get {
+                    return this.columnCIQFirstUnitCode;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CIQFirstUnitNameColumn {
+                get {
+                    return this.columnCIQFirstUnitName;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CIQSecondNumColumn {
+                get {
+                    return this.columnCIQSecondNum;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CIQSecondNumCollectionColumn {
+                get {
+                    return this.columnCIQSecondNumCollection;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CIQSecondUnitKeyIDColumn {
+                get {
+                    return this.columnCIQSecondUnitKeyID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CIQSecondUnitCodeColumn {
+                get {
+                    return this.columnCIQSecondUnitCode;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CIQSecondUnitNameColumn {
+                get {
+                    return this.columnCIQSecondUnitName;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MoneyKeyIDColumn {
+                get {
+                    return this.columnMoneyKeyID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MoneyCodeColumn {
+                get {
+                    return this.columnMoneyCode;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MoneyNameColumn {
+                get {
+                    return this.columnMoneyName;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GoodsPriceColumn {
+                get {
+                    return this.columnGoodsPrice;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GoodsValueColumn {
+                get {
+                    return this.columnGoodsValue;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn InGateFaxValueColumn {
+                get {
+                    return this.columnInGateFaxValue;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OutGateFaxValueColumn {
+                get {
+                    return this.columnOutGateFaxValue;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AddGateFaxValueColumn {
+                get {
+                    return this.columnAddGateFaxValue;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TaxfreeKeyIDColumn {
+                get {
+                    return this.columnTaxfreeKeyID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TaxfreeCodeColumn {
+                get {
+                    return this.columnTaxfreeCode;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TaxfreeNameColumn {
+                get {
+                    return this.columnTaxfreeName;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn StoragePalletNumColumn {
+                get {
+                    return this.columnStoragePalletNum;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn StorageSecondNumColumn {
+                get {
+                    return this.columnStorageSecondNum;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn StorageFirstNumColumn {
+                get {
+                    return this.columnStorageFirstNum;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn StorageGoodsNetColumn {
+                get {
+                    return this.columnStorageGoodsNet;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn StorageGoodsGrossColumn {
+                get {
+                    return this.columnStorageGoodsGross;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn StorageGoodsCubageColumn {
+                get {
+                    return this.columnStorageGoodsCubage;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn StorageGoodsValueColumn {
+                get {
+                    return this.columnStorageGoodsValue;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RecorderColumn {
+                get {
+                    return this.columnRecorder;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RecordDateColumn {
+                get {
+                    return this.columnRecordDate;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ModifierColumn {
+                get {
+                    return this.columnModifier;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ModifyDateColumn {
+                get {
+                    return this.columnModifyDate;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OwnerWarehouseColumn {
+                get {
+                    return this.columnOwnerWarehouse;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OwnerCompanyCodeColumn {
+                get {
+                    return this.columnOwnerCompanyCode;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ChangeOutPackQuotietyColumn {
+                get {
+                    return this.columnChangeOutPackQuotiety;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ChangeInPakcQuotietyColumn {
+                get {
+                    return this.columnChangeInPakcQuotiety;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LicenceOrCertificateKeyID1Column {
+                get {
+                    return this.columnLicenceOrCertificateKeyID1;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LicenceOrCertificateCode1Column {
+                get {
+                    return this.columnLicenceOrCertificateCode1;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LicenceOrCertificateName1Column {
+                get {
+                    return this.columnLicenceOrCertificateName1;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LicenceOrCertificateKeyID2Column {
+                get {
+                    return this.columnLicenceOrCertificateKeyID2;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LicenceOrCertificateCode2Column {
+                get {
+                    return this.columnLicenceOrCertificateCode2;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LicenceOrCertificateName2Column {
+                get {
+                    return this.columnLicenceOrCertificateName2;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LicenceOrCertificateKeyID3Column {
+                get {
+                    return this.columnLicenceOrCertificateKeyID3;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LicenceOrCertificateCode3Column {
+                get {
+                    return this.columnLicenceOrCertificateCode3;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LicenceOrCertificateName3Column {
+                get {
+                    return this.columnLicenceOrCertificateName3;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GoodsMergerKeyIDColumn {
+                get {
+                    return this.columnGoodsMergerKeyID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CustomerDetailsKeyIDColumn {
+                get {
+                    return this.columnCustomerDetailsKeyID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn InCountryAreaKeyIDColumn {
+                get {
+                    return this.columnInCountryAreaKeyID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn InCountryAreaCodeColumn {
+                get {
+                    return this.columnInCountryAreaCode;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn InCountryAreaNameColumn {
+                get {
+                    return this.columnInCountryAreaName;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OutCountryAreaKeyIDColumn {
+                get {
+                    return this.columnOutCountryAreaKeyID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OutCountryAreaCodeColumn {
+                get {
+                    return this.columnOutCountryAreaCode;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OutCountryAreaNameColumn {
+                get {
+                    return this.columnOutCountryAreaName;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CIQFinishFirstNumCollectionColumn {
+                get {
+                    return this.columnCIQFinishFirstNumCollection;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CIQFinishSecondNumCollectionColumn {
+                get {
+                    return this.columnCIQFinishSecondNumCollection;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IsCollectionColumn {
+                get {
+                    return this.columnIsCollection;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CIQReportingNumColumn {
+                get {
+                    return this.columnCIQReportingNum;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ChangeCompUnitQuotietyColumn {
+                get {
+                    return this.columnChangeCompUnitQuotiety;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CIQIndexColumn {
+                get {
+                    return this.columnCIQIndex;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CIQFinishReportingNumCollectionColumn {
+                get {
+                    return this.columnCIQFinishReportingNumCollection;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CIQReportingUnitKeyIDColumn {
+                get {
+                    return this.columnCIQReportingUnitKeyID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CIQReportingUnitCodeColumn {
+                get {
+                    return this.columnCIQReportingUnitCode;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CIQReportingUnitNameColumn {
+                get {
+                    return this.columnCIQReportingUnitName;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn InWarehouseOrderCodeColumn {
+                get {
+                    return this.columnInWarehouseOrderCode;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CollateBindNumColumn {
+                get {
+                    return this.columnCollateBindNum;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn InCustomsNoColumn {
+                get {
+                    return this.columnInCustomsNo;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RelationPairStateColumn {
+                get {
+                    return this.columnRelationPairState;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RelationPairNumColumn {
+                get {
+                    return this.columnRelationPairNum;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RelationPairKeyIDColumn {
+                get {
+                    return this.columnRelationPairKeyID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WarehouseFirstNumColumn {
+                get {
+                    return this.columnWarehouseFirstNum;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WarehouseSecondNumColumn {
+                get {
+                    return this.columnWarehouseSecondNum;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SurplusWarehouseFirstNumColumn {
+                get {
+                    return this.columnSurplusWarehouseFirstNum;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SurplusWarehouseSecondNumColumn {
+                get {
+                    return this.columnSurplusWarehouseSecondNum;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OutOrderDetailKeyIDColumn {
+                get {
+                    return this.columnOutOrderDetailKeyID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GoodsCodeColumn {
+                get {
+                    return this.columnGoodsCode;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public V_CIQCustomsGoodsInfoAtomRow this[int index] {
+                get {
+                    return ((V_CIQCustomsGoodsInfoAtomRow)(this.Rows[index]));
+                }
+            }
+
+            public event V_CIQCustomsGoodsInfoAtomRowChangeEventHandler V_CIQCustomsGoodsInfoAtomRowChanging {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add {
+                    this.aki += value;
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove {
+                    this.aki -= value;
+                }
+            }
+
+            public event V_CIQCustomsGoodsInfoAtomRowChangeEventHandler V_CIQCustomsGoodsInfoAtomRowChanged {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add {
+                    this.akj += value;
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove {
+                    this.akj -= value;
+                }
+            }
+
+            public event V_CIQCustomsGoodsInfoAtomRowChangeEventHandler V_CIQCustomsGoodsInfoAtomRowDeleting {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add {
+                    this.akk += value;
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove {
+                    this.akk -= value;
+                }
+            }
+
+            public event V_CIQCustomsGoodsInfoAtomRowChangeEventHandler V_CIQCustomsGoodsInfoAtomRowDeleted {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add {
+                    this.akl += value;
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove {
+                    this.akl -= value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddV_CIQCustomsGoodsInfoAtomRow(V_CIQCustomsGoodsInfoAtomRow row) {
+                this.Rows.Add(row);
+            }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public V_CIQCustomsGoodsInfoAtomRow AddV_CIQCustomsGoodsInfoAtomRow(string KeyID, V_CIQCustomsRow parentV_CIQCustomsRowByV_CIQCustoms_V_CIQCustomsGoodsInfoAtom, string OrderKeyID, string AtomCustomsKeyID, string OrderDetailKeyID, string ElecBookKeyID, string GoodsItemNo, string ElecBookNo, string CIQGoodsCode, string CIQGoodsName, string CIQGoodsType, decimal CIQFirstNum, decimal CIQFirstNumCollection, string CIQFirstUnitKeyID, string CIQFirstUnitCode, string CIQFirstUnitName, decimal CIQSecondNum, decimal CIQSecondNumCollection, string CIQSecondUnitKeyID, string CIQSecondUnitCode, string CIQSecondUnitName, string MoneyKeyID, string MoneyCode, string MoneyName, decimal GoodsPrice, decimal GoodsValue, decimal InGateFaxValue, decimal OutGateFaxValue, decimal AddGateFaxValue, string TaxfreeKeyID, string TaxfreeCode, string TaxfreeName, decimal StoragePalletNum, decimal StorageSecondNum, decimal StorageFirstNum, decimal StorageGoodsNet, decimal StorageGoodsGross, decimal StorageGoodsCubage, decimal StorageGoodsValue, string Recorder, System.DateTime RecordDate, string Modifier, System.DateTime ModifyDate, string OwnerWarehouse, string OwnerCompanyCode, decimal ChangeOutPackQuotiety, decimal ChangeInPakcQuotiety, string LicenceOrCertificateKeyID1, string LicenceOrCertificateCode1, string LicenceOrCertificateName1, string LicenceOrCertificateKeyID2, string LicenceOrCertificateCode2, string LicenceOrCertificateName2, string LicenceOrCertificateKeyID3, string LicenceOrCertificateCode3, string LicenceOrCertificateName3, string GoodsMergerKeyID, string CustomerDetailsKeyID, string InCountryAreaKeyID, string InCountryAreaCode, string InCountryAreaName, string OutCountryAreaKeyID, string OutCountryAreaCode, string OutCountryAreaName, decimal CIQFinishFirstNumCollection, decimal CIQFinishSecondNumCollection, string IsCollection, decimal CIQReportingNum, decimal ChangeCompUnitQuotiety, string CIQIndex, decimal CIQFinishReportingNumCollection, string CIQReportingUnitKeyID, string CIQReportingUnitCode, string CIQReportingUnitName, string InWarehouseOrderCode, decimal CollateBindNum, string InCustomsNo, string RelationPairState, decimal RelationPairNum, string RelationPairKeyID, decimal WarehouseFirstNum, decimal WarehouseSecondNum, decimal SurplusWarehouseFirstNum, decimal SurplusWarehouseSecondNum, string OutOrderDetailKeyID, string GoodsCode) {

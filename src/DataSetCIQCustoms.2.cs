@@ -6,13 +6,6 @@ namespace Services.MODEL {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("DataSetCIQCustoms")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class DataSetCIQCustoms : global::System.Data.DataSet {
         
         /// <summary>
@@ -439,13 +432,13 @@ namespace Services.MODEL {
             /// These four handler fields back the typed row events. Each stays null until a handler
             /// is added, so code that raises an event must check it first.
             /// </summary>
-            private V_CIQCustomsGoodsInfoRowChangeEventHandler rowChangingHandler;
+            private V_CIQCustomsGoodsInfoRowChangeEventHandler akm;
             
-            private V_CIQCustomsGoodsInfoRowChangeEventHandler rowChangedHandler;
+            private V_CIQCustomsGoodsInfoRowChangeEventHandler akn;
             
-            private V_CIQCustomsGoodsInfoRowChangeEventHandler rowDeletingHandler;
+            private V_CIQCustomsGoodsInfoRowChangeEventHandler ako;
             
-            private V_CIQCustomsGoodsInfoRowChangeEventHandler rowDeletedHandler;
+            private V_CIQCustomsGoodsInfoRowChangeEventHandler akp;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public V_CIQCustomsGoodsInfoDataTable() : 

@@ -9,8 +9,976 @@ namespace Services.MODEL {
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class V_CIQCustomsDataTable : global::System.Data.TypedTableBase<V_CIQCustomsRow>
         {
+            private global::System.Data.DataColumn columnRowID;
+
+            private global::System.Data.DataColumn columnKeyID;
+
+            private global::System.Data.DataColumn columnDeclareType;
+
+            private global::System.Data.DataColumn columnCompanyCode;
+
+            private global::System.Data.DataColumn columnCustomsElectricalCode;
+
+            private global::System.Data.DataColumn columnCustomsNo;
+
+            private global::System.Data.DataColumn columnDeclareDate;
+
+            private global::System.Data.DataColumn columnInOutDate;
+
+            private global::System.Data.DataColumn columnTYNo;
+
+            private global::System.Data.DataColumn columnTransTypeCode;
+
+            private global::System.Data.DataColumn columnInOutGateWayCode;
+
+            private global::System.Data.DataColumn columnTransToolCode;
+
+            private global::System.Data.DataColumn columnBargainOnCode;
+
+            private global::System.Data.DataColumn columnInOutCountryAreaCode;
+
+            private global::System.Data.DataColumn columnOutCompanyCIQRegisterCode;
+
+            private global::System.Data.DataColumn columnOutCompanyCode;
+
+            private global::System.Data.DataColumn columnOutCompanyKeyID;
+
+            private global::System.Data.DataColumn columnInCompanyCIQRegisterCode;
+
+            private global::System.Data.DataColumn columnInCompanyName;
+
+            private global::System.Data.DataColumn columnInCompanyCode;
+
+            private global::System.Data.DataColumn columnInOutPortKeyID;
+
+            private global::System.Data.DataColumn columnInOutPortCode;
+
+            private global::System.Data.DataColumn columnInOutPortName;
+
+            private global::System.Data.DataColumn columnWatchTypeKeyID;
+
+            private global::System.Data.DataColumn columnWatchTypeCode;
+
+            private global::System.Data.DataColumn columnWatchTypeName;
+
+            private global::System.Data.DataColumn columnLevyTypeKeyID;
+
+            private global::System.Data.DataColumn columnLevyTypeCode;
+
+            private global::System.Data.DataColumn columnLevyTypeName;
+
+            private global::System.Data.DataColumn columnPurposeKeyID;
+
+            private global::System.Data.DataColumn columnPurposeCode;
+
+            private global::System.Data.DataColumn columnPurposeName;
+
+            private global::System.Data.DataColumn columnPackTypeKeyID;
+
+            private global::System.Data.DataColumn columnPackTypeCode;
+
+            private global::System.Data.DataColumn columnPackTypeName;
+
+            private global::System.Data.DataColumn columnExchangeRateKeyID;
+
+            private global::System.Data.DataColumn columnExchangeRateCode;
+
+            private global::System.Data.DataColumn columnExchangeRateName;
+
+            private global::System.Data.DataColumn columnTaxRate;
+
+            private global::System.Data.DataColumn columnInOutIncountryKeyID;
+
+            private global::System.Data.DataColumn columnInOutIncountryCode;
+
+            private global::System.Data.DataColumn columnInOutIncountryName;
+
+            private global::System.Data.DataColumn columnContainerType;
+
+            private global::System.Data.DataColumn columnContainerNo;
+
+            private global::System.Data.DataColumn columnContainerNum;
+
+            private global::System.Data.DataColumn columnRemarkNo;
+
+            private global::System.Data.DataColumn columnContractNo;
+
+            private global::System.Data.DataColumn columnLicenceNo;
+
+            private global::System.Data.DataColumn columnPassNo;
+
+            private global::System.Data.DataColumn columnChannelNo;
+
+            private global::System.Data.DataColumn columnCarriageRate;
+
+            private global::System.Data.DataColumn columnCarriageRateMoneyKeyID;
+
+            private global::System.Data.DataColumn columnCarriageRateMoneyCode;
+
+            private global::System.Data.DataColumn columnCarriageRateMoneyName;
+
+            private global::System.Data.DataColumn columnInsuranceRate;
+
+            private global::System.Data.DataColumn columnInsuranceRateMoneyKeyID;
+
+            private global::System.Data.DataColumn columnInsuranceRateMoneyCode;
+
+            private global::System.Data.DataColumn columnInsuranceRateMoneyName;
+
+            private global::System.Data.DataColumn columnOtherRate;
+
+            private global::System.Data.DataColumn columnOtherRateMoneyKeyID;
+
+            private global::System.Data.DataColumn columnOtherRateMoneyCode;
+
+            private global::System.Data.DataColumn columnOtherRateMoneyName;
+
+            private global::System.Data.DataColumn columnSecondNum;
+
+            private global::System.Data.DataColumn columnGoodsNet;
+
+            private global::System.Data.DataColumn columnGoodsGross;
+
+            private global::System.Data.DataColumn columnOperateCompanyKeyID;
+
+            private global::System.Data.DataColumn columnOperateCompanyCode;
+
+            private global::System.Data.DataColumn columnOperateCompanyName;
+
+            private global::System.Data.DataColumn columnInOutCompanyKeyID;
+
+            private global::System.Data.DataColumn columnInOutCompanyCode;
+
+            private global::System.Data.DataColumn columnInOutCompanyName;
+
+            private global::System.Data.DataColumn columnDeclareCompanyKeyID;
+
+            private global::System.Data.DataColumn columnDeclareCompanyCode;
+
+            private global::System.Data.DataColumn columnDeclareCompanyName;
+
+            private global::System.Data.DataColumn columnCIQRegisterCode;
+
+            private global::System.Data.DataColumn columnAttachedCredentialCode;
+
+            private global::System.Data.DataColumn columnAttachedCredentialName;
+
+            private global::System.Data.DataColumn columnSignOrDemo;
+
+            private global::System.Data.DataColumn columnCustomsType;
+
+            private global::System.Data.DataColumn columnAuditingState;
+
+            private global::System.Data.DataColumn columnRecorder;
+
+            private global::System.Data.DataColumn columnRecordDate;
+
+            private global::System.Data.DataColumn columnModifier;
+
+            private global::System.Data.DataColumn columnModifyDate;
+
+            private global::System.Data.DataColumn columnOwnerWarehouse;
+
+            private global::System.Data.DataColumn columnOwnerCompanyCode;
+
+            private global::System.Data.DataColumn columnAuditor;
+
+            private global::System.Data.DataColumn columnAuditingDate;
+
+            private global::System.Data.DataColumn columnCompanyKeyID;
+
+            private global::System.Data.DataColumn columnCompanyName;
+
+            private global::System.Data.DataColumn columnOrderKeyID;
+
+            private global::System.Data.DataColumn columnOrderCode;
+
+            private global::System.Data.DataColumn columnStorageType;
+
+            private global::System.Data.DataColumn columnOrderState;
+
+            private global::System.Data.DataColumn columnCustomsState;
+
+            private global::System.Data.DataColumn columnCustomerKeyID;
+
+            private global::System.Data.DataColumn columnCustomerCode;
+
+            private global::System.Data.DataColumn columnChoose;
+
+            private global::System.Data.DataColumn columnInOutCompanyCIQRegisterCode;
+
+            private global::System.Data.DataColumn columnWarehouseCode;
+
+            private global::System.Data.DataColumn columnCIQWarehouseCode;
+
+            private global::System.Data.DataColumn columnResGoodsNum;
+
+            private V_CIQCustomsRowChangeEventHandler akq;
+
+            private V_CIQCustomsRowChangeEventHandler akr;
+
+            private V_CIQCustomsRowChangeEventHandler aks;
+
+            private V_CIQCustomsRowChangeEventHandler akt;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+            public V_CIQCustomsDataTable() {
+                this.TableName = "V_CIQCustoms";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+            internal V_CIQCustomsDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+            protected V_CIQCustomsDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+            public global::System.Data.DataColumn RowIDColumn {
+                get {
+                    return this.columnRowID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+            public global::System.Data.DataColumn KeyIDColumn {
+                get {
+                    return this.columnKeyID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+            public global::System.Data.DataColumn DeclareTypeColumn {
+                get {
+                    return this.columnDeclareType;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+            public global::System.Data.DataColumn CompanyCodeColumn {
+                get {
+                    return this.columnCompanyCode;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+            public global::System.Data.DataColumn CustomsElectricalCodeColumn {
+                get {
+                    return this.columnCustomsElectricalCode;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+            public global::System.Data.DataColumn CustomsNoColumn {
+                get {
+                    return this.columnCustomsNo;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+            public global::System.Data.DataColumn DeclareDateColumn {
+                get {
+                    return this.columnDeclareDate;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+            public global::System.Data.DataColumn InOutDateColumn {
+                get {
+                    return this.columnInOutDate;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+            public global::System.Data.DataColumn TYNoColumn {
+                get {
+                    return this.columnTYNo;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+            public global::System.Data.DataColumn TransTypeCodeColumn {
+                get {
+                    return this.columnTransTypeCode;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+            public global::System.Data.DataColumn InOutGateWayCodeColumn {
+                get {
+                    return this.columnInOutGateWayCode;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+            public global::System.Data.DataColumn TransToolCodeColumn {
+                get {
+                    return this.columnTransToolCode;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+            public global::System.Data.DataColumn BargainOnCodeColumn {
+                get {
+                    return this.columnBargainOnCode;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+            public global::System.Data.DataColumn InOutCountryAreaCodeColumn {
+                get {
+                    return this.columnInOutCountryAreaCode;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+            public global::System.Data.DataColumn OutCompanyCIQRegisterCodeColumn {
+                get {
+                    return this.columnOutCompanyCIQRegisterCode;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+            public global::System.Data.DataColumn OutCompanyCodeColumn {
+                get {
+                    return this.columnOutCompanyCode;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+            public global::System.Data.DataColumn OutCompanyKeyIDColumn {
+                get {
+                    return this.columnOutCompanyKeyID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+            public global::System.Data.DataColumn InCompanyCIQRegisterCodeColumn {
+                get {
+                    return this.columnInCompanyCIQRegisterCode;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+            public global::System.Data.DataColumn InCompanyNameColumn {
+                get {
+                    return this.columnInCompanyName;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+            public global::System.Data.DataColumn InCompanyCodeColumn {
+                get {
+                    return this.columnInCompanyCode;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+            public global::System.Data.DataColumn InOutPortKeyIDColumn {
+                get {
+                    return this.columnInOutPortKeyID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+            public global::System.Data.DataColumn InOutPortCodeColumn {
+                get {
+                    return this.columnInOutPortCode;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+            public global::System.Data.DataColumn InOutPortNameColumn {
+                get {
+                    return this.columnInOutPortName;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+            public global::System.Data.DataColumn WatchTypeKeyIDColumn {
+                get {
+                    return this.columnWatchTypeKeyID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+            public global::System.Data.DataColumn WatchTypeCodeColumn {
+                get {
+                    return this.columnWatchTypeCode;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+            public global::System.Data.DataColumn WatchTypeNameColumn {
+                get {
+                    return this.columnWatchTypeName;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+            public global::System.Data.DataColumn LevyTypeKeyIDColumn {
+                get {
+                    return this.columnLevyTypeKeyID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+            public global::System.Data.DataColumn LevyTypeCodeColumn {
+                get {
+                    return this.columnLevyTypeCode;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+            public global::System.Data.DataColumn LevyTypeNameColumn {
+                get {
+                    return this.columnLevyTypeName;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+            public global::System.Data.DataColumn PurposeKeyIDColumn {
+                get {
+                    return this.columnPurposeKeyID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+            public global::System.Data.DataColumn PurposeCodeColumn {
+                get {
+                    return this.columnPurposeCode;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+            public global::System.Data.DataColumn PurposeNameColumn {
+                get {
+                    return this.columnPurposeName;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+            public global::System.Data.DataColumn PackTypeKeyIDColumn {
+                get {
+                    return this.columnPackTypeKeyID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+            public global::System.Data.DataColumn PackTypeCodeColumn {
+                get {
+                    return this.columnPackTypeCode;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+            public global::System.Data.DataColumn PackTypeNameColumn {
+                get {
+                    return this.columnPackTypeName;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+            public global::System.Data.DataColumn ExchangeRateKeyIDColumn {
+                get {
+                    return this.columnExchangeRateKeyID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+            public global::System.Data.DataColumn ExchangeRateCodeColumn {
+                get {
+                    return this.columnExchangeRateCode;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+            public global::System.Data.DataColumn ExchangeRateNameColumn {
+                get {
+                    return this.columnExchangeRateName;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+            public global::System.Data.DataColumn TaxRateColumn {
+                get {
+                    return this.columnTaxRate;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+            public global::System.Data.DataColumn InOutIncountryKeyIDColumn {
+                get {
+                    return this.columnInOutIncountryKeyID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+            public global::System.Data.DataColumn InOutIncountryCodeColumn {
+                get {
+                    return this.columnInOutIncountryCode;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+            public global::System.Data.DataColumn InOutIncountryNameColumn {
+                get {
+                    return this.columnInOutIncountryName;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+            public global::System.Data.DataColumn ContainerTypeColumn {
+                get {
+                    return this.columnContainerType;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+            public global::System.Data.DataColumn ContainerNoColumn {
+                get {
+                    return this.columnContainerNo;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+            public global::System.Data.DataColumn ContainerNumColumn {
+                get {
+                    return this.columnContainerNum;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+            public global::System.Data.DataColumn RemarkNoColumn {
+                get {
+                    return this.columnRemarkNo;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+            public global::System.Data.DataColumn ContractNoColumn {
+                get {
+                    return this.columnContractNo;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+            public global::System.Data.DataColumn LicenceNoColumn {
+                get {
+                    return this.columnLicenceNo;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+            public global::System.Data.DataColumn PassNoColumn {
+                get {
+                    return this.columnPassNo;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+            public global::System.Data.DataColumn ChannelNoColumn {
+                get {
+                    return this.columnChannelNo;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+            public global::System.Data.DataColumn CarriageRateColumn {
+                get {
+                    return this.columnCarriageRate;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+            public global::System.Data.DataColumn CarriageRateMoneyKeyIDColumn {
+                get {
+                    return this.columnCarriageRateMoneyKeyID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+            public global::System.Data.DataColumn CarriageRateMoneyCodeColumn {
+                get {
+                    return this.columnCarriageRateMoneyCode;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+            public global::System.Data.DataColumn CarriageRateMoneyNameColumn {
+                get {
+                    return this.columnCarriageRateMoneyName;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+            public global::System.Data.DataColumn InsuranceRateColumn {
+                get {
+                    return this.columnInsuranceRate;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+            public global::System.Data.DataColumn InsuranceRateMoneyKeyIDColumn {
+                get {
+                    return this.columnInsuranceRateMoneyKeyID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+            public global::System.Data.DataColumn InsuranceRateMoneyCodeColumn {
+                get {
+                    return this.columnInsuranceRateMoneyCode;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+            public global::System.Data.DataColumn InsuranceRateMoneyNameColumn {
+                get {
+                    return this.columnInsuranceRateMoneyName;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+            public global::System.Data.DataColumn OtherRateColumn {
+                get {
+                    return this.columnOtherRate;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+            public global::System.Data.DataColumn OtherRateMoneyKeyIDColumn {
+                get {
+                    return this.columnOtherRateMoneyKeyID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+            public global::System.Data.DataColumn OtherRateMoneyCodeColumn {
+                get {
+                    return this.columnOtherRateMoneyCode;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+            public global::System.Data.DataColumn OtherRateMoneyNameColumn {
+                get {
+                    return this.columnOtherRateMoneyName;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+            public global::System.Data.DataColumn SecondNumColumn {
+                get {
+                    return this.columnSecondNum;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+            public global::System.Data.DataColumn GoodsNetColumn {
+                get {
+                    return this.columnGoodsNet;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+            public global::System.Data.DataColumn GoodsGrossColumn {
+                get {
+                    return this.columnGoodsGross;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+            public global::System.Data.DataColumn OperateCompanyKeyIDColumn {
+                get {
+                    return this.columnOperateCompanyKeyID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+            public global::System.Data.DataColumn OperateCompanyCodeColumn {
+                get {
+                    return this.columnOperateCompanyCode;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+            public global::System.Data.DataColumn OperateCompanyNameColumn {
+                get {
+                    return this.columnOperateCompanyName;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+            public global::System.Data.DataColumn InOutCompanyKeyIDColumn {
+                get {
+                    return this.columnInOutCompanyKeyID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+            public global::System.Data.DataColumn InOutCompanyCodeColumn {
+                get {
+                    return this.columnInOutCompanyCode;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+            public global::System.Data.DataColumn InOutCompanyNameColumn {
+                get {
+                    return this.columnInOutCompanyName;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+            public global::System.Data.DataColumn DeclareCompanyKeyIDColumn {
+                get {
+                    return this.columnDeclareCompanyKeyID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+            public global::System.Data.DataColumn DeclareCompanyCodeColumn {
+                get {
+                    return this.columnDeclareCompanyCode;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+            public global::System.Data.DataColumn DeclareCompanyNameColumn {
+                get {
+                    return this.columnDeclareCompanyName;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+            public global::System.Data.DataColumn CIQRegisterCodeColumn {
+                get {
+                    return this.columnCIQRegisterCode;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+            public global::System.Data.DataColumn AttachedCredentialCodeColumn {
+                get {
+                    return this.columnAttachedCredentialCode;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+            public global::System.Data.DataColumn AttachedCredentialNameColumn {
+                get {
+                    return this.columnAttachedCredentialName;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+            public global::System.Data.DataColumn SignOrDemoColumn {
+                get {
+                    return this.columnSignOrDemo;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+            public global::System.Data.DataColumn CustomsTypeColumn {
+                get {
+                    return this.columnCustomsType;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+            public global::System.Data.DataColumn AuditingStateColumn {
+                get {
+                    return this.columnAuditingState;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+            public global::System.Data.DataColumn RecorderColumn {
+                get {
+                    return this.columnRecorder;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+            public global::System.Data.DataColumn RecordDateColumn {
+                get {
+                    return this.columnRecordDate;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+            public global::System.Data.DataColumn ModifierColumn {
+                get {
+                    return this.columnModifier;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+            public global::System.Data.DataColumn ModifyDateColumn {
+                get {
+                    return this.columnModifyDate;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+            public global::System.Data.DataColumn OwnerWarehouseColumn {
+                get {
+                    return this.columnOwnerWarehouse;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+            public global::System.Data.DataColumn OwnerCompanyCodeColumn {
+                get {
+                    return this.columnOwnerCompanyCode;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+            public global::System.Data.DataColumn AuditorColumn {
+                get {
+                    return this.columnAuditor;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+            public global::System.Data.DataColumn AuditingDateColumn {
+                get {
+                    return this.columnAuditingDate;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+            public global::System.Data.DataColumn CompanyKeyIDColumn {
+                get {
+                    return this.columnCompanyKeyID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+            public global::System.Data.DataColumn CompanyNameColumn {
+                get {
+                    return this.columnCompanyName;
+                }
+            }
+
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
             public global::System.Data.DataColumn OrderKeyIDColumn {

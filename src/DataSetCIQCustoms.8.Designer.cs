@@ -239,32 +239,32 @@ namespace Services.MODEL {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.V_CIQCustomsRowChanged != null)) {
-                    this.V_CIQCustomsRowChanged(this, new V_CIQCustomsRowChangeEvent(((V_CIQCustomsRow)(e.Row)), e.Action));
+                if ((this.akr != null)) {
+                    this.akr(this, new V_CIQCustomsRowChangeEvent(((V_CIQCustomsRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.V_CIQCustomsRowChanging != null)) {
-                    this.V_CIQCustomsRowChanging(this, new V_CIQCustomsRowChangeEvent(((V_CIQCustomsRow)(e.Row)), e.Action));
+                if ((this.akq != null)) {
+                    this.akq(this, new V_CIQCustomsRowChangeEvent(((V_CIQCustomsRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.V_CIQCustomsRowDeleted != null)) {
-                    this.V_CIQCustomsRowDeleted(this, new V_CIQCustomsRowChangeEvent(((V_CIQCustomsRow)(e.Row)), e.Action));
+                if ((this.akt != null)) {
+                    this.akt(this, new V_CIQCustomsRowChangeEvent(((V_CIQCustomsRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.V_CIQCustomsRowDeleting != null)) {
-                    this.V_CIQCustomsRowDeleting(this, new V_CIQCustomsRowChangeEvent(((V_CIQCustomsRow)(e.Row)), e.Action));
+                if ((this.aks != null)) {
+                    this.aks(this, new V_CIQCustomsRowChangeEvent(((V_CIQCustomsRow)(e.Row)), e.Action));
                 }
             }
             

@@ -4,21 +4,12 @@ namespace Services.MODEL {
     /// <summary>
     ///表示强类型数据集。
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("DataSetCIQCustoms")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class DataSetCIQCustoms : global::System.Data.DataSet {
         /// <summary>
         ///表示强类型的 DataRow。
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class V_CIQCustomsAtomRow : global::System.Data.DataRow {
             
-            private V_CIQCustomsAtomDataTable tableV_CIQCustomsAtom;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string CompanyName {

@@ -10,6 +10,354 @@ namespace Services.MODEL {
     [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class DataSetCIQCustoms : global::System.Data.DataSet {
+        private V_CIQCustomsAtomDataTable tableV_CIQCustomsAtom;
+
+        private V_CIQCustomsGoodsInfoAtomDataTable tableV_CIQCustomsGoodsInfoAtom;
+
+        private V_CIQCustomsGoodsInfoDataTable tableV_CIQCustomsGoodsInfo;
+
+        private V_CIQCustomsDataTable tableV_CIQCustoms;
+
+        private global::System.Data.DataRelation relationV_CIQCustoms_V_CIQCustomsGoodsInfoAtom;
+
+        private global::System.Data.SchemaSerializationMode _schemaSerializationMode = global::System.Data.SchemaSerializationMode.IncludeSchema;
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public DataSetCIQCustoms() {
+            this.BeginInit();
+            this.InitClass();
+            global::System.ComponentModel.CollectionChangeEventHandler schemaChangedHandler1 = new global::System.ComponentModel.CollectionChangeEventHandler(this.SchemaChanged);
+            base.Tables.CollectionChanged += schemaChangedHandler1;
+            base.Relations.CollectionChanged += schemaChangedHandler1;
+            this.EndInit();
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        protected DataSetCIQCustoms(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                base(info, context, false) {
+            if ((this.IsBinarySerialized(info, context) == true)) {
+                this.InitVars(false);
+                global::System.ComponentModel.CollectionChangeEventHandler schemaChangedHandler1 = new global::System.ComponentModel.CollectionChangeEventHandler(this.SchemaChanged);
+                this.Tables.CollectionChanged += schemaChangedHandler1;
+                this.Relations.CollectionChanged += schemaChangedHandler1;
+                return;
+            }
+            string strSchema = ((string)(info.GetValue("XmlSchema", typeof(string))));
+            if ((this.DetermineSchemaSerializationMode(info, context) == global::System.Data.SchemaSerializationMode.IncludeSchema)) {
+                global::System.Data.DataSet ds = new global::System.Data.DataSet();
+                ds.ReadXmlSchema(new global::System.Xml.XmlTextReader(new global::System.IO.StringReader(strSchema)));
+                if ((ds.Tables["V_CIQCustomsAtom"] != null)) {
+                    base.Tables.Add(new V_CIQCustomsAtomDataTable(ds.Tables["V_CIQCustomsAtom"]));
+                }
+                if ((ds.Tables["V_CIQCustomsGoodsInfoAtom"] != null)) {
+                    base.Tables.Add(new V_CIQCustomsGoodsInfoAtomDataTable(ds.Tables["V_CIQCustomsGoodsInfoAtom"]));
+                }
+                if ((ds.Tables["V_CIQCustomsGoodsInfo"] != null)) {
+                    base.Tables.Add(new V_CIQCustomsGoodsInfoDataTable(ds.Tables["V_CIQCustomsGoodsInfo"]));
+                }
+                if ((ds.Tables["V_CIQCustoms"] != null)) {
+                    base.Tables.Add(new V_CIQCustomsDataTable(ds.Tables["V_CIQCustoms"]));
+                }
+                this.DataSetName = ds.DataSetName;
+                this.Prefix = ds.Prefix;
+                this.Namespace = ds.Namespace;
+                this.Locale = ds.Locale;
+                this.CaseSensitive = ds.CaseSensitive;
+                this.EnforceConstraints = ds.EnforceConstraints;
+                this.Merge(ds, false, global::System.Data.MissingSchemaAction.Add);
+                this.InitVars();
+            }
+            else {
+                this.ReadXmlSchema(new global::System.Xml.XmlTextReader(new global::System.IO.StringReader(strSchema)));
+            }
+            this.GetSerializationData(info, context);
+            global::System.ComponentModel.CollectionChangeEventHandler schemaChangedHandler = new global::System.ComponentModel.CollectionChangeEventHandler(this.SchemaChanged);
+            base.Tables.CollectionChanged += schemaChangedHandler;
+            this.Relations.CollectionChanged += schemaChangedHandler;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public V_CIQCustomsAtomDataTable V_CIQCustomsAtom {
+            get {
+                return this.tableV_CIQCustomsAtom;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public V_CIQCustomsGoodsInfoAtomDataTable V_CIQCustomsGoodsInfoAtom {
+            get {
+                return this.tableV_CIQCustomsGoodsInfoAtom;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public V_CIQCustomsGoodsInfoDataTable V_CIQCustomsGoodsInfo {
+            get {
+                return this.tableV_CIQCustomsGoodsInfo;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public V_CIQCustomsDataTable V_CIQCustoms {
+            get {
+                return this.tableV_CIQCustoms;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        [global::System.ComponentModel.BrowsableAttribute(true)]
+        [global::System.ComponentModel.DesignerSerializationVisibilityAttribute(global::System.ComponentModel.DesignerSerializationVisibility.Visible)]
+        public override global::System.Data.SchemaSerializationMode SchemaSerializationMode {
+            get {
+                return this._schemaSerializationMode;
+            }
+            set {
+                this._schemaSerializationMode = value;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        [global::System.ComponentModel.DesignerSerializationVisibilityAttribute(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        public new global::System.Data.DataTableCollection Tables {
+            get {
+                return base.Tables;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        [global::System.ComponentModel.DesignerSerializationVisibilityAttribute(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        public new global::System.Data.DataRelationCollection Relations {
+            get {
+                return base.Relations;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        protected override void InitializeDerivedDataSet() {
+            this.BeginInit();
+            this.InitClass();
+            this.EndInit();
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public override global::System.Data.DataSet Clone() {
+            DataSetCIQCustoms cln = ((DataSetCIQCustoms)(base.Clone()));
+            cln.InitVars();
+            cln.SchemaSerializationMode = this.SchemaSerializationMode;
+            return cln;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        protected override bool ShouldSerializeTables() {
+            return false;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        protected override bool ShouldSerializeRelations() {
+            return false;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        protected override void ReadXmlSerializable(global::System.Xml.XmlReader reader) {
+            if ((this.DetermineSchemaSerializationMode(reader) == global::System.Data.SchemaSerializationMode.IncludeSchema)) {
+                this.Reset();
+                global::System.Data.DataSet ds = new global::System.Data.DataSet();
+                ds.ReadXml(reader);
+                if ((ds.Tables["V_CIQCustomsAtom"] != null)) {
+                    base.Tables.Add(new V_CIQCustomsAtomDataTable(ds.Tables["V_CIQCustomsAtom"]));
+                }
+                if ((ds.Tables["V_CIQCustomsGoodsInfoAtom"] != null)) {
+                    base.Tables.Add(new V_CIQCustomsGoodsInfoAtomDataTable(ds.Tables["V_CIQCustomsGoodsInfoAtom"]));
+                }
+                if ((ds.Tables["V_CIQCustomsGoodsInfo"] != null)) {
+                    base.Tables.Add(new V_CIQCustomsGoodsInfoDataTable(ds.Tables["V_CIQCustomsGoodsInfo"]));
+                }
+                if ((ds.Tables["V_CIQCustoms"] != null)) {
+                    base.Tables.Add(new V_CIQCustomsDataTable(ds.Tables["V_CIQCustoms"]));
+                }
+                this.DataSetName = ds.DataSetName;
+                this.Prefix = ds.Prefix;
+                this.Namespace = ds.Namespace;
+                this.Locale = ds.Locale;
+                this.CaseSensitive = ds.CaseSensitive;
+                this.EnforceConstraints = ds.EnforceConstraints;
+                this.Merge(ds, false, global::System.Data.MissingSchemaAction.Add);
+                this.InitVars();
+            }
+            else {
+                this.ReadXml(reader);
+                this.InitVars();
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        protected override global::System.Xml.Schema.XmlSchema GetSchemaSerializable() {
+            global::System.IO.MemoryStream stream = new global::System.IO.MemoryStream();
+            this.WriteXmlSchema(new global::System.Xml.XmlTextWriter(stream, null));
+            stream.Position = 0;
+            return global::System.Xml.Schema.XmlSchema.Read(new global::System.Xml.XmlTextReader(stream), null);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        internal void InitVars() {
+            this.InitVars(true);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        internal void InitVars(bool initTable) {
+            this.tableV_CIQCustomsAtom = ((V_CIQCustomsAtomDataTable)(base.Tables["V_CIQCustomsAtom"]));
+            if ((initTable == true)) {
+                if ((this.tableV_CIQCustomsAtom != null)) {
+                    this.tableV_CIQCustomsAtom.InitVars();
+                }
+            }
+            this.tableV_CIQCustomsGoodsInfoAtom = ((V_CIQCustomsGoodsInfoAtomDataTable)(base.Tables["V_CIQCustomsGoodsInfoAtom"]));
+            if ((initTable == true)) {
+                if ((this.tableV_CIQCustomsGoodsInfoAtom != null)) {
+                    this.tableV_CIQCustomsGoodsInfoAtom.InitVars();
+                }
+            }
+            this.tableV_CIQCustomsGoodsInfo = ((V_CIQCustomsGoodsInfoDataTable)(base.Tables["V_CIQCustomsGoodsInfo"]));
+            if ((initTable == true)) {
+                if ((this.tableV_CIQCustomsGoodsInfo != null)) {
+                    this.tableV_CIQCustomsGoodsInfo.InitVars();
+                }
+            }
+            this.tableV_CIQCustoms = ((V_CIQCustomsDataTable)(base.Tables["V_CIQCustoms"]));
+            if ((initTable == true)) {
+                if ((this.tableV_CIQCustoms != null)) {
+                    this.tableV_CIQCustoms.InitVars();
+                }
+            }
+            this.relationV_CIQCustoms_V_CIQCustomsGoodsInfoAtom = this.Relations["V_CIQCustoms_V_CIQCustomsGoodsInfoAtom"];
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        private void InitClass() {
+            this.DataSetName = "DataSetCIQCustoms";
+            this.Prefix = "";
+            this.Namespace = "http://tempuri.org/DataSetCIQCustoms.xsd";
+            this.EnforceConstraints = true;
+            this.SchemaSerializationMode = global::System.Data.SchemaSerializationMode.IncludeSchema;
+            this.tableV_CIQCustomsAtom = new V_CIQCustomsAtomDataTable();
+            base.Tables.Add(this.tableV_CIQCustomsAtom);
+            this.tableV_CIQCustomsGoodsInfoAtom = new V_CIQCustomsGoodsInfoAtomDataTable();
+            base.Tables.Add(this.tableV_CIQCustomsGoodsInfoAtom);
+            this.tableV_CIQCustomsGoodsInfo = new V_CIQCustomsGoodsInfoDataTable();
+            base.Tables.Add(this.tableV_CIQCustomsGoodsInfo);
+            this.tableV_CIQCustoms = new V_CIQCustomsDataTable();
+            base.Tables.Add(this.tableV_CIQCustoms);
+            this.relationV_CIQCustoms_V_CIQCustomsGoodsInfoAtom = new global::System.Data.DataRelation("V_CIQCustoms_V_CIQCustomsGoodsInfoAtom", new global::System.Data.DataColumn[] {
+                        this.tableV_CIQCustoms.KeyIDColumn}, new global::System.Data.DataColumn[] {
+                        this.tableV_CIQCustomsGoodsInfoAtom.CustomsKeyIDColumn}, false);
+            this.Relations.Add(this.relationV_CIQCustoms_V_CIQCustomsGoodsInfoAtom);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        private bool ShouldSerializeV_CIQCustomsAtom() {
+            return false;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        private bool ShouldSerializeV_CIQCustomsGoodsInfoAtom() {
+            return false;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        private bool ShouldSerializeV_CIQCustomsGoodsInfo() {
+            return false;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        private bool ShouldSerializeV_CIQCustoms() {
+            return false;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        private void SchemaChanged(object sender, global::System.ComponentModel.CollectionChangeEventArgs e) {
+            if ((e.Action == global::System.ComponentModel.CollectionChangeAction.Remove)) {
+                this.InitVars();
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedDataSetSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            DataSetCIQCustoms ds = new DataSetCIQCustoms();
+            global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+            global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+            global::System.Xml.Schema.XmlSchemaAny any = new global::System.Xml.Schema.XmlSchemaAny();
+            any.Namespace = ds.Namespace;
+            sequence.Items.Add(any);
+            type.Particle = sequence;
+            global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
+            if (xs.Contains(dsSchema.TargetNamespace)) {
+                global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
+                global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
+                try {
+                    global::System.Xml.Schema.XmlSchema schema = null;
+                    dsSchema.Write(s1);
+                    for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
+                        schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
+                        s2.SetLength(0);
+                        schema.Write(s2);
+                        if ((s1.Length == s2.Length)) {
+                            s1.Position = 0;
+                            s2.Position = 0;
+                            for (; ((s1.Position != s1.Length) 
+                                        && (s1.ReadByte() == s2.ReadByte())); ) {
+                                ;
+                            }
+                            if ((s1.Position == s1.Length)) {
+                                return type;
+                            }
+                        }
+                    }
+                }
+                finally {
+                    if ((s1 != null)) {
+                        s1.Close();
+                    }
+                    if ((s2 != null)) {
+                        s2.Close();
+                    }
+                }
+            }
+            xs.Add(dsSchema);
+            return type;
+        }
+
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
