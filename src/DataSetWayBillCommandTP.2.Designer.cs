@@ -255,32 +255,32 @@ namespace Services.MODEL {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.V_WayBillCommand_TPRowChanged != null)) {
-                    this.V_WayBillCommand_TPRowChanged(this, new V_WayBillCommand_TPRowChangeEvent(((V_WayBillCommand_TPRow)(e.Row)), e.Action));
+                if ((this.ee != null)) {
+                    this.ee(this, new V_WayBillCommand_TPRowChangeEvent(((V_WayBillCommand_TPRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.V_WayBillCommand_TPRowChanging != null)) {
-                    this.V_WayBillCommand_TPRowChanging(this, new V_WayBillCommand_TPRowChangeEvent(((V_WayBillCommand_TPRow)(e.Row)), e.Action));
+                if ((this.ed != null)) {
+                    this.ed(this, new V_WayBillCommand_TPRowChangeEvent(((V_WayBillCommand_TPRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.V_WayBillCommand_TPRowDeleted != null)) {
-                    this.V_WayBillCommand_TPRowDeleted(this, new V_WayBillCommand_TPRowChangeEvent(((V_WayBillCommand_TPRow)(e.Row)), e.Action));
+                if ((this.eg != null)) {
+                    this.eg(this, new V_WayBillCommand_TPRowChangeEvent(((V_WayBillCommand_TPRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.V_WayBillCommand_TPRowDeleting != null)) {
-                    this.V_WayBillCommand_TPRowDeleting(this, new V_WayBillCommand_TPRowChangeEvent(((V_WayBillCommand_TPRow)(e.Row)), e.Action));
+                if ((this.ef != null)) {
+                    this.ef(this, new V_WayBillCommand_TPRowChangeEvent(((V_WayBillCommand_TPRow)(e.Row)), e.Action));
                 }
             }
             
@@ -508,14 +508,6 @@ namespace Services.MODEL {
                     return this.columnDispatchingCode;
                 }
             }
-            
-            public event V_T_WayBillCommand_TPRowChangeEventHandler V_T_WayBillCommand_TPRowChanging;
-            
-            public event V_T_WayBillCommand_TPRowChangeEventHandler V_T_WayBillCommand_TPRowChanged;
-            
-            public event V_T_WayBillCommand_TPRowChangeEventHandler V_T_WayBillCommand_TPRowDeleting;
-            
-            public event V_T_WayBillCommand_TPRowChangeEventHandler V_T_WayBillCommand_TPRowDeleted;
         }
     }
 }

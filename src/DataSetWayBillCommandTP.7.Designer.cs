@@ -4,19 +4,9 @@ namespace Services.MODEL {
     /// <summary>
     ///代表类型化数据集。
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("DataSetWayBillCommandTP")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class DataSetWayBillCommandTP : global::System.Data.DataSet {
 
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class V_WayBillCommand_TPRow : global::System.Data.DataRow {
-            
-            private V_WayBillCommand_TPDataTable tableV_WayBillCommand_TP;
             
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -10,8 +10,542 @@ namespace Services.MODEL {
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class V_WayBillCommand_TPDataTable : global::System.Data.TypedTableBase<V_WayBillCommand_TPRow> {
-            
+            private global::System.Data.DataColumn columnTP_Type;
+
+            private global::System.Data.DataColumn columnTP_CompanyCode;
+
+            private global::System.Data.DataColumn columnTP_Company;
+
+            private global::System.Data.DataColumn columnTP_Address;
+
+            private global::System.Data.DataColumn columnTP_Time;
+
+            private global::System.Data.DataColumn columnTP_Person;
+
+            private global::System.Data.DataColumn columnTP_Tel;
+
+            private global::System.Data.DataColumn columnDispatchingCode;
+
+            private global::System.Data.DataColumn columnWayB_Code;
+
+            private global::System.Data.DataColumn columnWayB_ChildCode;
+
+            private global::System.Data.DataColumn columnWayB_BalanceCustCode;
+
+            private global::System.Data.DataColumn columnWayB_BalanceCust;
+
+            private global::System.Data.DataColumn columnWayB_ServerTime;
+
+            private global::System.Data.DataColumn columnWayB_Payment;
+
+            private global::System.Data.DataColumn columnWayB_OrderCode;
+
+            private global::System.Data.DataColumn columnWayB_PriceMode;
+
+            private global::System.Data.DataColumn columnWayB_TruckType;
+
+            private global::System.Data.DataColumn columnWayB_ComType;
+
+            private global::System.Data.DataColumn columnWayb_BusinessType;
+
+            private global::System.Data.DataColumn columnWayB_BeginAreaCode;
+
+            private global::System.Data.DataColumn columnWayB_BeginAreaName;
+
+            private global::System.Data.DataColumn columnWayB_BetwenAreaCode;
+
+            private global::System.Data.DataColumn columnWayB_BetwenAreaName;
+
+            private global::System.Data.DataColumn columnWayB_EndAreaCode;
+
+            private global::System.Data.DataColumn columnWayB_EndAreaName;
+
+            private global::System.Data.DataColumn columnBlbeginCityCode;
+
+            private global::System.Data.DataColumn columnBlbeginCity;
+
+            private global::System.Data.DataColumn columnBltransferCityCode;
+
+            private global::System.Data.DataColumn columnBltransferCity;
+
+            private global::System.Data.DataColumn columnBlendcityCode;
+
+            private global::System.Data.DataColumn columnBlendcity;
+
+            private global::System.Data.DataColumn columnWayB_OutWareHous;
+
+            private global::System.Data.DataColumn columnWayB_OutWareHouseCode;
+
+            private global::System.Data.DataColumn columnWayB_OutWareHouseName;
+
+            private global::System.Data.DataColumn columnWayB_InWareHous;
+
+            private global::System.Data.DataColumn columnWayB_InWareHouseCode;
+
+            private global::System.Data.DataColumn columnWayB_InWareHouseName;
+
+            private global::System.Data.DataColumn columnWayB_NoteMan;
+
+            private global::System.Data.DataColumn columnWayB_NoteTel;
+
+            private global::System.Data.DataColumn columnWayB_BorkType;
+
+            private global::System.Data.DataColumn columnWayB_TradeType;
+
+            private global::System.Data.DataColumn columnWayB_SuperviseType;
+
+            private global::System.Data.DataColumn columnWayB_Plt;
+
+            private global::System.Data.DataColumn columnWayB_Carton;
+
+            private global::System.Data.DataColumn columnWayB_Cout;
+
+            private global::System.Data.DataColumn columnWayB_Volume;
+
+            private global::System.Data.DataColumn columnWayB_Weight;
+
+            private global::System.Data.DataColumn columnWayB_NetWeight;
+
+            private global::System.Data.DataColumn columnWayB_MaterialWeight;
+
+            private global::System.Data.DataColumn columnWayB_ExpensesWeight;
+
+            private global::System.Data.DataColumn columnWayB_Value;
+
+            private global::System.Data.DataColumn columnWayb_ShptNumber;
+
+            private global::System.Data.DataColumn columnWayb_DeliveryNumber;
+
+            private global::System.Data.DataColumn columnWayB_ChkCompanyCode;
+
+            private global::System.Data.DataColumn columnWayB_ChkCompany;
+
+            private global::System.Data.DataColumn columnWayB_ChkAddress;
+
+            private global::System.Data.DataColumn columnWayB_ChkTime;
+
+            private global::System.Data.DataColumn columnWayb_ChkPerson;
+
+            private global::System.Data.DataColumn columnWayB_ChkTel;
+
+            private global::System.Data.DataColumn columnWayB_PackUnit;
+
+            private global::System.Data.DataColumn columnWayB_ValueCurrency;
+
+            private global::System.Data.DataColumn columnWayB_Remk;
+
+            private global::System.Data.DataColumn columnWayB_PickDeliveryState;
+
+            private global::System.Data.DataColumn columnWayB_OrderKind;
+
+            private global::System.Data.DataColumn columnWayB_OptCompany_Code;
+
+            private global::System.Data.DataColumn columnWayB_OptCompany_Name;
+
+            private global::System.Data.DataColumn columnRecorder;
+
+            private global::System.Data.DataColumn columnRecordDate;
+
+            private global::System.Data.DataColumn columnWayB_BalCompany_Code;
+
+            private global::System.Data.DataColumn columnSlbeginCityCode;
+
+            private global::System.Data.DataColumn columnSlbeginCity;
+
+            private global::System.Data.DataColumn columnSltransferCityCode;
+
+            private global::System.Data.DataColumn columnSltransferCity;
+
+            private global::System.Data.DataColumn columnSlendcityCode;
+
+            private global::System.Data.DataColumn columnSlendcity;
+
+            private global::System.Data.DataColumn columnSTruckType;
+
+            private global::System.Data.DataColumn columnPriceMode;
+
+            private global::System.Data.DataColumn columnselected;
+
+            private global::System.Data.DataColumn columnIsIntegration;
+
+            private V_WayBillCommand_TPRowChangeEventHandler ed;
+
+            private V_WayBillCommand_TPRowChangeEventHandler ee;
+
+            private V_WayBillCommand_TPRowChangeEventHandler ef;
+
+            private V_WayBillCommand_TPRowChangeEventHandler eg;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public V_WayBillCommand_TPDataTable() {
+                this.TableName = "V_WayBillCommand_TP";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal V_WayBillCommand_TPDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected V_WayBillCommand_TPDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TP_TypeColumn {
+                get {
+                    return this.columnTP_Type;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TP_CompanyCodeColumn {
+                get {
+                    return this.columnTP_CompanyCode;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TP_CompanyColumn {
+                get {
+                    return this.columnTP_Company;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TP_AddressColumn {
+                get {
+                    return this.columnTP_Address;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TP_TimeColumn {
+                get {
+                    return this.columnTP_Time;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TP_PersonColumn {
+                get {
+                    return this.columnTP_Person;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TP_TelColumn {
+                get {
+                    return this.columnTP_Tel;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DispatchingCodeColumn {
+                get {
+                    return this.columnDispatchingCode;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WayB_CodeColumn {
+                get {
+                    return this.columnWayB_Code;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WayB_ChildCodeColumn {
+                get {
+                    return this.columnWayB_ChildCode;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WayB_BalanceCustCodeColumn {
+                get {
+                    return this.columnWayB_BalanceCustCode;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WayB_BalanceCustColumn {
+                get {
+                    return this.columnWayB_BalanceCust;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WayB_ServerTimeColumn {
+                get {
+                    return this.columnWayB_ServerTime;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WayB_PaymentColumn {
+                get {
+                    return this.columnWayB_Payment;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WayB_OrderCodeColumn {
+                get {
+                    return this.columnWayB_OrderCode;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WayB_PriceModeColumn {
+                get {
+                    return this.columnWayB_PriceMode;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WayB_TruckTypeColumn {
+                get {
+                    return this.columnWayB_TruckType;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WayB_ComTypeColumn {
+                get {
+                    return this.columnWayB_ComType;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Wayb_BusinessTypeColumn {
+                get {
+                    return this.columnWayb_BusinessType;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WayB_BeginAreaCodeColumn {
+                get {
+                    return this.columnWayB_BeginAreaCode;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WayB_BeginAreaNameColumn {
+                get {
+                    return this.columnWayB_BeginAreaName;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WayB_BetwenAreaCodeColumn {
+                get {
+                    return this.columnWayB_BetwenAreaCode;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WayB_BetwenAreaNameColumn {
+                get {
+                    return this.columnWayB_BetwenAreaName;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WayB_EndAreaCodeColumn {
+                get {
+                    return this.columnWayB_EndAreaCode;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WayB_EndAreaNameColumn {
+                get {
+                    return this.columnWayB_EndAreaName;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BlbeginCityCodeColumn {
+                get {
+                    return this.columnBlbeginCityCode;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BlbeginCityColumn {
+                get {
+                    return this.columnBlbeginCity;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BltransferCityCodeColumn {
+                get {
+                    return this.columnBltransferCityCode;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BltransferCityColumn {
+                get {
+                    return this.columnBltransferCity;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BlendcityCodeColumn {
+                get {
+                    return this.columnBlendcityCode;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BlendcityColumn {
+                get {
+                    return this.columnBlendcity;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WayB_OutWareHousColumn {
+                get {
+                    return this.columnWayB_OutWareHous;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WayB_OutWareHouseCodeColumn {
+                get {
+                    return this.columnWayB_OutWareHouseCode;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WayB_OutWareHouseNameColumn {
+                get {
+                    return this.columnWayB_OutWareHouseName;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WayB_InWareHousColumn {
+                get {
+                    return this.columnWayB_InWareHous;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WayB_InWareHouseCodeColumn {
+                get {
+                    return this.columnWayB_InWareHouseCode;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WayB_InWareHouseNameColumn {
+                get {
+                    return this.columnWayB_InWareHouseName;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WayB_NoteManColumn {
+                get {
+                    return this.columnWayB_NoteMan;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WayB_NoteTelColumn {
+                get {
+                    return this.columnWayB_NoteTel;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WayB_BorkTypeColumn {
+                get {
+                    return this.columnWayB_BorkType;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WayB_TradeTypeColumn {
+                get {
+                    return this.columnWayB_TradeType;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WayB_SuperviseTypeColumn {
+                get {
+                    return this.columnWayB_SuperviseType;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WayB_PltColumn {
+                get {
+                    return this.columnWayB_Plt;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WayB_CartonColumn {
+                get {
+                    return this.columnWayB_Carton;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WayB_CoutColumn {
+                get {
+                    return this.columnWayB_Cout;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WayB_VolumeColumn {
+                get {
+                    return this.columnWayB_Volume;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WayB_WeightColumn {
+                get {
+                    return this.columnWayB_Weight;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WayB_NetWeightColumn {
+                get {
+                    return this.columnWayB_NetWeight;
+                }
+            }
+
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn WayB_MaterialWeightColumn {
                 get {
