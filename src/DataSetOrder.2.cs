@@ -902,6 +902,1121 @@ namespace Services.MODEL {
                     this[this.tableV_OrderDetails.Goods_UnitColumn] = value;
                 }
             }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Pack_Unit {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_OrderDetails.Pack_UnitColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_OrderDetails”中列“Pack_Unit”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_OrderDetails.Pack_UnitColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal Goods_NetWeight {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableV_OrderDetails.Goods_NetWeightColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_OrderDetails”中列“Goods_NetWeight”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_OrderDetails.Goods_NetWeightColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Goods_Packtype {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_OrderDetails.Goods_PacktypeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_OrderDetails”中列“Goods_Packtype”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_OrderDetails.Goods_PacktypeColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string _P_O {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_OrderDetails._P_OColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_OrderDetails”中列“P/O”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_OrderDetails._P_OColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string _S_O {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_OrderDetails._S_OColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_OrderDetails”中列“S/O”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_OrderDetails._S_OColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string LotNo {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_OrderDetails.LotNoColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_OrderDetails”中列“LotNo”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_OrderDetails.LotNoColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ShippingMark {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_OrderDetails.ShippingMarkColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_OrderDetails”中列“ShippingMark”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_OrderDetails.ShippingMarkColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Plate_Unit {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_OrderDetails.Plate_UnitColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_OrderDetails”中列“Plate_Unit”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_OrderDetails.Plate_UnitColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal GoodsRowID {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableV_OrderDetails.GoodsRowIDColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_OrderDetails”中列“GoodsRowID”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_OrderDetails.GoodsRowIDColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Goods_Model {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_OrderDetails.Goods_ModelColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_OrderDetails”中列“Goods_Model”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_OrderDetails.Goods_ModelColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Goods_Code {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_OrderDetails.Goods_CodeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_OrderDetails”中列“Goods_Code”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_OrderDetails.Goods_CodeColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal RowID {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableV_OrderDetails.RowIDColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_OrderDetails”中列“RowID”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_OrderDetails.RowIDColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string CartoUnit {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_OrderDetails.CartoUnitColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_OrderDetails”中列“CartoUnit”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_OrderDetails.CartoUnitColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string PieceUnit {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_OrderDetails.PieceUnitColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_OrderDetails”中列“PieceUnit”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_OrderDetails.PieceUnitColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal VolumeOfTimber {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableV_OrderDetails.VolumeOfTimberColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_OrderDetails”中列“VolumeOfTimber”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_OrderDetails.VolumeOfTimberColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal ExpensesWeight {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableV_OrderDetails.ExpensesWeightColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_OrderDetails”中列“ExpensesWeight”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_OrderDetails.ExpensesWeightColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal GoodsValue {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableV_OrderDetails.GoodsValueColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_OrderDetails”中列“GoodsValue”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_OrderDetails.GoodsValueColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Currency_Type_Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_OrderDetails.Currency_Type_NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_OrderDetails”中列“Currency_Type_Name”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_OrderDetails.Currency_Type_NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal UnitPrice {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableV_OrderDetails.UnitPriceColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_OrderDetails”中列“UnitPrice”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_OrderDetails.UnitPriceColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string OriginCountry {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_OrderDetails.OriginCountryColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_OrderDetails”中列“OriginCountry”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_OrderDetails.OriginCountryColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Destination {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_OrderDetails.DestinationColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_OrderDetails”中列“Destination”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_OrderDetails.DestinationColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string PlateSpec {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_OrderDetails.PlateSpecColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_OrderDetails”中列“PlateSpec”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_OrderDetails.PlateSpecColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string OriginCountryName {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_OrderDetails.OriginCountryNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_OrderDetails”中列“OriginCountryName”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_OrderDetails.OriginCountryNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string DestinationName {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_OrderDetails.DestinationNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_OrderDetails”中列“DestinationName”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_OrderDetails.DestinationNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string CIQGoodsNumber {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_OrderDetails.CIQGoodsNumberColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_OrderDetails”中列“CIQGoodsNumber”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_OrderDetails.CIQGoodsNumberColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string BooksNumeber {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_OrderDetails.BooksNumeberColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_OrderDetails”中列“BooksNumeber”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_OrderDetails.BooksNumeberColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal ApplyNumber {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableV_OrderDetails.ApplyNumberColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_OrderDetails”中列“ApplyNumber”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_OrderDetails.ApplyNumberColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string PackingType {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_OrderDetails.PackingTypeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_OrderDetails”中列“PackingType”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_OrderDetails.PackingTypeColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Choose {
+                get {
+                    try {
+                        return ((bool)(this[this.tableV_OrderDetails.ChooseColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_OrderDetails”中列“Choose”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_OrderDetails.ChooseColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string CIQGoodsName {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_OrderDetails.CIQGoodsNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_OrderDetails”中列“CIQGoodsName”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_OrderDetails.CIQGoodsNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string CIQGoodsCode {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_OrderDetails.CIQGoodsCodeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_OrderDetails”中列“CIQGoodsCode”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_OrderDetails.CIQGoodsCodeColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string CIQGoodsSpecs {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_OrderDetails.CIQGoodsSpecsColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_OrderDetails”中列“CIQGoodsSpecs”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_OrderDetails.CIQGoodsSpecsColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string DeclarationName {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_OrderDetails.DeclarationNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_OrderDetails”中列“DeclarationName”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_OrderDetails.DeclarationNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string HSCode {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_OrderDetails.HSCodeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_OrderDetails”中列“HSCode”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_OrderDetails.HSCodeColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string IsOut {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_OrderDetails.IsOutColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_OrderDetails”中列“IsOut”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_OrderDetails.IsOutColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Cust_Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_OrderDetails.Cust_NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_OrderDetails”中列“Cust_Name”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_OrderDetails.Cust_NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string PingPai {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_OrderDetails.PingPaiColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_OrderDetails”中列“PingPai”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_OrderDetails.PingPaiColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOrderCodeNull() {
+                return this.IsNull(this.tableV_OrderDetails.OrderCodeColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOrderCodeNull() {
+                this[this.tableV_OrderDetails.OrderCodeColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsInvoiceCodeNull() {
+                return this.IsNull(this.tableV_OrderDetails.InvoiceCodeColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetInvoiceCodeNull() {
+                this[this.tableV_OrderDetails.InvoiceCodeColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPlateNull() {
+                return this.IsNull(this.tableV_OrderDetails.PlateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPlateNull() {
+                this[this.tableV_OrderDetails.PlateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCartonNull() {
+                return this.IsNull(this.tableV_OrderDetails.CartonColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCartonNull() {
+                this[this.tableV_OrderDetails.CartonColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPieceNull() {
+                return this.IsNull(this.tableV_OrderDetails.PieceColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPieceNull() {
+                this[this.tableV_OrderDetails.PieceColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPlateLengthNull() {
+                return this.IsNull(this.tableV_OrderDetails.PlateLengthColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPlateLengthNull() {
+                this[this.tableV_OrderDetails.PlateLengthColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPlateWidthNull() {
+                return this.IsNull(this.tableV_OrderDetails.PlateWidthColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPlateWidthNull() {
+                this[this.tableV_OrderDetails.PlateWidthColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPlateHighNull() {
+                return this.IsNull(this.tableV_OrderDetails.PlateHighColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPlateHighNull() {
+                this[this.tableV_OrderDetails.PlateHighColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsVolumeNull() {
+                return this.IsNull(this.tableV_OrderDetails.VolumeColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetVolumeNull() {
+                this[this.tableV_OrderDetails.VolumeColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNetWeightNull() {
+                return this.IsNull(this.tableV_OrderDetails.NetWeightColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNetWeightNull() {
+                this[this.tableV_OrderDetails.NetWeightColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsGrossWeightNull() {
+                return this.IsNull(this.tableV_OrderDetails.GrossWeightColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetGrossWeightNull() {
+                this[this.tableV_OrderDetails.GrossWeightColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsGoods_PackCountNull() {
+                return this.IsNull(this.tableV_OrderDetails.Goods_PackCountColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetGoods_PackCountNull() {
+                this[this.tableV_OrderDetails.Goods_PackCountColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsGoods_PlateCountNull() {
+                return this.IsNull(this.tableV_OrderDetails.Goods_PlateCountColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetGoods_PlateCountNull() {
+                this[this.tableV_OrderDetails.Goods_PlateCountColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPack_WeightNull() {
+                return this.IsNull(this.tableV_OrderDetails.Pack_WeightColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPack_WeightNull() {
+                this[this.tableV_OrderDetails.Pack_WeightColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPack_VolumeNull() {
+                return this.IsNull(this.tableV_OrderDetails.Pack_VolumeColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPack_VolumeNull() {
+                this[this.tableV_OrderDetails.Pack_VolumeColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPlate_WeightNull() {
+                return this.IsNull(this.tableV_OrderDetails.Plate_WeightColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPlate_WeightNull() {
+                this[this.tableV_OrderDetails.Plate_WeightColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPlate_VolumeNull() {
+                return this.IsNull(this.tableV_OrderDetails.Plate_VolumeColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPlate_VolumeNull() {
+                this[this.tableV_OrderDetails.Plate_VolumeColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsGoods_NameNull() {
+                return this.IsNull(this.tableV_OrderDetails.Goods_NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetGoods_NameNull() {
+                this[this.tableV_OrderDetails.Goods_NameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsGoods_UnitNull() {
+                return this.IsNull(this.tableV_OrderDetails.Goods_UnitColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetGoods_UnitNull() {
+                this[this.tableV_OrderDetails.Goods_UnitColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPack_UnitNull() {
+                return this.IsNull(this.tableV_OrderDetails.Pack_UnitColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPack_UnitNull() {
+                this[this.tableV_OrderDetails.Pack_UnitColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsGoods_NetWeightNull() {
+                return this.IsNull(this.tableV_OrderDetails.Goods_NetWeightColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetGoods_NetWeightNull() {
+                this[this.tableV_OrderDetails.Goods_NetWeightColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsGoods_PacktypeNull() {
+                return this.IsNull(this.tableV_OrderDetails.Goods_PacktypeColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetGoods_PacktypeNull() {
+                this[this.tableV_OrderDetails.Goods_PacktypeColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Is_P_ONull() {
+                return this.IsNull(this.tableV_OrderDetails._P_OColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Set_P_ONull() {
+                this[this.tableV_OrderDetails._P_OColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Is_S_ONull() {
+                return this.IsNull(this.tableV_OrderDetails._S_OColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Set_S_ONull() {
+                this[this.tableV_OrderDetails._S_OColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsLotNoNull() {
+                return this.IsNull(this.tableV_OrderDetails.LotNoColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetLotNoNull() {
+                this[this.tableV_OrderDetails.LotNoColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsShippingMarkNull() {
+                return this.IsNull(this.tableV_OrderDetails.ShippingMarkColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetShippingMarkNull() {
+                this[this.tableV_OrderDetails.ShippingMarkColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPlate_UnitNull() {
+                return this.IsNull(this.tableV_OrderDetails.Plate_UnitColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPlate_UnitNull() {
+                this[this.tableV_OrderDetails.Plate_UnitColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsGoodsRowIDNull() {
+                return this.IsNull(this.tableV_OrderDetails.GoodsRowIDColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetGoodsRowIDNull() {
+                this[this.tableV_OrderDetails.GoodsRowIDColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsGoods_ModelNull() {
+                return this.IsNull(this.tableV_OrderDetails.Goods_ModelColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetGoods_ModelNull() {
+                this[this.tableV_OrderDetails.Goods_ModelColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsGoods_CodeNull() {
+                return this.IsNull(this.tableV_OrderDetails.Goods_CodeColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetGoods_CodeNull() {
+                this[this.tableV_OrderDetails.Goods_CodeColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsRowIDNull() {
+                return this.IsNull(this.tableV_OrderDetails.RowIDColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetRowIDNull() {
+                this[this.tableV_OrderDetails.RowIDColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCartoUnitNull() {
+                return this.IsNull(this.tableV_OrderDetails.CartoUnitColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCartoUnitNull() {
+                this[this.tableV_OrderDetails.CartoUnitColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPieceUnitNull() {
+                return this.IsNull(this.tableV_OrderDetails.PieceUnitColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPieceUnitNull() {
+                this[this.tableV_OrderDetails.PieceUnitColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsVolumeOfTimberNull() {
+                return this.IsNull(this.tableV_OrderDetails.VolumeOfTimberColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetVolumeOfTimberNull() {
+                this[this.tableV_OrderDetails.VolumeOfTimberColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsExpensesWeightNull() {
+                return this.IsNull(this.tableV_OrderDetails.ExpensesWeightColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetExpensesWeightNull() {
+                this[this.tableV_OrderDetails.ExpensesWeightColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsGoodsValueNull() {
+                return this.IsNull(this.tableV_OrderDetails.GoodsValueColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetGoodsValueNull() {
+                this[this.tableV_OrderDetails.GoodsValueColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCurrency_Type_NameNull() {
+                return this.IsNull(this.tableV_OrderDetails.Currency_Type_NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCurrency_Type_NameNull() {
+                this[this.tableV_OrderDetails.Currency_Type_NameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsUnitPriceNull() {
+                return this.IsNull(this.tableV_OrderDetails.UnitPriceColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetUnitPriceNull() {
+                this[this.tableV_OrderDetails.UnitPriceColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOriginCountryNull() {
+                return this.IsNull(this.tableV_OrderDetails.OriginCountryColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOriginCountryNull() {
+                this[this.tableV_OrderDetails.OriginCountryColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDestinationNull() {
+                return this.IsNull(this.tableV_OrderDetails.DestinationColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDestinationNull() {
+                this[this.tableV_OrderDetails.DestinationColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPlateSpecNull() {
+                return this.IsNull(this.tableV_OrderDetails.PlateSpecColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPlateSpecNull() {
+                this[this.tableV_OrderDetails.PlateSpecColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOriginCountryNameNull() {
+                return this.IsNull(this.tableV_OrderDetails.OriginCountryNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOriginCountryNameNull() {
+                this[this.tableV_OrderDetails.OriginCountryNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDestinationNameNull() {
+                return this.IsNull(this.tableV_OrderDetails.DestinationNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDestinationNameNull() {
+                this[this.tableV_OrderDetails.DestinationNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCIQGoodsNumberNull() {
+                return this.IsNull(this.tableV_OrderDetails.CIQGoodsNumberColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCIQGoodsNumberNull() {
+                this[this.tableV_OrderDetails.CIQGoodsNumberColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsBooksNumeberNull() {
+                return this.IsNull(this.tableV_OrderDetails.BooksNumeberColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetBooksNumeberNull() {
+                this[this.tableV_OrderDetails.BooksNumeberColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsApplyNumberNull() {
+                return this.IsNull(this.tableV_OrderDetails.ApplyNumberColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetApplyNumberNull() {
+                this[this.tableV_OrderDetails.ApplyNumberColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPackingTypeNull() {
+                return this.IsNull(this.tableV_OrderDetails.PackingTypeColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPackingTypeNull() {
+                this[this.tableV_OrderDetails.PackingTypeColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsChooseNull() {
+                return this.IsNull(this.tableV_OrderDetails.ChooseColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetChooseNull() {
+                this[this.tableV_OrderDetails.ChooseColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCIQGoodsNameNull() {
+                return this.IsNull(this.tableV_OrderDetails.CIQGoodsNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCIQGoodsNameNull() {
+                this[this.tableV_OrderDetails.CIQGoodsNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCIQGoodsCodeNull() {
+                return this.IsNull(this.tableV_OrderDetails.CIQGoodsCodeColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCIQGoodsCodeNull() {
+                this[this.tableV_OrderDetails.CIQGoodsCodeColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCIQGoodsSpecsNull() {
+                return this.IsNull(this.tableV_OrderDetails.CIQGoodsSpecsColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCIQGoodsSpecsNull() {
+                this[this.tableV_OrderDetails.CIQGoodsSpecsColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDeclarationNameNull() {
+                return this.IsNull(this.tableV_OrderDetails.DeclarationNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDeclarationNameNull() {
+                this[this.tableV_OrderDetails.DeclarationNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsHSCodeNull() {
+                return this.IsNull(this.tableV_OrderDetails.HSCodeColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetHSCodeNull() {
+                this[this.tableV_OrderDetails.HSCodeColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIsOutNull() {
+                return this.IsNull(this.tableV_OrderDetails.IsOutColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIsOutNull() {
+                this[this.tableV_OrderDetails.IsOutColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCust_NameNull() {
+                return this.IsNull(this.tableV_OrderDetails.Cust_NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCust_NameNull() {
+                this[this.tableV_OrderDetails.Cust_NameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPingPaiNull() {
+                return this.IsNull(this.tableV_OrderDetails.PingPaiColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPingPaiNull() {
+                this[this.tableV_OrderDetails.PingPaiColumn] = global::System.Convert.DBNull;
+            }
         }
     }
 }

@@ -296,9 +296,6 @@ namespace Services.MODEL {
             }
         }
         
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
-        [global::System.Serializable()]
         public partial class V_Order_TrafficInfoDataTable : global::System.Data.TypedTableBase<V_Order_TrafficInfoRow> {
             
             private global::System.Data.DataColumn columnOrderCode;
@@ -695,6 +692,397 @@ namespace Services.MODEL {
                 get {
                     return this.columnTermsPlaceName;
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn StartWarehouseTypeColumn {
+                get {
+                    return this.columnStartWarehouseType;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EndWarehouseTypeColumn {
+                get {
+                    return this.columnEndWarehouseType;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AdmissibleRemarkColumn {
+                get {
+                    return this.columnAdmissibleRemark;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PickupAddressColumn {
+                get {
+                    return this.columnPickupAddress;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PickupPhoneColumn {
+                get {
+                    return this.columnPickupPhone;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PickupLinkmanColumn {
+                get {
+                    return this.columnPickupLinkman;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TakeAddressColumn {
+                get {
+                    return this.columnTakeAddress;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TakeLinkmanColumn {
+                get {
+                    return this.columnTakeLinkman;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TakePhoneColumn {
+                get {
+                    return this.columnTakePhone;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NeedPickupDateColumn {
+                get {
+                    return this.columnNeedPickupDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NeedArriveDateColumn {
+                get {
+                    return this.columnNeedArriveDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NeedSuppliedDateColumn {
+                get {
+                    return this.columnNeedSuppliedDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NeedOrderBackDateColumn {
+                get {
+                    return this.columnNeedOrderBackDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AdmissiblePlanIdeaColumn {
+                get {
+                    return this.columnAdmissiblePlanIdea;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BackOrderRequestColumn {
+                get {
+                    return this.columnBackOrderRequest;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ChargeTypeColumn {
+                get {
+                    return this.columnChargeType;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TrafficKindColumn {
+                get {
+                    return this.columnTrafficKind;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OrderManPhoneColumn {
+                get {
+                    return this.columnOrderManPhone;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BusinessCodeColumn {
+                get {
+                    return this.columnBusinessCode;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BusinessDateColumn {
+                get {
+                    return this.columnBusinessDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IsBalanceColumn {
+                get {
+                    return this.columnIsBalance;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IsCompleteColumn {
+                get {
+                    return this.columnIsComplete;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TermsPlaceTaxisColumn {
+                get {
+                    return this.columnTermsPlaceTaxis;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BlanceTypeColumn {
+                get {
+                    return this.columnBlanceType;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TakeLinkCompanyColumn {
+                get {
+                    return this.columnTakeLinkCompany;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TakeFAXColumn {
+                get {
+                    return this.columnTakeFAX;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BrokerNameColumn {
+                get {
+                    return this.columnBrokerName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BrokerAddressColumn {
+                get {
+                    return this.columnBrokerAddress;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CheckColumn {
+                get {
+                    return this.columnCheck;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BrokerTELColumn {
+                get {
+                    return this.columnBrokerTEL;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public V_Order_TrafficInfoRow this[int index] {
+                get {
+                    return ((V_Order_TrafficInfoRow)(this.Rows[index]));
+                }
+            }
+            
+            public event V_Order_TrafficInfoRowChangeEventHandler V_Order_TrafficInfoRowChanging;
+            
+            public event V_Order_TrafficInfoRowChangeEventHandler V_Order_TrafficInfoRowChanged;
+            
+            public event V_Order_TrafficInfoRowChangeEventHandler V_Order_TrafficInfoRowDeleting;
+            
+            public event V_Order_TrafficInfoRowChangeEventHandler V_Order_TrafficInfoRowDeleted;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddV_Order_TrafficInfoRow(V_Order_TrafficInfoRow row) {
+                this.Rows.Add(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public V_Order_TrafficInfoRow AddV_Order_TrafficInfoRow(string OrderCode, global::System.DateTime OrderDate, string ShipperCode, string ShipperName, string ShipperLinkman, string ShipperPhone, string ConsigneeCode, string ConsigneeName, string ConsigneeLinkman, string ConsigneePhone, string ProductOrder, string OrderKind, string OrderMan, string FirstBalanceCustomerCode, string FirstBalanceCustomerName, string SecondBalanceCustomerCode, string SecondBalanceCustomerName, string IsAuditing, string Auditor, global::System.DateTime AuditingDate, string IsCancellation, string IsUsed, string Recorder, global::System.DateTime RecordDate, string Modifier, global::System.DateTime ModifyDate, string Operation_Company_Code, string Sys_Company_Code, decimal TransLineCode, string TransLineName, decimal TradeTermsCode, string TradeTermsName, decimal TermsPlaceCode, string TermsPlaceName, string StartWarehouseType, string EndWarehouseType, string AdmissibleRemark, string PickupAddress, string PickupPhone, string PickupLinkman, string TakeAddress, string TakeLinkman, string TakePhone, global::System.DateTime NeedPickupDate, global::System.DateTime NeedArriveDate, global::System.DateTime NeedSuppliedDate, global::System.DateTime NeedOrderBackDate, string AdmissiblePlanIdea, string BackOrderRequest, string ChargeType, string TrafficKind, string OrderManPhone, string BusinessCode, global::System.DateTime BusinessDate, string IsBalance, string IsComplete, int TermsPlaceTaxis, string BlanceType, string TakeLinkCompany, string TakeFAX, string BrokerName, string BrokerAddress, bool Check, string BrokerTEL) {
+                V_Order_TrafficInfoRow rowV_Order_TrafficInfoRow = ((V_Order_TrafficInfoRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        OrderCode,
+                        OrderDate,
+                        ShipperCode,
+                        ShipperName,
+                        ShipperLinkman,
+                        ShipperPhone,
+                        ConsigneeCode,
+                        ConsigneeName,
+                        ConsigneeLinkman,
+                        ConsigneePhone,
+                        ProductOrder,
+                        OrderKind,
+                        OrderMan,
+                        FirstBalanceCustomerCode,
+                        FirstBalanceCustomerName,
+                        SecondBalanceCustomerCode,
+                        SecondBalanceCustomerName,
+                        IsAuditing,
+                        Auditor,
+                        AuditingDate,
+                        IsCancellation,
+                        IsUsed,
+                        Recorder,
+                        RecordDate,
+                        Modifier,
+                        ModifyDate,
+                        Operation_Company_Code,
+                        Sys_Company_Code,
+                        TransLineCode,
+                        TransLineName,
+                        TradeTermsCode,
+                        TradeTermsName,
+                        TermsPlaceCode,
+                        TermsPlaceName,
+                        StartWarehouseType,
+                        EndWarehouseType,
+                        AdmissibleRemark,
+                        PickupAddress,
+                        PickupPhone,
+                        PickupLinkman,
+                        TakeAddress,
+                        TakeLinkman,
+                        TakePhone,
+                        NeedPickupDate,
+                        NeedArriveDate,
+                        NeedSuppliedDate,
+                        NeedOrderBackDate,
+                        AdmissiblePlanIdea,
+                        BackOrderRequest,
+                        ChargeType,
+                        TrafficKind,
+                        OrderManPhone,
+                        BusinessCode,
+                        BusinessDate,
+                        IsBalance,
+                        IsComplete,
+                        TermsPlaceTaxis,
+                        BlanceType,
+                        TakeLinkCompany,
+                        TakeFAX,
+                        BrokerName,
+                        BrokerAddress,
+                        Check,
+                        BrokerTEL};
+                rowV_Order_TrafficInfoRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowV_Order_TrafficInfoRow);
+                return rowV_Order_TrafficInfoRow;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                V_Order_TrafficInfoDataTable cln = ((V_Order_TrafficInfoDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new V_Order_TrafficInfoDataTable();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnOrderCode = base.Columns["OrderCode"];
+                this.columnOrderDate = base.Columns["OrderDate"];
+                this.columnShipperCode = base.Columns["ShipperCode"];
+                this.columnShipperName = base.Columns["ShipperName"];
+                this.columnShipperLinkman = base.Columns["ShipperLinkman"];
+                this.columnShipperPhone = base.Columns["ShipperPhone"];
+                this.columnConsigneeCode = base.Columns["ConsigneeCode"];
+                this.columnConsigneeName = base.Columns["ConsigneeName"];
+                this.columnConsigneeLinkman = base.Columns["ConsigneeLinkman"];
+                this.columnConsigneePhone = base.Columns["ConsigneePhone"];
+                this.columnProductOrder = base.Columns["ProductOrder"];
+                this.columnOrderKind = base.Columns["OrderKind"];
+                this.columnOrderMan = base.Columns["OrderMan"];
+                this.columnFirstBalanceCustomerCode = base.Columns["FirstBalanceCustomerCode"];
+                this.columnFirstBalanceCustomerName = base.Columns["FirstBalanceCustomerName"];
+                this.columnSecondBalanceCustomerCode = base.Columns["SecondBalanceCustomerCode"];
+                this.columnSecondBalanceCustomerName = base.Columns["SecondBalanceCustomerName"];
+                this.columnIsAuditing = base.Columns["IsAuditing"];
+                this.columnAuditor = base.Columns["Auditor"];
+                this.columnAuditingDate = base.Columns["AuditingDate"];
+                this.columnIsCancellation = base.Columns["IsCancellation"];
+                this.columnIsUsed = base.Columns["IsUsed"];
+                this.columnRecorder = base.Columns["Recorder"];
+                this.columnRecordDate = base.Columns["RecordDate"];
+                this.columnModifier = base.Columns["Modifier"];
+                this.columnModifyDate = base.Columns["ModifyDate"];
+                this.columnOperation_Company_Code = base.Columns["Operation_Company_Code"];
+                this.columnSys_Company_Code = base.Columns["Sys_Company_Code"];
+                this.columnTransLineCode = base.Columns["TransLineCode"];
+                this.columnTransLineName = base.Columns["TransLineName"];
+                this.columnTradeTermsCode = base.Columns["TradeTermsCode"];
+                this.columnTradeTermsName = base.Columns["TradeTermsName"];
+                this.columnTermsPlaceCode = base.Columns["TermsPlaceCode"];
+                this.columnTermsPlaceName = base.Columns["TermsPlaceName"];
+                this.columnStartWarehouseType = base.Columns["StartWarehouseType"];
+                this.columnEndWarehouseType = base.Columns["EndWarehouseType"];
+                this.columnAdmissibleRemark = base.Columns["AdmissibleRemark"];
+                this.columnPickupAddress = base.Columns["PickupAddress"];
+                this.columnPickupPhone = base.Columns["PickupPhone"];
+                this.columnPickupLinkman = base.Columns["PickupLinkman"];
+                this.columnTakeAddress = base.Columns["TakeAddress"];
+                this.columnTakeLinkman = base.Columns["TakeLinkman"];
+                this.columnTakePhone = base.Columns["TakePhone"];
+                this.columnNeedPickupDate = base.Columns["NeedPickupDate"];
+                this.columnNeedArriveDate = base.Columns["NeedArriveDate"];
+                this.columnNeedSuppliedDate = base.Columns["NeedSuppliedDate"];
+                this.columnNeedOrderBackDate = base.Columns["NeedOrderBackDate"];
+                this.columnAdmissiblePlanIdea = base.Columns["AdmissiblePlanIdea"];
+                this.columnBackOrderRequest = base.Columns["BackOrderRequest"];
+                this.columnChargeType = base.Columns["ChargeType"];
+                this.columnTrafficKind = base.Columns["TrafficKind"];
+                this.columnOrderManPhone = base.Columns["OrderManPhone"];
+                this.columnBusinessCode = base.Columns["BusinessCode"];
+                this.columnBusinessDate = base.Columns["BusinessDate"];
+                this.columnIsBalance = base.Columns["IsBalance"];
+                this.columnIsComplete = base.Columns["IsComplete"];
+                this.columnTermsPlaceTaxis = base.Columns["TermsPlaceTaxis"];
+                this.columnBlanceType = base.Columns["BlanceType"];
+                this.columnTakeLinkCompany = base.Columns["TakeLinkCompany"];
+                this.columnTakeFAX = base.Columns["TakeFAX"];
+                this.columnBrokerName = base.Columns["BrokerName"];
+                this.columnBrokerAddress = base.Columns["BrokerAddress"];
+                this.columnCheck = base.Columns["Check"];
+                this.columnBrokerTEL = base.Columns["BrokerTEL"];
             }
         }
     }

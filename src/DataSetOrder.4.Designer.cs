@@ -9,7 +9,731 @@ namespace Services.MODEL {
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class T_orderMainDataTable : global::System.Data.TypedTableBase<T_orderMainRow> {
+            
+            private global::System.Data.DataColumn columnOrderCode;
+            
+            private global::System.Data.DataColumn columnOrderDate;
+            
+            private global::System.Data.DataColumn columnShipperCode;
+            
+            private global::System.Data.DataColumn columnShipperName;
+            
+            private global::System.Data.DataColumn columnShipperLinkman;
+            
+            private global::System.Data.DataColumn columnShipperPhone;
+            
+            private global::System.Data.DataColumn columnConsigneeCode;
+            
+            private global::System.Data.DataColumn columnConsigneeName;
+            
+            private global::System.Data.DataColumn columnConsigneeLinkman;
+            
+            private global::System.Data.DataColumn columnConsigneePhone;
+            
+            private global::System.Data.DataColumn columnProductOrder;
+            
+            private global::System.Data.DataColumn columnPickupAddress;
+            
+            private global::System.Data.DataColumn columnPickupLinkman;
+            
+            private global::System.Data.DataColumn columnPickupPhone;
+            
+            private global::System.Data.DataColumn columnTakeAddress;
+            
+            private global::System.Data.DataColumn columnTakeLinkman;
+            
+            private global::System.Data.DataColumn columnTakePhone;
+            
+            private global::System.Data.DataColumn columnNeedPickupDate;
+            
+            private global::System.Data.DataColumn columnNeedSuppliedDate;
+            
+            private global::System.Data.DataColumn columnNeedArriveDate;
+            
+            private global::System.Data.DataColumn columnNeedOrderBackDate;
+            
+            private global::System.Data.DataColumn columnBackOrderRequest;
+            
+            private global::System.Data.DataColumn columnAdmissiblePlanIdea;
+            
+            private global::System.Data.DataColumn columnAdmissibleRemark;
+            
+            private global::System.Data.DataColumn columnOprationTime;
+            
+            private global::System.Data.DataColumn columnOrderKind;
+            
+            private global::System.Data.DataColumn columnChargeType;
+            
+            private global::System.Data.DataColumn columnTrafficKind;
+            
+            private global::System.Data.DataColumn columnOrderMan;
+            
+            private global::System.Data.DataColumn columnOrderManPhone;
+            
+            private global::System.Data.DataColumn columnBlanceType;
+            
+            private global::System.Data.DataColumn columnFirstBalanceCustomerCode;
+            
+            private global::System.Data.DataColumn columnFirstBalanceCustomerName;
+            
+            private global::System.Data.DataColumn columnSecondBalanceCustomerCode;
+            
+            private global::System.Data.DataColumn columnSecondBalanceCustomerName;
+            
+            private global::System.Data.DataColumn columnCurrency_Type_Name;
+            
+            private global::System.Data.DataColumn columnIsAuditing;
+            
+            private global::System.Data.DataColumn columnAuditor;
+            
+            private global::System.Data.DataColumn columnAuditingDate;
+            
+            private global::System.Data.DataColumn columnIsCancellation;
+            
+            private global::System.Data.DataColumn columnIsUsed;
+            
+            private global::System.Data.DataColumn columnRecorder;
+            
+            private global::System.Data.DataColumn columnRecordDate;
+            
+            private global::System.Data.DataColumn columnModifier;
+            
+            private global::System.Data.DataColumn columnModifyDate;
+            
+            private global::System.Data.DataColumn columnOperation_Company_Code;
+            
+            private global::System.Data.DataColumn columnSys_Company_Code;
+            
+            private global::System.Data.DataColumn columnBusinessCode;
+            
+            private global::System.Data.DataColumn columnCheck;
+            
+            private global::System.Data.DataColumn columnSumExpensesWeight;
+            
+            private global::System.Data.DataColumn columnSumPlate;
+            
+            private global::System.Data.DataColumn columnSumCarton;
+            
+            private global::System.Data.DataColumn columnSuperviseType;
+            
+            private global::System.Data.DataColumn columnIsInStat;
+            
+            private global::System.Data.DataColumn columnOut_Position_Code;
+            
+            private global::System.Data.DataColumn columnOut_Position_Name;
+            
+            private global::System.Data.DataColumn columnIn_Position_Code;
+            
+            private global::System.Data.DataColumn columnIn_Position_Name;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public T_orderMainDataTable() {
+                this.TableName = "T_orderMain";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal T_orderMainDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected T_orderMainDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OrderCodeColumn {
+                get {
+                    return this.columnOrderCode;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OrderDateColumn {
+                get {
+                    return this.columnOrderDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ShipperCodeColumn {
+                get {
+                    return this.columnShipperCode;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ShipperNameColumn {
+                get {
+                    return this.columnShipperName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ShipperLinkmanColumn {
+                get {
+                    return this.columnShipperLinkman;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ShipperPhoneColumn {
+                get {
+                    return this.columnShipperPhone;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ConsigneeCodeColumn {
+                get {
+                    return this.columnConsigneeCode;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ConsigneeNameColumn {
+                get {
+                    return this.columnConsigneeName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ConsigneeLinkmanColumn {
+                get {
+                    return this.columnConsigneeLinkman;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ConsigneePhoneColumn {
+                get {
+                    return this.columnConsigneePhone;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ProductOrderColumn {
+                get {
+                    return this.columnProductOrder;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PickupAddressColumn {
+                get {
+                    return this.columnPickupAddress;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PickupLinkmanColumn {
+                get {
+                    return this.columnPickupLinkman;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PickupPhoneColumn {
+                get {
+                    return this.columnPickupPhone;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TakeAddressColumn {
+                get {
+                    return this.columnTakeAddress;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TakeLinkmanColumn {
+                get {
+                    return this.columnTakeLinkman;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TakePhoneColumn {
+                get {
+                    return this.columnTakePhone;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NeedPickupDateColumn {
+                get {
+                    return this.columnNeedPickupDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NeedSuppliedDateColumn {
+                get {
+                    return this.columnNeedSuppliedDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NeedArriveDateColumn {
+                get {
+                    return this.columnNeedArriveDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NeedOrderBackDateColumn {
+                get {
+                    return this.columnNeedOrderBackDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BackOrderRequestColumn {
+                get {
+                    return this.columnBackOrderRequest;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AdmissiblePlanIdeaColumn {
+                get {
+                    return this.columnAdmissiblePlanIdea;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AdmissibleRemarkColumn {
+                get {
+                    return this.columnAdmissibleRemark;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OprationTimeColumn {
+                get {
+                    return this.columnOprationTime;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OrderKindColumn {
+                get {
+                    return this.columnOrderKind;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ChargeTypeColumn {
+                get {
+                    return this.columnChargeType;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TrafficKindColumn {
+                get {
+                    return this.columnTrafficKind;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OrderManColumn {
+                get {
+                    return this.columnOrderMan;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OrderManPhoneColumn {
+                get {
+                    return this.columnOrderManPhone;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BlanceTypeColumn {
+                get {
+                    return this.columnBlanceType;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FirstBalanceCustomerCodeColumn {
+                get {
+                    return this.columnFirstBalanceCustomerCode;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FirstBalanceCustomerNameColumn {
+                get {
+                    return this.columnFirstBalanceCustomerName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SecondBalanceCustomerCodeColumn {
+                get {
+                    return this.columnSecondBalanceCustomerCode;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SecondBalanceCustomerNameColumn {
+                get {
+                    return this.columnSecondBalanceCustomerName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Currency_Type_NameColumn {
+                get {
+                    return this.columnCurrency_Type_Name;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IsAuditingColumn {
+                get {
+                    return this.columnIsAuditing;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AuditorColumn {
+                get {
+                    return this.columnAuditor;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AuditingDateColumn {
+                get {
+                    return this.columnAuditingDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IsCancellationColumn {
+                get {
+                    return this.columnIsCancellation;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IsUsedColumn {
+                get {
+                    return this.columnIsUsed;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RecorderColumn {
+                get {
+                    return this.columnRecorder;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RecordDateColumn {
+                get {
+                    return this.columnRecordDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ModifierColumn {
+                get {
+                    return this.columnModifier;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ModifyDateColumn {
+                get {
+                    return this.columnModifyDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Operation_Company_CodeColumn {
+                get {
+                    return this.columnOperation_Company_Code;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Sys_Company_CodeColumn {
+                get {
+                    return this.columnSys_Company_Code;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BusinessCodeColumn {
+                get {
+                    return this.columnBusinessCode;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CheckColumn {
+                get {
+                    return this.columnCheck;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SumExpensesWeightColumn {
+                get {
+                    return this.columnSumExpensesWeight;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SumPlateColumn {
+                get {
+                    return this.columnSumPlate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SumCartonColumn {
+                get {
+                    return this.columnSumCarton;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SuperviseTypeColumn {
+                get {
+                    return this.columnSuperviseType;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IsInStatColumn {
+                get {
+                    return this.columnIsInStat;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Out_Position_CodeColumn {
+                get {
+                    return this.columnOut_Position_Code;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Out_Position_NameColumn {
+                get {
+                    return this.columnOut_Position_Name;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn In_Position_CodeColumn {
+                get {
+                    return this.columnIn_Position_Code;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn In_Position_NameColumn {
+                get {
+                    return this.columnIn_Position_Name;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public T_orderMainRow this[int index] {
+                get {
+                    return ((T_orderMainRow)(this.Rows[index]));
+                }
+            }
+            
+            public event T_orderMainRowChangeEventHandler T_orderMainRowChanging;
+            
+            public event T_orderMainRowChangeEventHandler T_orderMainRowChanged;
+            
+            public event T_orderMainRowChangeEventHandler T_orderMainRowDeleting;
+            
+            public event T_orderMainRowChangeEventHandler T_orderMainRowDeleted;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddT_orderMainRow(T_orderMainRow row) {
+                this.Rows.Add(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public T_orderMainRow AddT_orderMainRow(string OrderCode, global::System.DateTime OrderDate, string ShipperCode, string ShipperName, string ShipperLinkman, string ShipperPhone, string ConsigneeCode, string ConsigneeName, string ConsigneeLinkman, string ConsigneePhone, string ProductOrder, string PickupAddress, string PickupLinkman, string PickupPhone, string TakeAddress, string TakeLinkman, string TakePhone, global::System.DateTime NeedPickupDate, global::System.DateTime NeedSuppliedDate, global::System.DateTime NeedArriveDate, global::System.DateTime NeedOrderBackDate, string BackOrderRequest, string AdmissiblePlanIdea, string AdmissibleRemark, global::System.DateTime OprationTime, string OrderKind, string ChargeType, string TrafficKind, string OrderMan, string OrderManPhone, string BlanceType, string FirstBalanceCustomerCode, string FirstBalanceCustomerName, string SecondBalanceCustomerCode, string SecondBalanceCustomerName, string Currency_Type_Name, string IsAuditing, string Auditor, global::System.DateTime AuditingDate, string IsCancellation, string IsUsed, string Recorder, global::System.DateTime RecordDate, string Modifier, global::System.DateTime ModifyDate, string Operation_Company_Code, string Sys_Company_Code, string BusinessCode, bool Check, decimal SumExpensesWeight, decimal SumPlate, decimal SumCarton, string SuperviseType, bool IsInStat, string Out_Position_Code, string Out_Position_Name, string In_Position_Code, string In_Position_Name) {
+                T_orderMainRow rowT_orderMainRow = ((T_orderMainRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        OrderCode,
+                        OrderDate,
+                        ShipperCode,
+                        ShipperName,
+                        ShipperLinkman,
+                        ShipperPhone,
+                        ConsigneeCode,
+                        ConsigneeName,
+                        ConsigneeLinkman,
+                        ConsigneePhone,
+                        ProductOrder,
+                        PickupAddress,
+                        PickupLinkman,
+                        PickupPhone,
+                        TakeAddress,
+                        TakeLinkman,
+                        TakePhone,
+                        NeedPickupDate,
+                        NeedSuppliedDate,
+                        NeedArriveDate,
+                        NeedOrderBackDate,
+                        BackOrderRequest,
+                        AdmissiblePlanIdea,
+                        AdmissibleRemark,
+                        OprationTime,
+                        OrderKind,
+                        ChargeType,
+                        TrafficKind,
+                        OrderMan,
+                        OrderManPhone,
+                        BlanceType,
+                        FirstBalanceCustomerCode,
+                        FirstBalanceCustomerName,
+                        SecondBalanceCustomerCode,
+                        SecondBalanceCustomerName,
+                        Currency_Type_Name,
+                        IsAuditing,
+                        Auditor,
+                        AuditingDate,
+                        IsCancellation,
+                        IsUsed,
+                        Recorder,
+                        RecordDate,
+                        Modifier,
+                        ModifyDate,
+                        Operation_Company_Code,
+                        Sys_Company_Code,
+                        BusinessCode,
+                        Check,
+                        SumExpensesWeight,
+                        SumPlate,
+                        SumCarton,
+                        SuperviseType,
+                        IsInStat,
+                        Out_Position_Code,
+                        Out_Position_Name,
+                        In_Position_Code,
+                        In_Position_Name};
+                rowT_orderMainRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowT_orderMainRow);
+                return rowT_orderMainRow;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                T_orderMainDataTable cln = ((T_orderMainDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new T_orderMainDataTable();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnOrderCode = base.Columns["OrderCode"];
+                this.columnOrderDate = base.Columns["OrderDate"];
+                this.columnShipperCode = base.Columns["ShipperCode"];
+                this.columnShipperName = base.Columns["ShipperName"];
+                this.columnShipperLinkman = base.Columns["ShipperLinkman"];
+                this.columnShipperPhone = base.Columns["ShipperPhone"];
+                this.columnConsigneeCode = base.Columns["ConsigneeCode"];
+                this.columnConsigneeName = base.Columns["ConsigneeName"];
+                this.columnConsigneeLinkman = base.Columns["ConsigneeLinkman"];
+                this.columnConsigneePhone = base.Columns["ConsigneePhone"];
+                this.columnProductOrder = base.Columns["ProductOrder"];
+                this.columnPickupAddress = base.Columns["PickupAddress"];
+                this.columnPickupLinkman = base.Columns["PickupLinkman"];
+                this.columnPickupPhone = base.Columns["PickupPhone"];
+                this.columnTakeAddress = base.Columns["TakeAddress"];
+                this.columnTakeLinkman = base.Columns["TakeLinkman"];
+                this.columnTakePhone = base.Columns["TakePhone"];
+                this.columnNeedPickupDate = base.Columns["NeedPickupDate"];
+                this.columnNeedSuppliedDate = base.Columns["NeedSuppliedDate"];
+                this.columnNeedArriveDate = base.Columns["NeedArriveDate"];
+                this.columnNeedOrderBackDate = base.Columns["NeedOrderBackDate"];
+                this.columnBackOrderRequest = base.Columns["BackOrderRequest"];
+                this.columnAdmissiblePlanIdea = base.Columns["AdmissiblePlanIdea"];
+                this.columnAdmissibleRemark = base.Columns["AdmissibleRemark"];
+                this.columnOprationTime = base.Columns["OprationTime"];
+                this.columnOrderKind = base.Columns["OrderKind"];
+                this.columnChargeType = base.Columns["ChargeType"];
+                this.columnTrafficKind = base.Columns["TrafficKind"];
+                this.columnOrderMan = base.Columns["OrderMan"];
+                this.columnOrderManPhone = base.Columns["OrderManPhone"];
+                this.columnBlanceType = base.Columns["BlanceType"];
+                this.columnFirstBalanceCustomerCode = base.Columns["FirstBalanceCustomerCode"];
+                this.columnFirstBalanceCustomerName = base.Columns["FirstBalanceCustomerName"];
+                this.columnSecondBalanceCustomerCode = base.Columns["SecondBalanceCustomerCode"];
+                this.columnSecondBalanceCustomerName = base.Columns["SecondBalanceCustomerName"];
+                this.columnCurrency_Type_Name = base.Columns["Currency_Type_Name"];
+                this.columnIsAuditing = base.Columns["IsAuditing"];
+                this.columnAuditor = base.Columns["Auditor"];
+                this.columnAuditingDate = base.Columns["AuditingDate"];
+                this.columnIsCancellation = base.Columns["IsCancellation"];
+                this.columnIsUsed = base.Columns["IsUsed"];
+                this.columnRecorder = base.Columns["Recorder"];
+                this.columnRecordDate = base.Columns["RecordDate"];
+                this.columnModifier = base.Columns["Modifier"];
+                this.columnModifyDate = base.Columns["ModifyDate"];
+                this.columnOperation_Company_Code = base.Columns["Operation_Company_Code"];
+                this.columnSys_Company_Code = base.Columns["Sys_Company_Code"];
+                this.columnBusinessCode = base.Columns["BusinessCode"];
+                this.columnCheck = base.Columns["Check"];
+                this.columnSumExpensesWeight = base.Columns["SumExpensesWeight"];
+                this.columnSumPlate = base.Columns["SumPlate"];
+                this.columnSumCarton = base.Columns["SumCarton"];
+                this.columnSuperviseType = base.Columns["SuperviseType"];
+                this.columnIsInStat = base.Columns["IsInStat"];
+                this.columnOut_Position_Code = base.Columns["Out_Position_Code"];
+                this.columnOut_Position_Name = base.Columns["Out_Position_Name"];
+                this.columnIn_Position_Code = base.Columns["In_Position_Code"];
+                this.columnIn_Position_Name = base.Columns["In_Position_Name"];
+            }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             private void InitClass() {

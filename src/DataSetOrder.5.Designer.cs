@@ -9,24 +9,24 @@ namespace Services.MODEL {
             [global::System.Diagnostics.DebuggerNonUserCode()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.bjm != null)) {
-                    this.bjm(this, new T_OrderStateRowChangeEvent(((T_OrderStateRow)(e.Row)), e.Action));
+                if ((this.T_OrderStateRowChanging != null)) {
+                    this.T_OrderStateRowChanging(this, new T_OrderStateRowChangeEvent(((T_OrderStateRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.bjp != null)) {
-                    this.bjp(this, new T_OrderStateRowChangeEvent(((T_OrderStateRow)(e.Row)), e.Action));
+                if ((this.T_OrderStateRowDeleted != null)) {
+                    this.T_OrderStateRowDeleted(this, new T_OrderStateRowChangeEvent(((T_OrderStateRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.bjo != null)) {
-                    this.bjo(this, new T_OrderStateRowChangeEvent(((T_OrderStateRow)(e.Row)), e.Action));
+                if ((this.T_OrderStateRowDeleting != null)) {
+                    this.T_OrderStateRowDeleting(this, new T_OrderStateRowChangeEvent(((T_OrderStateRow)(e.Row)), e.Action));
                 }
             }
             

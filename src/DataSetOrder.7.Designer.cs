@@ -7,7 +7,641 @@ namespace Services.MODEL {
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
     public partial class DataSetOrder : global::System.Data.DataSet {
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class V_Order_DispatchingInfoRow : global::System.Data.DataRow {
+            
+            private V_Order_DispatchingInfoDataTable tableV_Order_DispatchingInfo;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal V_Order_DispatchingInfoRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableV_Order_DispatchingInfo = ((V_Order_DispatchingInfoDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string OrderCode {
+                get {
+                    return ((string)(this[this.tableV_Order_DispatchingInfo.OrderCodeColumn]));
+                }
+                set {
+                    this[this.tableV_Order_DispatchingInfo.OrderCodeColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime OrderDate {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableV_Order_DispatchingInfo.OrderDateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_Order_DispatchingInfo”中列“OrderDate”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_Order_DispatchingInfo.OrderDateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ShipperCode {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_Order_DispatchingInfo.ShipperCodeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_Order_DispatchingInfo”中列“ShipperCode”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_Order_DispatchingInfo.ShipperCodeColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ShipperName {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_Order_DispatchingInfo.ShipperNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_Order_DispatchingInfo”中列“ShipperName”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_Order_DispatchingInfo.ShipperNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ShipperLinkman {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_Order_DispatchingInfo.ShipperLinkmanColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_Order_DispatchingInfo”中列“ShipperLinkman”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_Order_DispatchingInfo.ShipperLinkmanColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ShipperPhone {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_Order_DispatchingInfo.ShipperPhoneColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_Order_DispatchingInfo”中列“ShipperPhone”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_Order_DispatchingInfo.ShipperPhoneColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ConsigneeCode {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_Order_DispatchingInfo.ConsigneeCodeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_Order_DispatchingInfo”中列“ConsigneeCode”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_Order_DispatchingInfo.ConsigneeCodeColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ConsigneeName {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_Order_DispatchingInfo.ConsigneeNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_Order_DispatchingInfo”中列“ConsigneeName”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_Order_DispatchingInfo.ConsigneeNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ConsigneeLinkman {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_Order_DispatchingInfo.ConsigneeLinkmanColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_Order_DispatchingInfo”中列“ConsigneeLinkman”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_Order_DispatchingInfo.ConsigneeLinkmanColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ConsigneePhone {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_Order_DispatchingInfo.ConsigneePhoneColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_Order_DispatchingInfo”中列“ConsigneePhone”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_Order_DispatchingInfo.ConsigneePhoneColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ProductOrder {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_Order_DispatchingInfo.ProductOrderColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_Order_DispatchingInfo”中列“ProductOrder”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_Order_DispatchingInfo.ProductOrderColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string OrderKind {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_Order_DispatchingInfo.OrderKindColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_Order_DispatchingInfo”中列“OrderKind”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_Order_DispatchingInfo.OrderKindColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string TrafficKind {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_Order_DispatchingInfo.TrafficKindColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_Order_DispatchingInfo”中列“TrafficKind”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_Order_DispatchingInfo.TrafficKindColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string OrderMan {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_Order_DispatchingInfo.OrderManColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_Order_DispatchingInfo”中列“OrderMan”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_Order_DispatchingInfo.OrderManColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string OrderManPhone {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_Order_DispatchingInfo.OrderManPhoneColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_Order_DispatchingInfo”中列“OrderManPhone”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_Order_DispatchingInfo.OrderManPhoneColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string FirstBalanceCustomerCode {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_Order_DispatchingInfo.FirstBalanceCustomerCodeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_Order_DispatchingInfo”中列“FirstBalanceCustomerCode”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_Order_DispatchingInfo.FirstBalanceCustomerCodeColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string FirstBalanceCustomerName {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_Order_DispatchingInfo.FirstBalanceCustomerNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_Order_DispatchingInfo”中列“FirstBalanceCustomerName”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_Order_DispatchingInfo.FirstBalanceCustomerNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string SecondBalanceCustomerCode {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_Order_DispatchingInfo.SecondBalanceCustomerCodeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_Order_DispatchingInfo”中列“SecondBalanceCustomerCode”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_Order_DispatchingInfo.SecondBalanceCustomerCodeColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string SecondBalanceCustomerName {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_Order_DispatchingInfo.SecondBalanceCustomerNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_Order_DispatchingInfo”中列“SecondBalanceCustomerName”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_Order_DispatchingInfo.SecondBalanceCustomerNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string IsAuditing {
+                get {
+                    return ((string)(this[this.tableV_Order_DispatchingInfo.IsAuditingColumn]));
+                }
+                set {
+                    this[this.tableV_Order_DispatchingInfo.IsAuditingColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Auditor {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_Order_DispatchingInfo.AuditorColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_Order_DispatchingInfo”中列“Auditor”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_Order_DispatchingInfo.AuditorColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime AuditingDate {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableV_Order_DispatchingInfo.AuditingDateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_Order_DispatchingInfo”中列“AuditingDate”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_Order_DispatchingInfo.AuditingDateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string IsCancellation {
+                get {
+                    return ((string)(this[this.tableV_Order_DispatchingInfo.IsCancellationColumn]));
+                }
+                set {
+                    this[this.tableV_Order_DispatchingInfo.IsCancellationColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string IsUsed {
+                get {
+                    return ((string)(this[this.tableV_Order_DispatchingInfo.IsUsedColumn]));
+                }
+                set {
+                    this[this.tableV_Order_DispatchingInfo.IsUsedColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Recorder {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_Order_DispatchingInfo.RecorderColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_Order_DispatchingInfo”中列“Recorder”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_Order_DispatchingInfo.RecorderColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime RecordDate {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableV_Order_DispatchingInfo.RecordDateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_Order_DispatchingInfo”中列“RecordDate”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_Order_DispatchingInfo.RecordDateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Modifier {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_Order_DispatchingInfo.ModifierColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_Order_DispatchingInfo”中列“Modifier”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_Order_DispatchingInfo.ModifierColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime ModifyDate {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableV_Order_DispatchingInfo.ModifyDateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_Order_DispatchingInfo”中列“ModifyDate”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_Order_DispatchingInfo.ModifyDateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Operation_Company_Code {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_Order_DispatchingInfo.Operation_Company_CodeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_Order_DispatchingInfo”中列“Operation_Company_Code”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_Order_DispatchingInfo.Operation_Company_CodeColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Sys_Company_Code {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_Order_DispatchingInfo.Sys_Company_CodeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_Order_DispatchingInfo”中列“Sys_Company_Code”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_Order_DispatchingInfo.Sys_Company_CodeColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ExpressageType {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_Order_DispatchingInfo.ExpressageTypeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_Order_DispatchingInfo”中列“ExpressageType”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_Order_DispatchingInfo.ExpressageTypeColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string CarTpye {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_Order_DispatchingInfo.CarTpyeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_Order_DispatchingInfo”中列“CarTpye”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_Order_DispatchingInfo.CarTpyeColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string HowInstancy {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_Order_DispatchingInfo.HowInstancyColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_Order_DispatchingInfo”中列“HowInstancy”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_Order_DispatchingInfo.HowInstancyColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string DispatchingAreaCode {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_Order_DispatchingInfo.DispatchingAreaCodeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_Order_DispatchingInfo”中列“DispatchingAreaCode”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_Order_DispatchingInfo.DispatchingAreaCodeColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string PickupAddress {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_Order_DispatchingInfo.PickupAddressColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_Order_DispatchingInfo”中列“PickupAddress”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_Order_DispatchingInfo.PickupAddressColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string PickupLinkman {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_Order_DispatchingInfo.PickupLinkmanColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_Order_DispatchingInfo”中列“PickupLinkman”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_Order_DispatchingInfo.PickupLinkmanColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string TakeAddress {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_Order_DispatchingInfo.TakeAddressColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_Order_DispatchingInfo”中列“TakeAddress”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_Order_DispatchingInfo.TakeAddressColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string TakeLinkman {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_Order_DispatchingInfo.TakeLinkmanColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_Order_DispatchingInfo”中列“TakeLinkman”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_Order_DispatchingInfo.TakeLinkmanColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string TakePhone {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_Order_DispatchingInfo.TakePhoneColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_Order_DispatchingInfo”中列“TakePhone”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_Order_DispatchingInfo.TakePhoneColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ChargeType {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_Order_DispatchingInfo.ChargeTypeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_Order_DispatchingInfo”中列“ChargeType”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_Order_DispatchingInfo.ChargeTypeColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime NeedPickupDate {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableV_Order_DispatchingInfo.NeedPickupDateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_Order_DispatchingInfo”中列“NeedPickupDate”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_Order_DispatchingInfo.NeedPickupDateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime NeedSuppliedDate {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableV_Order_DispatchingInfo.NeedSuppliedDateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_Order_DispatchingInfo”中列“NeedSuppliedDate”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_Order_DispatchingInfo.NeedSuppliedDateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime NeedArriveDate {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableV_Order_DispatchingInfo.NeedArriveDateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_Order_DispatchingInfo”中列“NeedArriveDate”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_Order_DispatchingInfo.NeedArriveDateColumn] = value;
+                }
+            }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public System.DateTime NeedOrderBackDate {
@@ -780,8 +1414,6 @@ namespace Services.MODEL {
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class V_Order_TrafficInfoRow : global::System.Data.DataRow {
-            
-            private V_Order_TrafficInfoDataTable tableV_Order_TrafficInfo;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal V_Order_TrafficInfoRow(global::System.Data.DataRowBuilder rb) : 

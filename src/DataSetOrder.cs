@@ -13,6 +13,606 @@ namespace Services.MODEL {
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class DataSetOrder : global::System.Data.DataSet {
         
+        private V_orderMainSelectDataTable tableV_orderMainSelect;
+        
+        private V_TransLineDetailsDataTable tableV_TransLineDetails;
+        
+        private T_orderTrafficInfoDataTable tableT_orderTrafficInfo;
+        
+        private T_orderDetailsDataTable tableT_orderDetails;
+        
+        private T_orderSideWorkDataTable tableT_orderSideWork;
+        
+        private T_orderExpressageInfoDataTable tableT_orderExpressageInfo;
+        
+        private V_OrderDetailsDataTable tableV_OrderDetails;
+        
+        private V_Order_DispatchingInfoDataTable tableV_Order_DispatchingInfo;
+        
+        private V_Order_TrafficInfoDataTable tableV_Order_TrafficInfo;
+        
+        private V_Order_InfoDataTable tableV_Order_Info;
+        
+        private T_orderMainDataTable tableT_orderMain;
+        
+        private T_OrderStateDataTable tableT_OrderState;
+        
+        private global::System.Data.DataRelation relationT_orderMain_T_OrderState;
+        
+        private global::System.Data.SchemaSerializationMode _schemaSerializationMode = global::System.Data.SchemaSerializationMode.IncludeSchema;
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public DataSetOrder() {
+            this.BeginInit();
+            this.InitClass();
+            global::System.ComponentModel.CollectionChangeEventHandler schemaChangedHandler1 = new global::System.ComponentModel.CollectionChangeEventHandler(this.SchemaChanged);
+            base.Tables.CollectionChanged += schemaChangedHandler1;
+            base.Relations.CollectionChanged += schemaChangedHandler1;
+            this.EndInit();
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected DataSetOrder(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                base(info, context, false) {
+            if ((this.IsBinarySerialized(info, context) == true)) {
+                this.InitVars(false);
+                global::System.ComponentModel.CollectionChangeEventHandler schemaChangedHandler1 = new global::System.ComponentModel.CollectionChangeEventHandler(this.SchemaChanged);
+                this.Tables.CollectionChanged += schemaChangedHandler1;
+                this.Relations.CollectionChanged += schemaChangedHandler1;
+                return;
+            }
+            string strSchema = ((string)(info.GetValue("XmlSchema", typeof(string))));
+            if ((this.DetermineSchemaSerializationMode(info, context) == global::System.Data.SchemaSerializationMode.IncludeSchema)) {
+                global::System.Data.DataSet ds = new global::System.Data.DataSet();
+                ds.ReadXmlSchema(new global::System.Xml.XmlTextReader(new global::System.IO.StringReader(strSchema)));
+                if ((ds.Tables["V_orderMainSelect"] != null)) {
+                    base.Tables.Add(new V_orderMainSelectDataTable(ds.Tables["V_orderMainSelect"]));
+                }
+                if ((ds.Tables["V_TransLineDetails"] != null)) {
+                    base.Tables.Add(new V_TransLineDetailsDataTable(ds.Tables["V_TransLineDetails"]));
+                }
+                if ((ds.Tables["T_orderTrafficInfo"] != null)) {
+                    base.Tables.Add(new T_orderTrafficInfoDataTable(ds.Tables["T_orderTrafficInfo"]));
+                }
+                if ((ds.Tables["T_orderDetails"] != null)) {
+                    base.Tables.Add(new T_orderDetailsDataTable(ds.Tables["T_orderDetails"]));
+                }
+                if ((ds.Tables["T_orderSideWork"] != null)) {
+                    base.Tables.Add(new T_orderSideWorkDataTable(ds.Tables["T_orderSideWork"]));
+                }
+                if ((ds.Tables["T_orderExpressageInfo"] != null)) {
+                    base.Tables.Add(new T_orderExpressageInfoDataTable(ds.Tables["T_orderExpressageInfo"]));
+                }
+                if ((ds.Tables["V_OrderDetails"] != null)) {
+                    base.Tables.Add(new V_OrderDetailsDataTable(ds.Tables["V_OrderDetails"]));
+                }
+                if ((ds.Tables["V_Order_DispatchingInfo"] != null)) {
+                    base.Tables.Add(new V_Order_DispatchingInfoDataTable(ds.Tables["V_Order_DispatchingInfo"]));
+                }
+                if ((ds.Tables["V_Order_TrafficInfo"] != null)) {
+                    base.Tables.Add(new V_Order_TrafficInfoDataTable(ds.Tables["V_Order_TrafficInfo"]));
+                }
+                if ((ds.Tables["V_Order_Info"] != null)) {
+                    base.Tables.Add(new V_Order_InfoDataTable(ds.Tables["V_Order_Info"]));
+                }
+                if ((ds.Tables["T_orderMain"] != null)) {
+                    base.Tables.Add(new T_orderMainDataTable(ds.Tables["T_orderMain"]));
+                }
+                if ((ds.Tables["T_OrderState"] != null)) {
+                    base.Tables.Add(new T_OrderStateDataTable(ds.Tables["T_OrderState"]));
+                }
+                this.DataSetName = ds.DataSetName;
+                this.Prefix = ds.Prefix;
+                this.Namespace = ds.Namespace;
+                this.Locale = ds.Locale;
+                this.CaseSensitive = ds.CaseSensitive;
+                this.EnforceConstraints = ds.EnforceConstraints;
+                this.Merge(ds, false, global::System.Data.MissingSchemaAction.Add);
+                this.InitVars();
+            }
+            else {
+                this.ReadXmlSchema(new global::System.Xml.XmlTextReader(new global::System.IO.StringReader(strSchema)));
+            }
+            this.GetSerializationData(info, context);
+            global::System.ComponentModel.CollectionChangeEventHandler schemaChangedHandler = new global::System.ComponentModel.CollectionChangeEventHandler(this.SchemaChanged);
+            base.Tables.CollectionChanged += schemaChangedHandler;
+            this.Relations.CollectionChanged += schemaChangedHandler;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public V_orderMainSelectDataTable V_orderMainSelect {
+            get {
+                return this.tableV_orderMainSelect;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public V_TransLineDetailsDataTable V_TransLineDetails {
+            get {
+                return this.tableV_TransLineDetails;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public T_orderTrafficInfoDataTable T_orderTrafficInfo {
+            get {
+                return this.tableT_orderTrafficInfo;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public T_orderDetailsDataTable T_orderDetails {
+            get {
+                return this.tableT_orderDetails;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public T_orderSideWorkDataTable T_orderSideWork {
+            get {
+                return this.tableT_orderSideWork;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public T_orderExpressageInfoDataTable T_orderExpressageInfo {
+            get {
+                return this.tableT_orderExpressageInfo;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public V_OrderDetailsDataTable V_OrderDetails {
+            get {
+                return this.tableV_OrderDetails;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public V_Order_DispatchingInfoDataTable V_Order_DispatchingInfo {
+            get {
+                return this.tableV_Order_DispatchingInfo;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public V_Order_TrafficInfoDataTable V_Order_TrafficInfo {
+            get {
+                return this.tableV_Order_TrafficInfo;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public V_Order_InfoDataTable V_Order_Info {
+            get {
+                return this.tableV_Order_Info;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public T_orderMainDataTable T_orderMain {
+            get {
+                return this.tableT_orderMain;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public T_OrderStateDataTable T_OrderState {
+            get {
+                return this.tableT_OrderState;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.BrowsableAttribute(true)]
+        [global::System.ComponentModel.DesignerSerializationVisibilityAttribute(global::System.ComponentModel.DesignerSerializationVisibility.Visible)]
+        public override global::System.Data.SchemaSerializationMode SchemaSerializationMode {
+            get {
+                return this._schemaSerializationMode;
+            }
+            set {
+                this._schemaSerializationMode = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.DesignerSerializationVisibilityAttribute(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        public new global::System.Data.DataTableCollection Tables {
+            get {
+                return base.Tables;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.DesignerSerializationVisibilityAttribute(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        public new global::System.Data.DataRelationCollection Relations {
+            get {
+                return base.Relations;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override void InitializeDerivedDataSet() {
+            this.BeginInit();
+            this.InitClass();
+            this.EndInit();
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public override global::System.Data.DataSet Clone() {
+            DataSetOrder cln = ((DataSetOrder)(base.Clone()));
+            cln.InitVars();
+            cln.SchemaSerializationMode = this.SchemaSerializationMode;
+            return cln;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override bool ShouldSerializeTables() {
+            return false;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override bool ShouldSerializeRelations() {
+            return false;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override void ReadXmlSerializable(global::System.Xml.XmlReader reader) {
+            if ((this.DetermineSchemaSerializationMode(reader) == global::System.Data.SchemaSerializationMode.IncludeSchema)) {
+                this.Reset();
+                global::System.Data.DataSet ds = new global::System.Data.DataSet();
+                ds.ReadXml(reader);
+                if ((ds.Tables["V_orderMainSelect"] != null)) {
+                    base.Tables.Add(new V_orderMainSelectDataTable(ds.Tables["V_orderMainSelect"]));
+                }
+                if ((ds.Tables["V_TransLineDetails"] != null)) {
+                    base.Tables.Add(new V_TransLineDetailsDataTable(ds.Tables["V_TransLineDetails"]));
+                }
+                if ((ds.Tables["T_orderTrafficInfo"] != null)) {
+                    base.Tables.Add(new T_orderTrafficInfoDataTable(ds.Tables["T_orderTrafficInfo"]));
+                }
+                if ((ds.Tables["T_orderDetails"] != null)) {
+                    base.Tables.Add(new T_orderDetailsDataTable(ds.Tables["T_orderDetails"]));
+                }
+                if ((ds.Tables["T_orderSideWork"] != null)) {
+                    base.Tables.Add(new T_orderSideWorkDataTable(ds.Tables["T_orderSideWork"]));
+                }
+                if ((ds.Tables["T_orderExpressageInfo"] != null)) {
+                    base.Tables.Add(new T_orderExpressageInfoDataTable(ds.Tables["T_orderExpressageInfo"]));
+                }
+                if ((ds.Tables["V_OrderDetails"] != null)) {
+                    base.Tables.Add(new V_OrderDetailsDataTable(ds.Tables["V_OrderDetails"]));
+                }
+                if ((ds.Tables["V_Order_DispatchingInfo"] != null)) {
+                    base.Tables.Add(new V_Order_DispatchingInfoDataTable(ds.Tables["V_Order_DispatchingInfo"]));
+                }
+                if ((ds.Tables["V_Order_TrafficInfo"] != null)) {
+                    base.Tables.Add(new V_Order_TrafficInfoDataTable(ds.Tables["V_Order_TrafficInfo"]));
+                }
+                if ((ds.Tables["V_Order_Info"] != null)) {
+                    base.Tables.Add(new V_Order_InfoDataTable(ds.Tables["V_Order_Info"]));
+                }
+                if ((ds.Tables["T_orderMain"] != null)) {
+                    base.Tables.Add(new T_orderMainDataTable(ds.Tables["T_orderMain"]));
+                }
+                if ((ds.Tables["T_OrderState"] != null)) {
+                    base.Tables.Add(new T_OrderStateDataTable(ds.Tables["T_OrderState"]));
+                }
+                this.DataSetName = ds.DataSetName;
+                this.Prefix = ds.Prefix;
+                this.Namespace = ds.Namespace;
+                this.Locale = ds.Locale;
+                this.CaseSensitive = ds.CaseSensitive;
+                this.EnforceConstraints = ds.EnforceConstraints;
+                this.Merge(ds, false, global::System.Data.MissingSchemaAction.Add);
+                this.InitVars();
+            }
+            else {
+                this.ReadXml(reader);
+                this.InitVars();
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override global::System.Xml.Schema.XmlSchema GetSchemaSerializable() {
+            global::System.IO.MemoryStream stream = new global::System.IO.MemoryStream();
+            this.WriteXmlSchema(new global::System.Xml.XmlTextWriter(stream, null));
+            stream.Position = 0;
+            return global::System.Xml.Schema.XmlSchema.Read(new global::System.Xml.XmlTextReader(stream), null);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        internal void InitVars() {
+            this.InitVars(true);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        internal void InitVars(bool initTable) {
+            this.tableV_orderMainSelect = ((V_orderMainSelectDataTable)(base.Tables["V_orderMainSelect"]));
+            if ((initTable == true)) {
+                if ((this.tableV_orderMainSelect != null)) {
+                    this.tableV_orderMainSelect.InitVars();
+                }
+            }
+            this.tableV_TransLineDetails = ((V_TransLineDetailsDataTable)(base.Tables["V_TransLineDetails"]));
+            if ((initTable == true)) {
+                if ((this.tableV_TransLineDetails != null)) {
+                    this.tableV_TransLineDetails.InitVars();
+                }
+            }
+            this.tableT_orderTrafficInfo = ((T_orderTrafficInfoDataTable)(base.Tables["T_orderTrafficInfo"]));
+            if ((initTable == true)) {
+                if ((this.tableT_orderTrafficInfo != null)) {
+                    this.tableT_orderTrafficInfo.InitVars();
+                }
+            }
+            this.tableT_orderDetails = ((T_orderDetailsDataTable)(base.Tables["T_orderDetails"]));
+            if ((initTable == true)) {
+                if ((this.tableT_orderDetails != null)) {
+                    this.tableT_orderDetails.InitVars();
+                }
+            }
+            this.tableT_orderSideWork = ((T_orderSideWorkDataTable)(base.Tables["T_orderSideWork"]));
+            if ((initTable == true)) {
+                if ((this.tableT_orderSideWork != null)) {
+                    this.tableT_orderSideWork.InitVars();
+                }
+            }
+            this.tableT_orderExpressageInfo = ((T_orderExpressageInfoDataTable)(base.Tables["T_orderExpressageInfo"]));
+            if ((initTable == true)) {
+                if ((this.tableT_orderExpressageInfo != null)) {
+                    this.tableT_orderExpressageInfo.InitVars();
+                }
+            }
+            this.tableV_OrderDetails = ((V_OrderDetailsDataTable)(base.Tables["V_OrderDetails"]));
+            if ((initTable == true)) {
+                if ((this.tableV_OrderDetails != null)) {
+                    this.tableV_OrderDetails.InitVars();
+                }
+            }
+            this.tableV_Order_DispatchingInfo = ((V_Order_DispatchingInfoDataTable)(base.Tables["V_Order_DispatchingInfo"]));
+            if ((initTable == true)) {
+                if ((this.tableV_Order_DispatchingInfo != null)) {
+                    this.tableV_Order_DispatchingInfo.InitVars();
+                }
+            }
+            this.tableV_Order_TrafficInfo = ((V_Order_TrafficInfoDataTable)(base.Tables["V_Order_TrafficInfo"]));
+            if ((initTable == true)) {
+                if ((this.tableV_Order_TrafficInfo != null)) {
+                    this.tableV_Order_TrafficInfo.InitVars();
+                }
+            }
+            this.tableV_Order_Info = ((V_Order_InfoDataTable)(base.Tables["V_Order_Info"]));
+            if ((initTable == true)) {
+                if ((this.tableV_Order_Info != null)) {
+                    this.tableV_Order_Info.InitVars();
+                }
+            }
+            this.tableT_orderMain = ((T_orderMainDataTable)(base.Tables["T_orderMain"]));
+            if ((initTable == true)) {
+                if ((this.tableT_orderMain != null)) {
+                    this.tableT_orderMain.InitVars();
+                }
+            }
+            this.tableT_OrderState = ((T_OrderStateDataTable)(base.Tables["T_OrderState"]));
+            if ((initTable == true)) {
+                if ((this.tableT_OrderState != null)) {
+                    this.tableT_OrderState.InitVars();
+                }
+            }
+            this.relationT_orderMain_T_OrderState = this.Relations["T_orderMain_T_OrderState"];
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitClass() {
+            this.DataSetName = "DataSetOrder";
+            this.Prefix = "";
+            this.Namespace = "http://tempuri.org/DataSetOrder.xsd";
+            this.EnforceConstraints = true;
+            this.SchemaSerializationMode = global::System.Data.SchemaSerializationMode.IncludeSchema;
+            this.tableV_orderMainSelect = new V_orderMainSelectDataTable();
+            base.Tables.Add(this.tableV_orderMainSelect);
+            this.tableV_TransLineDetails = new V_TransLineDetailsDataTable();
+            base.Tables.Add(this.tableV_TransLineDetails);
+            this.tableT_orderTrafficInfo = new T_orderTrafficInfoDataTable();
+            base.Tables.Add(this.tableT_orderTrafficInfo);
+            this.tableT_orderDetails = new T_orderDetailsDataTable();
+            base.Tables.Add(this.tableT_orderDetails);
+            this.tableT_orderSideWork = new T_orderSideWorkDataTable();
+            base.Tables.Add(this.tableT_orderSideWork);
+            this.tableT_orderExpressageInfo = new T_orderExpressageInfoDataTable();
+            base.Tables.Add(this.tableT_orderExpressageInfo);
+            this.tableV_OrderDetails = new V_OrderDetailsDataTable();
+            base.Tables.Add(this.tableV_OrderDetails);
+            this.tableV_Order_DispatchingInfo = new V_Order_DispatchingInfoDataTable();
+            base.Tables.Add(this.tableV_Order_DispatchingInfo);
+            this.tableV_Order_TrafficInfo = new V_Order_TrafficInfoDataTable();
+            base.Tables.Add(this.tableV_Order_TrafficInfo);
+            this.tableV_Order_Info = new V_Order_InfoDataTable();
+            base.Tables.Add(this.tableV_Order_Info);
+            this.tableT_orderMain = new T_orderMainDataTable();
+            base.Tables.Add(this.tableT_orderMain);
+            this.tableT_OrderState = new T_OrderStateDataTable();
+            base.Tables.Add(this.tableT_OrderState);
+            this.relationT_orderMain_T_OrderState = new global::System.Data.DataRelation("T_orderMain_T_OrderState", new global::System.Data.DataColumn[] {
+                        this.tableT_orderMain.BusinessCodeColumn}, new global::System.Data.DataColumn[] {
+                        this.tableT_OrderState.BusinessCodeColumn}, false);
+            this.Relations.Add(this.relationT_orderMain_T_OrderState);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private bool ShouldSerializeV_orderMainSelect() {
+            return false;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private bool ShouldSerializeV_TransLineDetails() {
+            return false;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private bool ShouldSerializeT_orderTrafficInfo() {
+            return false;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private bool ShouldSerializeT_orderDetails() {
+            return false;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private bool ShouldSerializeT_orderSideWork() {
+            return false;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private bool ShouldSerializeT_orderExpressageInfo() {
+            return false;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private bool ShouldSerializeV_OrderDetails() {
+            return false;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private bool ShouldSerializeV_Order_DispatchingInfo() {
+            return false;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private bool ShouldSerializeV_Order_TrafficInfo() {
+            return false;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private bool ShouldSerializeV_Order_Info() {
+            return false;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private bool ShouldSerializeT_orderMain() {
+            return false;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private bool ShouldSerializeT_OrderState() {
+            return false;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void SchemaChanged(object sender, global::System.ComponentModel.CollectionChangeEventArgs e) {
+            if ((e.Action == global::System.ComponentModel.CollectionChangeAction.Remove)) {
+                this.InitVars();
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedDataSetSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            DataSetOrder ds = new DataSetOrder();
+            global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+            global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+            global::System.Xml.Schema.XmlSchemaAny any = new global::System.Xml.Schema.XmlSchemaAny();
+            any.Namespace = ds.Namespace;
+            sequence.Items.Add(any);
+            type.Particle = sequence;
+            global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
+            if (xs.Contains(dsSchema.TargetNamespace)) {
+                global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
+                global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
+                try {
+                    global::System.Xml.Schema.XmlSchema schema = null;
+                    dsSchema.Write(s1);
+                    for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
+                        schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
+                        s2.SetLength(0);
+                        schema.Write(s2);
+                        if ((s1.Length == s2.Length)) {
+                            s1.Position = 0;
+                            s2.Position = 0;
+                            for (; ((s1.Position != s1.Length) 
+                                        && (s1.ReadByte() == s2.ReadByte())); ) {
+                                ;
+                            }
+                            if ((s1.Position == s1.Length)) {
+                                return type;
+                            }
+                        }
+                    }
+                }
+                finally {
+                    if ((s1 != null)) {
+                        s1.Close();
+                    }
+                    if ((s2 != null)) {
+                        s2.Close();
+                    }
+                }
+            }
+            xs.Add(dsSchema);
+            return type;
+        }
+        
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public delegate void V_orderMainSelectRowChangeEventHandler(object sender, V_orderMainSelectRowChangeEvent e);
+        
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public delegate void V_TransLineDetailsRowChangeEventHandler(object sender, V_TransLineDetailsRowChangeEvent e);
+        
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public delegate void T_orderTrafficInfoRowChangeEventHandler(object sender, T_orderTrafficInfoRowChangeEvent e);
+        
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public delegate void T_orderDetailsRowChangeEventHandler(object sender, T_orderDetailsRowChangeEvent e);
+        
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public delegate void T_orderSideWorkRowChangeEventHandler(object sender, T_orderSideWorkRowChangeEvent e);
+        
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public delegate void T_orderExpressageInfoRowChangeEventHandler(object sender, T_orderExpressageInfoRowChangeEvent e);
+        
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public delegate void V_OrderDetailsRowChangeEventHandler(object sender, V_OrderDetailsRowChangeEvent e);
+        
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public delegate void V_Order_DispatchingInfoRowChangeEventHandler(object sender, V_Order_DispatchingInfoRowChangeEvent e);
+        
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public delegate void V_Order_TrafficInfoRowChangeEventHandler(object sender, V_Order_TrafficInfoRowChangeEvent e);
+        
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public delegate void V_Order_InfoRowChangeEventHandler(object sender, V_Order_InfoRowChangeEvent e);
+        
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public delegate void T_orderMainRowChangeEventHandler(object sender, T_orderMainRowChangeEvent e);
+        
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public delegate void T_OrderStateRowChangeEventHandler(object sender, T_OrderStateRowChangeEvent e);
+        
     /// <summary>
     ///Represents the strongly named DataTable class.
     ///</summary>
@@ -515,18 +1115,6 @@ namespace Services.MODEL {
             /// InitClass additions in step, so that InitVars can find each column by name.
             /// </summary>
             private global::System.Data.DataColumn columnBrokerTEL;
-
-            /// <summary>
-            /// Typed row events are kept as private delegates. They are invoked only from the OnRow
-            /// overrides, after the base events.
-            /// </summary>
-            private V_Order_InfoRowChangeEventHandler V_Order_InfoRowChanged;
-            
-            private V_Order_InfoRowChangeEventHandler V_Order_InfoRowChanging;
-            
-            private V_Order_InfoRowChangeEventHandler V_Order_InfoRowDeleted;
-            
-            private V_Order_InfoRowChangeEventHandler V_Order_InfoRowDeleting;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public V_Order_InfoDataTable() {
