@@ -3,7 +3,333 @@ namespace Services.MODEL {
 
 
     public partial class DataSetCustRelation : System.Data.DataSet {
+        [System.Serializable()]
+        [System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class T_custRelationFinanceDataTable : System.Data.TypedTableBase<T_custRelationFinanceRow> {
+            private System.Data.DataColumn columnCust_Name;
+            
+            private System.Data.DataColumn columnCust_Name_Eng;
+            
+            private System.Data.DataColumn columnCust_Name_Short;
+            
+            private System.Data.DataColumn columnCust_Name_Short_Eng;
+            
+            private System.Data.DataColumn columnCust_Address;
+            
+            private System.Data.DataColumn columnCust_Address_Eng;
+            
+            private System.Data.DataColumn columnLegal_Person;
+            
+            private System.Data.DataColumn columnLink_Man;
+            
+            private System.Data.DataColumn columnCust_Bank;
+            
+            private System.Data.DataColumn columnCust_Bank_Eng;
+            
+            private System.Data.DataColumn columnCust_Business_Enrol;
+            
+            private System.Data.DataColumn columnCust_Bank_Address;
+            
+            private System.Data.DataColumn columnCust_Bank_Address_Eng;
+            
+            private System.Data.DataColumn columnCust_Bank_Code;
+            
+            private System.Data.DataColumn columnCust_Internet;
+            
+            private System.Data.DataColumn columnCust_Email;
+            
+            private System.Data.DataColumn columnCust_Phone;
+            
+            private System.Data.DataColumn columnCust_Fax;
+            
+            private System.Data.DataColumn columnCust_CIQ_Code;
+            
+            private System.Data.DataColumn columnCust_Post_Code;
+            
+            private System.Data.DataColumn columnCust_CIQ_Area;
+            
+            private System.Data.DataColumn columnCust_Area;
+            
+            private System.Data.DataColumn columnArea_ID;
+            
+            private System.Data.DataColumn columnCust_Credit;
+            
+            private System.Data.DataColumn columnCust_State;
+            
+            private System.Data.DataColumn columnCust_Calling;
+            
+            private System.Data.DataColumn columnCust_Big;
+            
+            private System.Data.DataColumn columnCust_Kind;
+            
+            private System.Data.DataColumn columnSystem_State;
+            
+            private System.Data.DataColumn columnRelation_State;
+            
+            private System.Data.DataColumn columnMostly_Product;
+            
+            private System.Data.DataColumn columnOperate_Condition;
+            
+            private System.Data.DataColumn columnPort_Condition;
+            
+            private System.Data.DataColumn columnBalance_Condition;
+            
+            private System.Data.DataColumn columnMain_Cust_Code;
+            
+            private System.Data.DataColumn columnRelation_Cust_Code;
+            
+            private System.Data.DataColumn columnRelation_Model;
+            
+            private System.Data.DataColumn columnMain_Cust_Name;
+            
+            [System.Diagnostics.DebuggerNonUserCode()]
+            public T_custRelationFinanceDataTable() {
+                this.TableName = "T_custRelationFinance";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [System.Diagnostics.DebuggerNonUserCode()]
+            internal T_custRelationFinanceDataTable(System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [System.Diagnostics.DebuggerNonUserCode()]
+            protected T_custRelationFinanceDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            [System.Diagnostics.DebuggerNonUserCode()]
+            public System.Data.DataColumn Cust_NameColumn {
+                get {
+                    return this.columnCust_Name;
+                }
+            }
+            
+            [System.Diagnostics.DebuggerNonUserCode()]
+            public System.Data.DataColumn Cust_Name_EngColumn {
+                get {
+                    return this.columnCust_Name_Eng;
+                }
+            }
+            
+            [System.Diagnostics.DebuggerNonUserCode()]
+            public System.Data.DataColumn Cust_Name_ShortColumn {
+                get {
+                    return this.columnCust_Name_Short;
+                }
+            }
+            
+            [System.Diagnostics.DebuggerNonUserCode()]
+            public System.Data.DataColumn Cust_Name_Short_EngColumn {
+                get {
+                    return this.columnCust_Name_Short_Eng;
+                }
+            }
+            
+            [System.Diagnostics.DebuggerNonUserCode()]
+            public System.Data.DataColumn Cust_AddressColumn {
+                get {
+                    return this.columnCust_Address;
+                }
+            }
+            
+            [System.Diagnostics.DebuggerNonUserCode()]
+            public System.Data.DataColumn Cust_Address_EngColumn {
+                get {
+                    return this.columnCust_Address_Eng;
+                }
+            }
+            
+            [System.Diagnostics.DebuggerNonUserCode()]
+            public System.Data.DataColumn Legal_PersonColumn {
+                get {
+                    return this.columnLegal_Person;
+                }
+            }
+            
+            [System.Diagnostics.DebuggerNonUserCode()]
+            public System.Data.DataColumn Link_ManColumn {
+                get {
+                    return this.columnLink_Man;
+                }
+            }
+            
+            [System.Diagnostics.DebuggerNonUserCode()]
+            public System.Data.DataColumn Cust_BankColumn {
+                get {
+                    return this.columnCust_Bank;
+                }
+            }
+            
+            [System.Diagnostics.DebuggerNonUserCode()]
+            public System.Data.DataColumn Cust_Bank_EngColumn {
+                get {
+                    return this.columnCust_Bank_Eng;
+                }
+            }
+            
+            [System.Diagnostics.DebuggerNonUserCode()]
+            public System.Data.DataColumn Cust_Business_EnrolColumn {
+                get {
+                    return this.columnCust_Business_Enrol;
+                }
+            }
+            
+            [System.Diagnostics.DebuggerNonUserCode()]
+            public System.Data.DataColumn Cust_Bank_AddressColumn {
+                get {
+                    return this.columnCust_Bank_Address;
+                }
+            }
+            
+            [System.Diagnostics.DebuggerNonUserCode()]
+            public System.Data.DataColumn Cust_Bank_Address_EngColumn {
+                get {
+                    return this.columnCust_Bank_Address_Eng;
+                }
+            }
+            
+            [System.Diagnostics.DebuggerNonUserCode()]
+            public System.Data.DataColumn Cust_Bank_CodeColumn {
+                get {
+                    return this.columnCust_Bank_Code;
+                }
+            }
+            
+            [System.Diagnostics.DebuggerNonUserCode()]
+            public System.Data.DataColumn Cust_InternetColumn {
+                get {
+                    return this.columnCust_Internet;
+                }
+            }
+            
+            [System.Diagnostics.DebuggerNonUserCode()]
+            public System.Data.DataColumn Cust_EmailColumn {
+                get {
+                    return this.columnCust_Email;
+                }
+            }
+            
+            [System.Diagnostics.DebuggerNonUserCode()]
+            public System.Data.DataColumn Cust_PhoneColumn {
+                get {
+                    return this.columnCust_Phone;
+                }
+            }
+            
+            [System.Diagnostics.DebuggerNonUserCode()]
+            public System.Data.DataColumn Cust_FaxColumn {
+                get {
+                    return this.columnCust_Fax;
+                }
+            }
+            
+            [System.Diagnostics.DebuggerNonUserCode()]
+            public System.Data.DataColumn Cust_CIQ_CodeColumn {
+                get {
+                    return this.columnCust_CIQ_Code;
+                }
+            }
+            
+            [System.Diagnostics.DebuggerNonUserCode()]
+            public System.Data.DataColumn Cust_Post_CodeColumn {
+                get {
+                    return this.columnCust_Post_Code;
+                }
+            }
+            
+            [System.Diagnostics.DebuggerNonUserCode()]
+            public System.Data.DataColumn Cust_CIQ_AreaColumn {
+                get {
+                    return this.columnCust_CIQ_Area;
+                }
+            }
+            
+            [System.Diagnostics.DebuggerNonUserCode()]
+            public System.Data.DataColumn Cust_AreaColumn {
+                get {
+                    return this.columnCust_Area;
+                }
+            }
+            
+            [System.Diagnostics.DebuggerNonUserCode()]
+            public System.Data.DataColumn Area_IDColumn {
+                get {
+                    return this.columnArea_ID;
+                }
+            }
+            
+            [System.Diagnostics.DebuggerNonUserCode()]
+            public System.Data.DataColumn Cust_CreditColumn {
+                get {
+                    return this.columnCust_Credit;
+                }
+            }
+            
+            [System.Diagnostics.DebuggerNonUserCode()]
+            public System.Data.DataColumn Cust_StateColumn {
+                get {
+                    return this.columnCust_State;
+                }
+            }
+            
+            [System.Diagnostics.DebuggerNonUserCode()]
+            public System.Data.DataColumn Cust_CallingColumn {
+                get {
+                    return this.columnCust_Calling;
+                }
+            }
+            
+            [System.Diagnostics.DebuggerNonUserCode()]
+            public System.Data.DataColumn Cust_BigColumn {
+                get {
+                    return this.columnCust_Big;
+                }
+            }
+            
+            [System.Diagnostics.DebuggerNonUserCode()]
+            public System.Data.DataColumn Cust_KindColumn {
+                get {
+                    return this.columnCust_Kind;
+                }
+            }
+            
+            [System.Diagnostics.DebuggerNonUserCode()]
+            public System.Data.DataColumn System_StateColumn {
+                get {
+                    return this.columnSystem_State;
+                }
+            }
+            
+            [System.Diagnostics.DebuggerNonUserCode()]
+            public System.Data.DataColumn Relation_StateColumn {
+                get {
+                    return this.columnRelation_State;
+                }
+            }
+            
+            [System.Diagnostics.DebuggerNonUserCode()]
+            public System.Data.DataColumn Mostly_ProductColumn {
+                get {
+                    return this.columnMostly_Product;
+                }
+            }
+            
             [System.Diagnostics.DebuggerNonUserCode()]
             public System.Data.DataColumn Operate_ConditionColumn {
                 get {
