@@ -158,32 +158,32 @@ namespace Services.MODEL {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.ayd != null)) {
-                    this.ayd(this, new V_WorkHandover_VehicleInfoRowChangeEvent(((V_WorkHandover_VehicleInfoRow)(e.Row)), e.Action));
+                if ((this.V_WorkHandover_VehicleInfoRowChanged != null)) {
+                    this.V_WorkHandover_VehicleInfoRowChanged(this, new V_WorkHandover_VehicleInfoRowChangeEvent(((V_WorkHandover_VehicleInfoRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.ayc != null)) {
-                    this.ayc(this, new V_WorkHandover_VehicleInfoRowChangeEvent(((V_WorkHandover_VehicleInfoRow)(e.Row)), e.Action));
+                if ((this.V_WorkHandover_VehicleInfoRowChanging != null)) {
+                    this.V_WorkHandover_VehicleInfoRowChanging(this, new V_WorkHandover_VehicleInfoRowChangeEvent(((V_WorkHandover_VehicleInfoRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.ayf != null)) {
-                    this.ayf(this, new V_WorkHandover_VehicleInfoRowChangeEvent(((V_WorkHandover_VehicleInfoRow)(e.Row)), e.Action));
+                if ((this.V_WorkHandover_VehicleInfoRowDeleted != null)) {
+                    this.V_WorkHandover_VehicleInfoRowDeleted(this, new V_WorkHandover_VehicleInfoRowChangeEvent(((V_WorkHandover_VehicleInfoRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.aye != null)) {
-                    this.aye(this, new V_WorkHandover_VehicleInfoRowChangeEvent(((V_WorkHandover_VehicleInfoRow)(e.Row)), e.Action));
+                if ((this.V_WorkHandover_VehicleInfoRowDeleting != null)) {
+                    this.V_WorkHandover_VehicleInfoRowDeleting(this, new V_WorkHandover_VehicleInfoRowChangeEvent(((V_WorkHandover_VehicleInfoRow)(e.Row)), e.Action));
                 }
             }
             

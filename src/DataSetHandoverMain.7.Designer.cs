@@ -13,7 +13,500 @@ namespace Services.MODEL {
     [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class DataSetHandoverMain : global::System.Data.DataSet {
+        private T_HandoverMainDataTable tableT_HandoverMain;
+
+        private T_CargoInfoChildDataTable tableT_CargoInfoChild;
+
+        private T_DeliveryInfoChildDataTable tableT_DeliveryInfoChild;
+
+        private T_baseTrans_RegisterVehicleTypeDataTable tableT_baseTrans_RegisterVehicleType;
+
+        private V_WorkHandover_CargoInfo_1DataTable tableV_WorkHandover_CargoInfo_1;
+
+        private V_WorkHandover_TicketDataTable tableV_WorkHandover_Ticket;
+
+        private V_WorkHandover_CargoInfoDataTable tableV_WorkHandover_CargoInfo;
+
+        private V_WorkHandover_CopyDataTable tableV_WorkHandover_Copy;
+
+        private V_WorkHandover_VehicleInfoDataTable tableV_WorkHandover_VehicleInfo;
+
+        private global::System.Data.SchemaSerializationMode _schemaSerializationMode = global::System.Data.SchemaSerializationMode.IncludeSchema;
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public DataSetHandoverMain() {
+            this.BeginInit();
+            this.InitClass();
+            global::System.ComponentModel.CollectionChangeEventHandler schemaChangedHandler1 = new global::System.ComponentModel.CollectionChangeEventHandler(this.SchemaChanged);
+            base.Tables.CollectionChanged += schemaChangedHandler1;
+            base.Relations.CollectionChanged += schemaChangedHandler1;
+            this.EndInit();
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected DataSetHandoverMain(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                base(info, context, false) {
+            if ((this.IsBinarySerialized(info, context) == true)) {
+                this.InitVars(false);
+                global::System.ComponentModel.CollectionChangeEventHandler schemaChangedHandler1 = new global::System.ComponentModel.CollectionChangeEventHandler(this.SchemaChanged);
+                this.Tables.CollectionChanged += schemaChangedHandler1;
+                this.Relations.CollectionChanged += schemaChangedHandler1;
+                return;
+            }
+            string strSchema = ((string)(info.GetValue("XmlSchema", typeof(string))));
+            if ((this.DetermineSchemaSerializationMode(info, context) == global::System.Data.SchemaSerializationMode.IncludeSchema)) {
+                global::System.Data.DataSet ds = new global::System.Data.DataSet();
+                ds.ReadXmlSchema(new global::System.Xml.XmlTextReader(new global::System.IO.StringReader(strSchema)));
+                if ((ds.Tables["T_HandoverMain"] != null)) {
+                    base.Tables.Add(new T_HandoverMainDataTable(ds.Tables["T_HandoverMain"]));
+                }
+                if ((ds.Tables["T_CargoInfoChild"] != null)) {
+                    base.Tables.Add(new T_CargoInfoChildDataTable(ds.Tables["T_CargoInfoChild"]));
+                }
+                if ((ds.Tables["T_DeliveryInfoChild"] != null)) {
+                    base.Tables.Add(new T_DeliveryInfoChildDataTable(ds.Tables["T_DeliveryInfoChild"]));
+                }
+                if ((ds.Tables["T_baseTrans_RegisterVehicleType"] != null)) {
+                    base.Tables.Add(new T_baseTrans_RegisterVehicleTypeDataTable(ds.Tables["T_baseTrans_RegisterVehicleType"]));
+                }
+                if ((ds.Tables["V_WorkHandover_CargoInfo_1"] != null)) {
+                    base.Tables.Add(new V_WorkHandover_CargoInfo_1DataTable(ds.Tables["V_WorkHandover_CargoInfo_1"]));
+                }
+                if ((ds.Tables["V_WorkHandover_Ticket"] != null)) {
+                    base.Tables.Add(new V_WorkHandover_TicketDataTable(ds.Tables["V_WorkHandover_Ticket"]));
+                }
+                if ((ds.Tables["V_WorkHandover_CargoInfo"] != null)) {
+                    base.Tables.Add(new V_WorkHandover_CargoInfoDataTable(ds.Tables["V_WorkHandover_CargoInfo"]));
+                }
+                if ((ds.Tables["V_WorkHandover_Copy"] != null)) {
+                    base.Tables.Add(new V_WorkHandover_CopyDataTable(ds.Tables["V_WorkHandover_Copy"]));
+                }
+                if ((ds.Tables["V_WorkHandover_VehicleInfo"] != null)) {
+                    base.Tables.Add(new V_WorkHandover_VehicleInfoDataTable(ds.Tables["V_WorkHandover_VehicleInfo"]));
+                }
+                this.DataSetName = ds.DataSetName;
+                this.Prefix = ds.Prefix;
+                this.Namespace = ds.Namespace;
+                this.Locale = ds.Locale;
+                this.CaseSensitive = ds.CaseSensitive;
+                this.EnforceConstraints = ds.EnforceConstraints;
+                this.Merge(ds, false, global::System.Data.MissingSchemaAction.Add);
+                this.InitVars();
+            }
+            else {
+                this.ReadXmlSchema(new global::System.Xml.XmlTextReader(new global::System.IO.StringReader(strSchema)));
+            }
+            this.GetSerializationData(info, context);
+            global::System.ComponentModel.CollectionChangeEventHandler schemaChangedHandler = new global::System.ComponentModel.CollectionChangeEventHandler(this.SchemaChanged);
+            base.Tables.CollectionChanged += schemaChangedHandler;
+            this.Relations.CollectionChanged += schemaChangedHandler;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public T_HandoverMainDataTable T_HandoverMain {
+            get {
+                return this.tableT_HandoverMain;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public T_CargoInfoChildDataTable T_CargoInfoChild {
+            get {
+                return this.tableT_CargoInfoChild;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public T_DeliveryInfoChildDataTable T_DeliveryInfoChild {
+            get {
+                return this.tableT_DeliveryInfoChild;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public T_baseTrans_RegisterVehicleTypeDataTable T_baseTrans_RegisterVehicleType {
+            get {
+                return this.tableT_baseTrans_RegisterVehicleType;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public V_WorkHandover_CargoInfo_1DataTable V_WorkHandover_CargoInfo_1 {
+            get {
+                return this.tableV_WorkHandover_CargoInfo_1;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public V_WorkHandover_TicketDataTable V_WorkHandover_Ticket {
+            get {
+                return this.tableV_WorkHandover_Ticket;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public V_WorkHandover_CargoInfoDataTable V_WorkHandover_CargoInfo {
+            get {
+                return this.tableV_WorkHandover_CargoInfo;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public V_WorkHandover_CopyDataTable V_WorkHandover_Copy {
+            get {
+                return this.tableV_WorkHandover_Copy;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public V_WorkHandover_VehicleInfoDataTable V_WorkHandover_VehicleInfo {
+            get {
+                return this.tableV_WorkHandover_VehicleInfo;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.BrowsableAttribute(true)]
+        [global::System.ComponentModel.DesignerSerializationVisibilityAttribute(global::System.ComponentModel.DesignerSerializationVisibility.Visible)]
+        public override global::System.Data.SchemaSerializationMode SchemaSerializationMode {
+            get {
+                return this._schemaSerializationMode;
+            }
+            set {
+                this._schemaSerializationMode = value;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.DesignerSerializationVisibilityAttribute(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        public new global::System.Data.DataTableCollection Tables {
+            get {
+                return base.Tables;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.DesignerSerializationVisibilityAttribute(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        public new global::System.Data.DataRelationCollection Relations {
+            get {
+                return base.Relations;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override void InitializeDerivedDataSet() {
+            this.BeginInit();
+            this.InitClass();
+            this.EndInit();
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public override global::System.Data.DataSet Clone() {
+            DataSetHandoverMain cln = ((DataSetHandoverMain)(base.Clone()));
+            cln.InitVars();
+            cln.SchemaSerializationMode = this.SchemaSerializationMode;
+            return cln;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override bool ShouldSerializeTables() {
+            return false;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override bool ShouldSerializeRelations() {
+            return false;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override void ReadXmlSerializable(global::System.Xml.XmlReader reader) {
+            if ((this.DetermineSchemaSerializationMode(reader) == global::System.Data.SchemaSerializationMode.IncludeSchema)) {
+                this.Reset();
+                global::System.Data.DataSet ds = new global::System.Data.DataSet();
+                ds.ReadXml(reader);
+                if ((ds.Tables["T_HandoverMain"] != null)) {
+                    base.Tables.Add(new T_HandoverMainDataTable(ds.Tables["T_HandoverMain"]));
+                }
+                if ((ds.Tables["T_CargoInfoChild"] != null)) {
+                    base.Tables.Add(new T_CargoInfoChildDataTable(ds.Tables["T_CargoInfoChild"]));
+                }
+                if ((ds.Tables["T_DeliveryInfoChild"] != null)) {
+                    base.Tables.Add(new T_DeliveryInfoChildDataTable(ds.Tables["T_DeliveryInfoChild"]));
+                }
+                if ((ds.Tables["T_baseTrans_RegisterVehicleType"] != null)) {
+                    base.Tables.Add(new T_baseTrans_RegisterVehicleTypeDataTable(ds.Tables["T_baseTrans_RegisterVehicleType"]));
+                }
+                if ((ds.Tables["V_WorkHandover_CargoInfo_1"] != null)) {
+                    base.Tables.Add(new V_WorkHandover_CargoInfo_1DataTable(ds.Tables["V_WorkHandover_CargoInfo_1"]));
+                }
+                if ((ds.Tables["V_WorkHandover_Ticket"] != null)) {
+                    base.Tables.Add(new V_WorkHandover_TicketDataTable(ds.Tables["V_WorkHandover_Ticket"]));
+                }
+                if ((ds.Tables["V_WorkHandover_CargoInfo"] != null)) {
+                    base.Tables.Add(new V_WorkHandover_CargoInfoDataTable(ds.Tables["V_WorkHandover_CargoInfo"]));
+                }
+                if ((ds.Tables["V_WorkHandover_Copy"] != null)) {
+                    base.Tables.Add(new V_WorkHandover_CopyDataTable(ds.Tables["V_WorkHandover_Copy"]));
+                }
+                if ((ds.Tables["V_WorkHandover_VehicleInfo"] != null)) {
+                    base.Tables.Add(new V_WorkHandover_VehicleInfoDataTable(ds.Tables["V_WorkHandover_VehicleInfo"]));
+                }
+                this.DataSetName = ds.DataSetName;
+                this.Prefix = ds.Prefix;
+                this.Namespace = ds.Namespace;
+                this.Locale = ds.Locale;
+                this.CaseSensitive = ds.CaseSensitive;
+                this.EnforceConstraints = ds.EnforceConstraints;
+                this.Merge(ds, false, global::System.Data.MissingSchemaAction.Add);
+                this.InitVars();
+            }
+            else {
+                this.ReadXml(reader);
+                this.InitVars();
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override global::System.Xml.Schema.XmlSchema GetSchemaSerializable() {
+            global::System.IO.MemoryStream stream = new global::System.IO.MemoryStream();
+            this.WriteXmlSchema(new global::System.Xml.XmlTextWriter(stream, null));
+            stream.Position = 0;
+            return global::System.Xml.Schema.XmlSchema.Read(new global::System.Xml.XmlTextReader(stream), null);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        internal void InitVars() {
+            this.InitVars(true);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        internal void InitVars(bool initTable) {
+            this.tableT_HandoverMain = ((T_HandoverMainDataTable)(base.Tables["T_HandoverMain"]));
+            if ((initTable == true)) {
+                if ((this.tableT_HandoverMain != null)) {
+                    this.tableT_HandoverMain.InitVars();
+                }
+            }
+            this.tableT_CargoInfoChild = ((T_CargoInfoChildDataTable)(base.Tables["T_CargoInfoChild"]));
+            if ((initTable == true)) {
+                if ((this.tableT_CargoInfoChild != null)) {
+                    this.tableT_CargoInfoChild.InitVars();
+                }
+            }
+            this.tableT_DeliveryInfoChild = ((T_DeliveryInfoChildDataTable)(base.Tables["T_DeliveryInfoChild"]));
+            if ((initTable == true)) {
+                if ((this.tableT_DeliveryInfoChild != null)) {
+                    this.tableT_DeliveryInfoChild.InitVars();
+                }
+            }
+            this.tableT_baseTrans_RegisterVehicleType = ((T_baseTrans_RegisterVehicleTypeDataTable)(base.Tables["T_baseTrans_RegisterVehicleType"]));
+            if ((initTable == true)) {
+                if ((this.tableT_baseTrans_RegisterVehicleType != null)) {
+                    this.tableT_baseTrans_RegisterVehicleType.InitVars();
+                }
+            }
+            this.tableV_WorkHandover_CargoInfo_1 = ((V_WorkHandover_CargoInfo_1DataTable)(base.Tables["V_WorkHandover_CargoInfo_1"]));
+            if ((initTable == true)) {
+                if ((this.tableV_WorkHandover_CargoInfo_1 != null)) {
+                    this.tableV_WorkHandover_CargoInfo_1.InitVars();
+                }
+            }
+            this.tableV_WorkHandover_Ticket = ((V_WorkHandover_TicketDataTable)(base.Tables["V_WorkHandover_Ticket"]));
+            if ((initTable == true)) {
+                if ((this.tableV_WorkHandover_Ticket != null)) {
+                    this.tableV_WorkHandover_Ticket.InitVars();
+                }
+            }
+            this.tableV_WorkHandover_CargoInfo = ((V_WorkHandover_CargoInfoDataTable)(base.Tables["V_WorkHandover_CargoInfo"]));
+            if ((initTable == true)) {
+                if ((this.tableV_WorkHandover_CargoInfo != null)) {
+                    this.tableV_WorkHandover_CargoInfo.InitVars();
+                }
+            }
+            this.tableV_WorkHandover_Copy = ((V_WorkHandover_CopyDataTable)(base.Tables["V_WorkHandover_Copy"]));
+            if ((initTable == true)) {
+                if ((this.tableV_WorkHandover_Copy != null)) {
+                    this.tableV_WorkHandover_Copy.InitVars();
+                }
+            }
+            this.tableV_WorkHandover_VehicleInfo = ((V_WorkHandover_VehicleInfoDataTable)(base.Tables["V_WorkHandover_VehicleInfo"]));
+            if ((initTable == true)) {
+                if ((this.tableV_WorkHandover_VehicleInfo != null)) {
+                    this.tableV_WorkHandover_VehicleInfo.InitVars();
+                }
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitClass() {
+            this.DataSetName = "DataSetHandoverMain";
+            this.Prefix = "";
+            this.Namespace = "http://tempuri.org/DataSetHandoverMain.xsd";
+            this.EnforceConstraints = true;
+            this.SchemaSerializationMode = global::System.Data.SchemaSerializationMode.IncludeSchema;
+            this.tableT_HandoverMain = new T_HandoverMainDataTable();
+            base.Tables.Add(this.tableT_HandoverMain);
+            this.tableT_CargoInfoChild = new T_CargoInfoChildDataTable();
+            base.Tables.Add(this.tableT_CargoInfoChild);
+            this.tableT_DeliveryInfoChild = new T_DeliveryInfoChildDataTable();
+            base.Tables.Add(this.tableT_DeliveryInfoChild);
+            this.tableT_baseTrans_RegisterVehicleType = new T_baseTrans_RegisterVehicleTypeDataTable();
+            base.Tables.Add(this.tableT_baseTrans_RegisterVehicleType);
+            this.tableV_WorkHandover_CargoInfo_1 = new V_WorkHandover_CargoInfo_1DataTable();
+            base.Tables.Add(this.tableV_WorkHandover_CargoInfo_1);
+            this.tableV_WorkHandover_Ticket = new V_WorkHandover_TicketDataTable();
+            base.Tables.Add(this.tableV_WorkHandover_Ticket);
+            this.tableV_WorkHandover_CargoInfo = new V_WorkHandover_CargoInfoDataTable();
+            base.Tables.Add(this.tableV_WorkHandover_CargoInfo);
+            this.tableV_WorkHandover_Copy = new V_WorkHandover_CopyDataTable();
+            base.Tables.Add(this.tableV_WorkHandover_Copy);
+            this.tableV_WorkHandover_VehicleInfo = new V_WorkHandover_VehicleInfoDataTable();
+            base.Tables.Add(this.tableV_WorkHandover_VehicleInfo);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private bool ShouldSerializeT_HandoverMain() {
+            return false;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private bool ShouldSerializeT_CargoInfoChild() {
+            return false;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private bool ShouldSerializeT_DeliveryInfoChild() {
+            return false;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private bool ShouldSerializeT_baseTrans_RegisterVehicleType() {
+            return false;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private bool ShouldSerializeV_WorkHandover_CargoInfo_1() {
+            return false;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private bool ShouldSerializeV_WorkHandover_Ticket() {
+            return false;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private bool ShouldSerializeV_WorkHandover_CargoInfo() {
+            return false;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private bool ShouldSerializeV_WorkHandover_Copy() {
+            return false;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private bool ShouldSerializeV_WorkHandover_VehicleInfo() {
+            return false;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void SchemaChanged(object sender, global::System.ComponentModel.CollectionChangeEventArgs e) {
+            if ((e.Action == global::System.ComponentModel.CollectionChangeAction.Remove)) {
+                this.InitVars();
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedDataSetSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            DataSetHandoverMain ds = new DataSetHandoverMain();
+            global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+            global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+            global::System.Xml.Schema.XmlSchemaAny any = new global::System.Xml.Schema.XmlSchemaAny();
+            any.Namespace = ds.Namespace;
+            sequence.Items.Add(any);
+            type.Particle = sequence;
+            global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
+            if (xs.Contains(dsSchema.TargetNamespace)) {
+                global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
+                global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
+                try {
+                    global::System.Xml.Schema.XmlSchema schema = null;
+                    dsSchema.Write(s1);
+                    for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
+                        schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
+                        s2.SetLength(0);
+                        schema.Write(s2);
+                        if ((s1.Length == s2.Length)) {
+                            s1.Position = 0;
+                            s2.Position = 0;
+                            for (; ((s1.Position != s1.Length) 
+                                        && (s1.ReadByte() == s2.ReadByte())); ) {
+                                ;
+                            }
+                            if ((s1.Position == s1.Length)) {
+                                return type;
+                            }
+                        }
+                    }
+                }
+                finally {
+                    if ((s1 != null)) {
+                        s1.Close();
+                    }
+                    if ((s2 != null)) {
+                        s2.Close();
+                    }
+                }
+            }
+            xs.Add(dsSchema);
+            return type;
+        }
+
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public delegate void T_HandoverMainRowChangeEventHandler(object sender, T_HandoverMainRowChangeEvent e);
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public delegate void T_CargoInfoChildRowChangeEventHandler(object sender, T_CargoInfoChildRowChangeEvent e);
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public delegate void T_DeliveryInfoChildRowChangeEventHandler(object sender, T_DeliveryInfoChildRowChangeEvent e);
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public delegate void T_baseTrans_RegisterVehicleTypeRowChangeEventHandler(object sender, T_baseTrans_RegisterVehicleTypeRowChangeEvent e);
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public delegate void V_WorkHandover_CargoInfo_1RowChangeEventHandler(object sender, V_WorkHandover_CargoInfo_1RowChangeEvent e);
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public delegate void V_WorkHandover_TicketRowChangeEventHandler(object sender, V_WorkHandover_TicketRowChangeEvent e);
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public delegate void V_WorkHandover_CargoInfoRowChangeEventHandler(object sender, V_WorkHandover_CargoInfoRowChangeEvent e);
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public delegate void V_WorkHandover_CopyRowChangeEventHandler(object sender, V_WorkHandover_CopyRowChangeEvent e);
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public delegate void V_WorkHandover_VehicleInfoRowChangeEventHandler(object sender, V_WorkHandover_VehicleInfoRowChangeEvent e);
+
         public partial class V_WorkHandover_CopyRow : global::System.Data.DataRow {
             
             /// <summary>

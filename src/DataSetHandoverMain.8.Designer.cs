@@ -624,6 +624,20 @@ namespace Services.MODEL {
                 this.eventRow = row;
                 this.eventAction = action;
             }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public V_WorkHandover_CopyRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
         }
         
         /// <summary>
@@ -834,6 +848,36 @@ namespace Services.MODEL {
                 }
             }
             
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+        
+        /// <summary>
+        ///表示在 V_WorkHandover_VehicleInfo 表中发生的行更改事件。
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class V_WorkHandover_VehicleInfoRowChangeEvent : global::System.EventArgs {
+            private V_WorkHandover_VehicleInfoRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public V_WorkHandover_VehicleInfoRowChangeEvent(V_WorkHandover_VehicleInfoRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public V_WorkHandover_VehicleInfoRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {

@@ -10,7 +10,774 @@ namespace Services.MODEL {
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class V_WorkHandover_CopyDataTable : global::System.Data.TypedTableBase<V_WorkHandover_CopyRow> {
+            private global::System.Data.DataColumn columnOperationType;
+
+            private global::System.Data.DataColumn columnDispatchingCode;
+
+            private global::System.Data.DataColumn columnTrans_Model;
+
+            private global::System.Data.DataColumn columnComputeVehicleDate;
+
+            private global::System.Data.DataColumn columnFirstCarNumber;
+
+            private global::System.Data.DataColumn columnSecondCarNumber;
+
+            private global::System.Data.DataColumn columnTranshipFirstCarNumber;
+
+            private global::System.Data.DataColumn columnTranshipSecondCarNumber;
+
+            private global::System.Data.DataColumn columnVehicleModelHK;
+
+            private global::System.Data.DataColumn columnTranshipDispatchingCode;
+
+            private global::System.Data.DataColumn columnBusinessCode;
+
+            private global::System.Data.DataColumn columnChargeType;
+
+            private global::System.Data.DataColumn columnVehicleModel;
+
+            private global::System.Data.DataColumn columnSumGrossWeight;
+
+            private global::System.Data.DataColumn columnSumExpensesWeight;
+
+            private global::System.Data.DataColumn columnShipperName;
+
+            private global::System.Data.DataColumn columnConsigneeName;
+
+            private global::System.Data.DataColumn columnFirstBeginPlace;
+
+            private global::System.Data.DataColumn columnFirstTransferPlace;
+
+            private global::System.Data.DataColumn columnFirstEndPlace;
+
+            private global::System.Data.DataColumn columnKindName;
+
+            private global::System.Data.DataColumn columnNeedTranship;
+
+            private global::System.Data.DataColumn columnTransportCompanyName;
+
+            private global::System.Data.DataColumn columnTranshipTransportCompanyName;
+
+            private global::System.Data.DataColumn columnTranshipOperationType;
+
+            private global::System.Data.DataColumn columnTransferPlaceName;
+
+            private global::System.Data.DataColumn columnStartPlaceName;
+
+            private global::System.Data.DataColumn columnEndPlaceName;
+
+            private global::System.Data.DataColumn columnTranshipStartPlaceName;
+
+            private global::System.Data.DataColumn columnTranshipEndPlaceName;
+
+            private global::System.Data.DataColumn columnTranshipTransferPlaceName;
+
+            private global::System.Data.DataColumn columnTranshipIsTranship;
+
+            private global::System.Data.DataColumn columnSUMVolume;
+
+            private global::System.Data.DataColumn columnSUMVolumeOfTimber;
+
+            private global::System.Data.DataColumn columnSUMPlate;
+
+            private global::System.Data.DataColumn columnSUMCarton;
+
+            private global::System.Data.DataColumn columnSUMPiece;
+
+            private global::System.Data.DataColumn columnModifyDate;
+
+            private global::System.Data.DataColumn columnTranshipAuditingDate;
+
+            private global::System.Data.DataColumn columnFinishDate;
+
+            private global::System.Data.DataColumn columnTranshipIsAuditing;
+
+            private global::System.Data.DataColumn columnOperation_Company_Code;
+
+            private global::System.Data.DataColumn columnTranshipComputeVehicleDate;
+
+            private global::System.Data.DataColumn columnTranshipType;
+
+            private global::System.Data.DataColumn columnDriverSZ;
+
+            private global::System.Data.DataColumn columnTelephoneSZ;
+
+            private global::System.Data.DataColumn columnArrivedTimeSZ;
+
+            private global::System.Data.DataColumn columnLeaveTimeSZ;
+
+            private global::System.Data.DataColumn columnDriverHK;
+
+            private global::System.Data.DataColumn columnTelephoneHK;
+
+            private global::System.Data.DataColumn columnArrivedTimeHk;
+
+            private global::System.Data.DataColumn columnLeaveTimeHk;
+
+            private global::System.Data.DataColumn columnCarTpye;
+
+            private global::System.Data.DataColumn columnBalanceCarTpye;
+
+            private global::System.Data.DataColumn columnCarTpyeHk;
+
+            private global::System.Data.DataColumn columnBalanceCarTpyeHk;
+
+            private global::System.Data.DataColumn columnRegisterDate;
+
+            private global::System.Data.DataColumn columnRequireComputeVehicleDate;
+
+            private global::System.Data.DataColumn columnOrderCode;
+
+            private global::System.Data.DataColumn columnRowId;
+
+            private global::System.Data.DataColumn columnHKCarCode;
+
+            private global::System.Data.DataColumn columnDispatchingCode_ForChild;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public V_WorkHandover_CopyDataTable() {
+                this.TableName = "V_WorkHandover_Copy";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal V_WorkHandover_CopyDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected V_WorkHandover_CopyDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OperationTypeColumn {
+                get {
+                    return this.columnOperationType;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DispatchingCodeColumn {
+                get {
+                    return this.columnDispatchingCode;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Trans_ModelColumn {
+                get {
+                    return this.columnTrans_Model;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ComputeVehicleDateColumn {
+                get {
+                    return this.columnComputeVehicleDate;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FirstCarNumberColumn {
+                get {
+                    return this.columnFirstCarNumber;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SecondCarNumberColumn {
+                get {
+                    return this.columnSecondCarNumber;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TranshipFirstCarNumberColumn {
+                get {
+                    return this.columnTranshipFirstCarNumber;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TranshipSecondCarNumberColumn {
+                get {
+                    return this.columnTranshipSecondCarNumber;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VehicleModelHKColumn {
+                get {
+                    return this.columnVehicleModelHK;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TranshipDispatchingCodeColumn {
+                get {
+                    return this.columnTranshipDispatchingCode;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BusinessCodeColumn {
+                get {
+                    return this.columnBusinessCode;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ChargeTypeColumn {
+                get {
+                    return this.columnChargeType;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VehicleModelColumn {
+                get {
+                    return this.columnVehicleModel;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SumGrossWeightColumn {
+                get {
+                    return this.columnSumGrossWeight;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SumExpensesWeightColumn {
+                get {
+                    return this.columnSumExpensesWeight;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ShipperNameColumn {
+                get {
+                    return this.columnShipperName;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ConsigneeNameColumn {
+                get {
+                    return this.columnConsigneeName;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FirstBeginPlaceColumn {
+                get {
+                    return this.columnFirstBeginPlace;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FirstTransferPlaceColumn {
+                get {
+                    return this.columnFirstTransferPlace;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FirstEndPlaceColumn {
+                get {
+                    return this.columnFirstEndPlace;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn KindNameColumn {
+                get {
+                    return this.columnKindName;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NeedTranshipColumn {
+                get {
+                    return this.columnNeedTranship;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TransportCompanyNameColumn {
+                get {
+                    return this.columnTransportCompanyName;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TranshipTransportCompanyNameColumn {
+                get {
+                    return this.columnTranshipTransportCompanyName;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TranshipOperationTypeColumn {
+                get {
+                    return this.columnTranshipOperationType;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TransferPlaceNameColumn {
+                get {
+                    return this.columnTransferPlaceName;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn StartPlaceNameColumn {
+                get {
+                    return this.columnStartPlaceName;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EndPlaceNameColumn {
+                get {
+                    return this.columnEndPlaceName;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TranshipStartPlaceNameColumn {
+                get {
+                    return this.columnTranshipStartPlaceName;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TranshipEndPlaceNameColumn {
+                get {
+                    return this.columnTranshipEndPlaceName;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TranshipTransferPlaceNameColumn {
+                get {
+                    return this.columnTranshipTransferPlaceName;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TranshipIsTranshipColumn {
+                get {
+                    return this.columnTranshipIsTranship;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SUMVolumeColumn {
+                get {
+                    return this.columnSUMVolume;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SUMVolumeOfTimberColumn {
+                get {
+                    return this.columnSUMVolumeOfTimber;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SUMPlateColumn {
+                get {
+                    return this.columnSUMPlate;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SUMCartonColumn {
+                get {
+                    return this.columnSUMCarton;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SUMPieceColumn {
+                get {
+                    return this.columnSUMPiece;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ModifyDateColumn {
+                get {
+                    return this.columnModifyDate;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TranshipAuditingDateColumn {
+                get {
+                    return this.columnTranshipAuditingDate;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FinishDateColumn {
+                get {
+                    return this.columnFinishDate;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TranshipIsAuditingColumn {
+                get {
+                    return this.columnTranshipIsAuditing;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Operation_Company_CodeColumn {
+                get {
+                    return this.columnOperation_Company_Code;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TranshipComputeVehicleDateColumn {
+                get {
+                    return this.columnTranshipComputeVehicleDate;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TranshipTypeColumn {
+                get {
+                    return this.columnTranshipType;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DriverSZColumn {
+                get {
+                    return this.columnDriverSZ;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TelephoneSZColumn {
+                get {
+                    return this.columnTelephoneSZ;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ArrivedTimeSZColumn {
+                get {
+                    return this.columnArrivedTimeSZ;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LeaveTimeSZColumn {
+                get {
+                    return this.columnLeaveTimeSZ;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DriverHKColumn {
+                get {
+                    return this.columnDriverHK;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TelephoneHKColumn {
+                get {
+                    return this.columnTelephoneHK;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ArrivedTimeHkColumn {
+                get {
+                    return this.columnArrivedTimeHk;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LeaveTimeHkColumn {
+                get {
+                    return this.columnLeaveTimeHk;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CarTpyeColumn {
+                get {
+                    return this.columnCarTpye;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BalanceCarTpyeColumn {
+                get {
+                    return this.columnBalanceCarTpye;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CarTpyeHkColumn {
+                get {
+                    return this.columnCarTpyeHk;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BalanceCarTpyeHkColumn {
+                get {
+                    return this.columnBalanceCarTpyeHk;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RegisterDateColumn {
+                get {
+                    return this.columnRegisterDate;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RequireComputeVehicleDateColumn {
+                get {
+                    return this.columnRequireComputeVehicleDate;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OrderCodeColumn {
+                get {
+                    return this.columnOrderCode;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RowIdColumn {
+                get {
+                    return this.columnRowId;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HKCarCodeColumn {
+                get {
+                    return this.columnHKCarCode;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DispatchingCode_ForChildColumn {
+                get {
+                    return this.columnDispatchingCode_ForChild;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public V_WorkHandover_CopyRow this[int index] {
+                get {
+                    return ((V_WorkHandover_CopyRow)(this.Rows[index]));
+                }
+            }
+
+            public event V_WorkHandover_CopyRowChangeEventHandler V_WorkHandover_CopyRowChanging;
+
+            public event V_WorkHandover_CopyRowChangeEventHandler V_WorkHandover_CopyRowChanged;
+
+            public event V_WorkHandover_CopyRowChangeEventHandler V_WorkHandover_CopyRowDeleting;
+
+            public event V_WorkHandover_CopyRowChangeEventHandler V_WorkHandover_CopyRowDeleted;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddV_WorkHandover_CopyRow(V_WorkHandover_CopyRow row) {
+                this.Rows.Add(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public V_WorkHandover_CopyRow AddV_WorkHandover_CopyRow(string OperationType, string DispatchingCode, string Trans_Model, System.DateTime ComputeVehicleDate, string FirstCarNumber, string SecondCarNumber, string TranshipFirstCarNumber, string TranshipSecondCarNumber, string VehicleModelHK, string TranshipDispatchingCode, string BusinessCode, string ChargeType, string VehicleModel, decimal SumGrossWeight, decimal SumExpensesWeight, string ShipperName, string ConsigneeName, string FirstBeginPlace, string FirstTransferPlace, string FirstEndPlace, string KindName, string NeedTranship, string TransportCompanyName, string TranshipTransportCompanyName, string TranshipOperationType, string TransferPlaceName, string StartPlaceName, string EndPlaceName, string TranshipStartPlaceName, string TranshipEndPlaceName, string TranshipTransferPlaceName, string TranshipIsTranship, decimal SUMVolume, decimal SUMVolumeOfTimber, decimal SUMPlate, decimal SUMCarton, decimal SUMPiece, System.DateTime ModifyDate, System.DateTime TranshipAuditingDate, System.DateTime FinishDate, string TranshipIsAuditing, string Operation_Company_Code, System.DateTime TranshipComputeVehicleDate, string TranshipType, string DriverSZ, string TelephoneSZ, System.DateTime ArrivedTimeSZ, System.DateTime LeaveTimeSZ, string DriverHK, string TelephoneHK, System.DateTime ArrivedTimeHk, System.DateTime LeaveTimeHk, decimal CarTpye, decimal BalanceCarTpye, decimal CarTpyeHk, decimal BalanceCarTpyeHk, System.DateTime RegisterDate, System.DateTime RequireComputeVehicleDate, string OrderCode, string RowId, string HKCarCode, string DispatchingCode_ForChild) {
+                V_WorkHandover_CopyRow rowV_WorkHandover_CopyRow = ((V_WorkHandover_CopyRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        OperationType,
+                        DispatchingCode,
+                        Trans_Model,
+                        ComputeVehicleDate,
+                        FirstCarNumber,
+                        SecondCarNumber,
+                        TranshipFirstCarNumber,
+                        TranshipSecondCarNumber,
+                        VehicleModelHK,
+                        TranshipDispatchingCode,
+                        BusinessCode,
+                        ChargeType,
+                        VehicleModel,
+                        SumGrossWeight,
+                        SumExpensesWeight,
+                        ShipperName,
+                        ConsigneeName,
+                        FirstBeginPlace,
+                        FirstTransferPlace,
+                        FirstEndPlace,
+                        KindName,
+                        NeedTranship,
+                        TransportCompanyName,
+                        TranshipTransportCompanyName,
+                        TranshipOperationType,
+                        TransferPlaceName,
+                        StartPlaceName,
+                        EndPlaceName,
+                        TranshipStartPlaceName,
+                        TranshipEndPlaceName,
+                        TranshipTransferPlaceName,
+                        TranshipIsTranship,
+                        SUMVolume,
+                        SUMVolumeOfTimber,
+                        SUMPlate,
+                        SUMCarton,
+                        SUMPiece,
+                        ModifyDate,
+                        TranshipAuditingDate,
+                        FinishDate,
+                        TranshipIsAuditing,
+                        Operation_Company_Code,
+                        TranshipComputeVehicleDate,
+                        TranshipType,
+                        DriverSZ,
+                        TelephoneSZ,
+                        ArrivedTimeSZ,
+                        LeaveTimeSZ,
+                        DriverHK,
+                        TelephoneHK,
+                        ArrivedTimeHk,
+                        LeaveTimeHk,
+                        CarTpye,
+                        BalanceCarTpye,
+                        CarTpyeHk,
+                        BalanceCarTpyeHk,
+                        RegisterDate,
+                        RequireComputeVehicleDate,
+                        OrderCode,
+                        RowId,
+                        HKCarCode,
+                        DispatchingCode_ForChild};
+                rowV_WorkHandover_CopyRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowV_WorkHandover_CopyRow);
+                return rowV_WorkHandover_CopyRow;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                V_WorkHandover_CopyDataTable cln = ((V_WorkHandover_CopyDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new V_WorkHandover_CopyDataTable();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnOperationType = base.Columns["OperationType"];
+                this.columnDispatchingCode = base.Columns["DispatchingCode"];
+                this.columnTrans_Model = base.Columns["Trans_Model"];
+                this.columnComputeVehicleDate = base.Columns["ComputeVehicleDate"];
+                this.columnFirstCarNumber = base.Columns["FirstCarNumber"];
+                this.columnSecondCarNumber = base.Columns["SecondCarNumber"];
+                this.columnTranshipFirstCarNumber = base.Columns["TranshipFirstCarNumber"];
+                this.columnTranshipSecondCarNumber = base.Columns["TranshipSecondCarNumber"];
+                this.columnVehicleModelHK = base.Columns["VehicleModelHK"];
+                this.columnTranshipDispatchingCode = base.Columns["TranshipDispatchingCode"];
+                this.columnBusinessCode = base.Columns["BusinessCode"];
+                this.columnChargeType = base.Columns["ChargeType"];
+                this.columnVehicleModel = base.Columns["VehicleModel"];
+                this.columnSumGrossWeight = base.Columns["SumGrossWeight"];
+                this.columnSumExpensesWeight = base.Columns["SumExpensesWeight"];
+                this.columnShipperName = base.Columns["ShipperName"];
+                this.columnConsigneeName = base.Columns["ConsigneeName"];
+                this.columnFirstBeginPlace = base.Columns["FirstBeginPlace"];
+                this.columnFirstTransferPlace = base.Columns["FirstTransferPlace"];
+                this.columnFirstEndPlace = base.Columns["FirstEndPlace"];
+                this.columnKindName = base.Columns["KindName"];
+                this.columnNeedTranship = base.Columns["NeedTranship"];
+                this.columnTransportCompanyName = base.Columns["TransportCompanyName"];
+                this.columnTranshipTransportCompanyName = base.Columns["TranshipTransportCompanyName"];
+                this.columnTranshipOperationType = base.Columns["TranshipOperationType"];
+                this.columnTransferPlaceName = base.Columns["TransferPlaceName"];
+                this.columnStartPlaceName = base.Columns["StartPlaceName"];
+                this.columnEndPlaceName = base.Columns["EndPlaceName"];
+                this.columnTranshipStartPlaceName = base.Columns["TranshipStartPlaceName"];
+                this.columnTranshipEndPlaceName = base.Columns["TranshipEndPlaceName"];
+                this.columnTranshipTransferPlaceName = base.Columns["TranshipTransferPlaceName"];
+                this.columnTranshipIsTranship = base.Columns["TranshipIsTranship"];
+                this.columnSUMVolume = base.Columns["SUMVolume"];
+                this.columnSUMVolumeOfTimber = base.Columns["SUMVolumeOfTimber"];
+                this.columnSUMPlate = base.Columns["SUMPlate"];
+                this.columnSUMCarton = base.Columns["SUMCarton"];
+                this.columnSUMPiece = base.Columns["SUMPiece"];
+                this.columnModifyDate = base.Columns["ModifyDate"];
+                this.columnTranshipAuditingDate = base.Columns["TranshipAuditingDate"];
+                this.columnFinishDate = base.Columns["FinishDate"];
+                this.columnTranshipIsAuditing = base.Columns["TranshipIsAuditing"];
+                this.columnOperation_Company_Code = base.Columns["Operation_Company_Code"];
+                this.columnTranshipComputeVehicleDate = base.Columns["TranshipComputeVehicleDate"];
+                this.columnTranshipType = base.Columns["TranshipType"];
+                this.columnDriverSZ = base.Columns["DriverSZ"];
+                this.columnTelephoneSZ = base.Columns["TelephoneSZ"];
+                this.columnArrivedTimeSZ = base.Columns["ArrivedTimeSZ"];
+                this.columnLeaveTimeSZ = base.Columns["LeaveTimeSZ"];
+                this.columnDriverHK = base.Columns["DriverHK"];
+                this.columnTelephoneHK = base.Columns["TelephoneHK"];
+                this.columnArrivedTimeHk = base.Columns["ArrivedTimeHk"];
+                this.columnLeaveTimeHk = base.Columns["LeaveTimeHk"];
+                this.columnCarTpye = base.Columns["CarTpye"];
+                this.columnBalanceCarTpye = base.Columns["BalanceCarTpye"];
+                this.columnCarTpyeHk = base.Columns["CarTpyeHk"];
+                this.columnBalanceCarTpyeHk = base.Columns["BalanceCarTpyeHk"];
+                this.columnRegisterDate = base.Columns["RegisterDate"];
+                this.columnRequireComputeVehicleDate = base.Columns["RequireComputeVehicleDate"];
+                this.columnOrderCode = base.Columns["OrderCode"];
+                this.columnRowId = base.Columns["RowId"];
+                this.columnHKCarCode = base.Columns["HKCarCode"];
+                this.columnDispatchingCode_ForChild = base.Columns["DispatchingCode_ForChild"];
+            }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
