@@ -12,6 +12,233 @@ namespace Services.MODEL {
     [global::System.Xml.Serialization.XmlRootAttribute("DataSetClientWayBill")]
     [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class DataSetClientWayBill : global::System.Data.DataSet {
+        private T_ComGoodsWayBillDataTable tableT_ComGoodsWayBill;
+        
+        private global::System.Data.SchemaSerializationMode _schemaSerializationMode = global::System.Data.SchemaSerializationMode.IncludeSchema;
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public DataSetClientWayBill() {
+            this.BeginInit();
+            this.InitClass();
+            global::System.ComponentModel.CollectionChangeEventHandler schemaChangedHandler1 = new global::System.ComponentModel.CollectionChangeEventHandler(this.SchemaChanged);
+            base.Tables.CollectionChanged += schemaChangedHandler1;
+            base.Relations.CollectionChanged += schemaChangedHandler1;
+            this.EndInit();
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected DataSetClientWayBill(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                base(info, context, false) {
+            if ((this.IsBinarySerialized(info, context) == true)) {
+                this.InitVars(false);
+                global::System.ComponentModel.CollectionChangeEventHandler schemaChangedHandler1 = new global::System.ComponentModel.CollectionChangeEventHandler(this.SchemaChanged);
+                this.Tables.CollectionChanged += schemaChangedHandler1;
+                this.Relations.CollectionChanged += schemaChangedHandler1;
+                return;
+            }
+            string strSchema = ((string)(info.GetValue("XmlSchema", typeof(string))));
+            if ((this.DetermineSchemaSerializationMode(info, context) == global::System.Data.SchemaSerializationMode.IncludeSchema)) {
+                global::System.Data.DataSet ds = new global::System.Data.DataSet();
+                ds.ReadXmlSchema(new global::System.Xml.XmlTextReader(new global::System.IO.StringReader(strSchema)));
+                if ((ds.Tables["T_ComGoodsWayBill"] != null)) {
+                    base.Tables.Add(new T_ComGoodsWayBillDataTable(ds.Tables["T_ComGoodsWayBill"]));
+                }
+                this.DataSetName = ds.DataSetName;
+                this.Prefix = ds.Prefix;
+                this.Namespace = ds.Namespace;
+                this.Locale = ds.Locale;
+                this.CaseSensitive = ds.CaseSensitive;
+                this.EnforceConstraints = ds.EnforceConstraints;
+                this.Merge(ds, false, global::System.Data.MissingSchemaAction.Add);
+                this.InitVars();
+            }
+            else {
+                this.ReadXmlSchema(new global::System.Xml.XmlTextReader(new global::System.IO.StringReader(strSchema)));
+            }
+            this.GetSerializationData(info, context);
+            global::System.ComponentModel.CollectionChangeEventHandler schemaChangedHandler = new global::System.ComponentModel.CollectionChangeEventHandler(this.SchemaChanged);
+            base.Tables.CollectionChanged += schemaChangedHandler;
+            this.Relations.CollectionChanged += schemaChangedHandler;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public T_ComGoodsWayBillDataTable T_ComGoodsWayBill {
+            get {
+                return this.tableT_ComGoodsWayBill;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.BrowsableAttribute(true)]
+        [global::System.ComponentModel.DesignerSerializationVisibilityAttribute(global::System.ComponentModel.DesignerSerializationVisibility.Visible)]
+        public override global::System.Data.SchemaSerializationMode SchemaSerializationMode {
+            get {
+                return this._schemaSerializationMode;
+            }
+            set {
+                this._schemaSerializationMode = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.DesignerSerializationVisibilityAttribute(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        public new global::System.Data.DataTableCollection Tables {
+            get {
+                return base.Tables;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.DesignerSerializationVisibilityAttribute(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        public new global::System.Data.DataRelationCollection Relations {
+            get {
+                return base.Relations;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override void InitializeDerivedDataSet() {
+            this.BeginInit();
+            this.InitClass();
+            this.EndInit();
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public override global::System.Data.DataSet Clone() {
+            DataSetClientWayBill cln = ((DataSetClientWayBill)(base.Clone()));
+            cln.InitVars();
+            cln.SchemaSerializationMode = this.SchemaSerializationMode;
+            return cln;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override bool ShouldSerializeTables() {
+            return false;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override bool ShouldSerializeRelations() {
+            return false;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override void ReadXmlSerializable(global::System.Xml.XmlReader reader) {
+            if ((this.DetermineSchemaSerializationMode(reader) == global::System.Data.SchemaSerializationMode.IncludeSchema)) {
+                this.Reset();
+                global::System.Data.DataSet ds = new global::System.Data.DataSet();
+                ds.ReadXml(reader);
+                if ((ds.Tables["T_ComGoodsWayBill"] != null)) {
+                    base.Tables.Add(new T_ComGoodsWayBillDataTable(ds.Tables["T_ComGoodsWayBill"]));
+                }
+                this.DataSetName = ds.DataSetName;
+                this.Prefix = ds.Prefix;
+                this.Namespace = ds.Namespace;
+                this.Locale = ds.Locale;
+                this.CaseSensitive = ds.CaseSensitive;
+                this.EnforceConstraints = ds.EnforceConstraints;
+                this.Merge(ds, false, global::System.Data.MissingSchemaAction.Add);
+                this.InitVars();
+            }
+            else {
+                this.ReadXml(reader);
+                this.InitVars();
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override global::System.Xml.Schema.XmlSchema GetSchemaSerializable() {
+            global::System.IO.MemoryStream stream = new global::System.IO.MemoryStream();
+            this.WriteXmlSchema(new global::System.Xml.XmlTextWriter(stream, null));
+            stream.Position = 0;
+            return global::System.Xml.Schema.XmlSchema.Read(new global::System.Xml.XmlTextReader(stream), null);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        internal void InitVars() {
+            this.InitVars(true);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        internal void InitVars(bool initTable) {
+            this.tableT_ComGoodsWayBill = ((T_ComGoodsWayBillDataTable)(base.Tables["T_ComGoodsWayBill"]));
+            if ((initTable == true)) {
+                if ((this.tableT_ComGoodsWayBill != null)) {
+                    this.tableT_ComGoodsWayBill.InitVars();
+                }
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitClass() {
+            this.DataSetName = "DataSetClientWayBill";
+            this.Prefix = "";
+            this.Namespace = "http://tempuri.org/DataSetClientWayBill.xsd";
+            this.EnforceConstraints = true;
+            this.SchemaSerializationMode = global::System.Data.SchemaSerializationMode.IncludeSchema;
+            this.tableT_ComGoodsWayBill = new T_ComGoodsWayBillDataTable();
+            base.Tables.Add(this.tableT_ComGoodsWayBill);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private bool ShouldSerializeT_ComGoodsWayBill() {
+            return false;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void SchemaChanged(object sender, global::System.ComponentModel.CollectionChangeEventArgs e) {
+            if ((e.Action == global::System.ComponentModel.CollectionChangeAction.Remove)) {
+                this.InitVars();
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedDataSetSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            DataSetClientWayBill ds = new DataSetClientWayBill();
+            global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+            global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+            global::System.Xml.Schema.XmlSchemaAny any = new global::System.Xml.Schema.XmlSchemaAny();
+            any.Namespace = ds.Namespace;
+            sequence.Items.Add(any);
+            type.Particle = sequence;
+            global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
+            if (xs.Contains(dsSchema.TargetNamespace)) {
+                global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
+                global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
+                try {
+                    global::System.Xml.Schema.XmlSchema schema = null;
+                    dsSchema.Write(s1);
+                    for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
+                        schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
+                        s2.SetLength(0);
+                        schema.Write(s2);
+                        if ((s1.Length == s2.Length)) {
+                            s1.Position = 0;
+                            s2.Position = 0;
+                            for (; ((s1.Position != s1.Length) 
+                                        && (s1.ReadByte() == s2.ReadByte())); ) {
+                                ;
+                            }
+                            if ((s1.Position == s1.Length)) {
+                                return type;
+                            }
+                        }
+                    }
+                }
+                finally {
+                    if ((s1 != null)) {
+                        s1.Close();
+                    }
+                    if ((s2 != null)) {
+                        s2.Close();
+                    }
+                }
+            }
+            xs.Add(dsSchema);
+            return type;
+        }
+        
         /// <summary>
         ///代表类型化 DataTable。
         ///</summary>
@@ -19,6 +246,695 @@ namespace Services.MODEL {
         [global::System.Serializable()]
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class T_ComGoodsWayBillDataTable : global::System.Data.TypedTableBase<T_ComGoodsWayBillRow> {
+            private global::System.Data.DataColumn columnWayB_Code;
+            
+            private global::System.Data.DataColumn columnWayB_MailDate;
+            
+            private global::System.Data.DataColumn columnWayB_PriceMode;
+            
+            private global::System.Data.DataColumn columnWayB_PriceType;
+            
+            private global::System.Data.DataColumn columnWayB_BalanceCustCode;
+            
+            private global::System.Data.DataColumn columnWayB_BalanceCust;
+            
+            private global::System.Data.DataColumn columnWayB_Settlement;
+            
+            private global::System.Data.DataColumn columnWayB_Payment;
+            
+            private global::System.Data.DataColumn columnWayB_OrigCity_Code;
+            
+            private global::System.Data.DataColumn columnWayB_OrigCity_Name;
+            
+            private global::System.Data.DataColumn columnWayB_DestCity_Code;
+            
+            private global::System.Data.DataColumn columnWayB_DestCity_Name;
+            
+            private global::System.Data.DataColumn columnWayB_ShipperCode;
+            
+            private global::System.Data.DataColumn columnWayB_ShipperCompany;
+            
+            private global::System.Data.DataColumn columnWayB_ShipperPerson;
+            
+            private global::System.Data.DataColumn columnWayB_ShipperTel;
+            
+            private global::System.Data.DataColumn columnWayB_PickUpAddress;
+            
+            private global::System.Data.DataColumn columnWayB_PickUpTime;
+            
+            private global::System.Data.DataColumn columnWayB_PickUpPerson;
+            
+            private global::System.Data.DataColumn columnWayB_PickUpTel;
+            
+            private global::System.Data.DataColumn columnWayB_ConsigneeCode;
+            
+            private global::System.Data.DataColumn columnWayB_ConsigneeCompany;
+            
+            private global::System.Data.DataColumn columnWayB_ConsigneePerson;
+            
+            private global::System.Data.DataColumn columnWayB_ConsigneeTel;
+            
+            private global::System.Data.DataColumn columnWayB_ConsigneeAddress;
+            
+            private global::System.Data.DataColumn columnWayB_ConsigneeTime;
+            
+            private global::System.Data.DataColumn columnWayB_GoodsName;
+            
+            private global::System.Data.DataColumn columnWayB_TotalCout;
+            
+            private global::System.Data.DataColumn columnWayB_TotalVol;
+            
+            private global::System.Data.DataColumn columnWayB_TotalWeight;
+            
+            private global::System.Data.DataColumn columnWayB_PickUp_Flag;
+            
+            private global::System.Data.DataColumn columnWayB_PickUpTruck;
+            
+            private global::System.Data.DataColumn columnWayB_PickUpMinCharge;
+            
+            private global::System.Data.DataColumn columnWayB_PickUpCharge;
+            
+            private global::System.Data.DataColumn columnWayB_Delivery_Flag;
+            
+            private global::System.Data.DataColumn columnWayB_DeliverTruck;
+            
+            private global::System.Data.DataColumn columnWayB_DeliveryMinCharge;
+            
+            private global::System.Data.DataColumn columnWayB_DeliveryCharge;
+            
+            private global::System.Data.DataColumn columnWayB_OilAddCharge;
+            
+            private global::System.Data.DataColumn columnWayB_ReturnWayBill_Flag;
+            
+            private global::System.Data.DataColumn columnWayB_ReturnWayBill_Week;
+            
+            private global::System.Data.DataColumn columnWayB_ReturnWayBill_Way;
+            
+            private global::System.Data.DataColumn columnWayB_Safety_Flag;
+            
+            private global::System.Data.DataColumn columnWayB_Safety_Mode;
+            
+            private global::System.Data.DataColumn columnWayB_Safety_MinCharge;
+            
+            private global::System.Data.DataColumn columnWayB_Safety_Ratge;
+            
+            private global::System.Data.DataColumn columnWayB_Safety_Charge;
+            
+            private global::System.Data.DataColumn columnWayB_Safety_Person;
+            
+            private global::System.Data.DataColumn columnWayB_BalanceUnit;
+            
+            private global::System.Data.DataColumn columnWayB_StandardPrice;
+            
+            private global::System.Data.DataColumn columnWayB_BalancePrice;
+            
+            private global::System.Data.DataColumn columnWayB_Discount;
+            
+            private global::System.Data.DataColumn columnWayB_BalanceQty;
+            
+            private global::System.Data.DataColumn columnWayB_Lowest;
+            
+            private global::System.Data.DataColumn columnWayB_StandarCharge;
+            
+            private global::System.Data.DataColumn columnWayB_BalanceCharge;
+            
+            private global::System.Data.DataColumn columnWayB_TotalCharge;
+            
+            private global::System.Data.DataColumn columnWayB_Remk;
+            
+            private global::System.Data.DataColumn columnWayB_OptCompany_Code;
+            
+            private global::System.Data.DataColumn columnWayB_OptCompany_Name;
+            
+            private global::System.Data.DataColumn columnWayB_Audit;
+            
+            private global::System.Data.DataColumn columnWayB_AuditingMan;
+            
+            private global::System.Data.DataColumn columnWayB_AuditingDate;
+            
+            private global::System.Data.DataColumn columnWayB_DisAuthorizedBy;
+            
+            private global::System.Data.DataColumn columnWayB_DisAuthorizeDate;
+            
+            private global::System.Data.DataColumn columnWayB_PackUnit;
+            
+            private global::System.Data.DataColumn columnWay_PickUp_Area;
+            
+            private global::System.Data.DataColumn columnWay_Delivery_Area;
+            
+            private global::System.Data.DataColumn columnWayB_ReturnWayBill_Charge;
+            
+            private global::System.Data.DataColumn columnWayB_OilAddCharge_Flag;
+            
+            private global::System.Data.DataColumn columnWayB_Sign_Flag;
+            
+            private global::System.Data.DataColumn columnWayB_Sign_Datetime;
+            
+            private global::System.Data.DataColumn columnWayB_Sign_Person;
+            
+            private global::System.Data.DataColumn columnWayB_Saler_Code;
+            
+            private global::System.Data.DataColumn columnWayB_Saler_Name;
+            
+            private global::System.Data.DataColumn columnWay_PickUp_AreaCode;
+            
+            private global::System.Data.DataColumn columnWay_Delivery_AreaCode;
+            
+            private global::System.Data.DataColumn columnWayB_Sign_Recorder;
+            
+            private global::System.Data.DataColumn columnWayB_Safety_shengming;
+            
+            private global::System.Data.DataColumn columnWayB_ServerTime;
+            
+            private global::System.Data.DataColumn columnWay_PickUp_EndAreaCode;
+            
+            private global::System.Data.DataColumn columnWay_PickUp_EndArea;
+            
+            private global::System.Data.DataColumn columnWay_Delivery_EndAreaCode;
+            
+            private global::System.Data.DataColumn columnWay_Delivery_EndArea;
+            
+            private global::System.Data.DataColumn columnWayB_OilAddPrice;
+            
+            private global::System.Data.DataColumn columnWayB_InvoiceNumber;
+            
+            private global::System.Data.DataColumn columnWayB_BalCompany_Code;
+            
+            private global::System.Data.DataColumn columnWayB_AdditiveCharge;
+            
+            private global::System.Data.DataColumn columnWayB_AdditiveChargeReason;
+            
+            private global::System.Data.DataColumn columnWayB_Currency;
+            
+            private global::System.Data.DataColumn columnWayB_Rate;
+            
+            private global::System.Data.DataColumn columnWayB_TotalChargeRMB;
+            
+            private global::System.Data.DataColumn columnWayB_PackList;
+            
+            private global::System.Data.DataColumn columnWayB_TotalValue;
+            
+            private global::System.Data.DataColumn columnWayB_ValueCurrency;
+            
+            private global::System.Data.DataColumn columnWayB_SafttyAddFree;
+            
+            private global::System.Data.DataColumn columnWayB_Check;
+            
+            private global::System.Data.DataColumn columnWayB_Checkman;
+            
+            private global::System.Data.DataColumn columnWayB_Checkdate;
+            
+            private global::System.Data.DataColumn columnWayB_TotalPlt;
+            
+            private global::System.Data.DataColumn columnWayB_TotalCarton;
+            
+            private global::System.Data.DataColumn columnWayB_PriceWay;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public T_ComGoodsWayBillDataTable() {
+                this.TableName = "T_ComGoodsWayBill";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal T_ComGoodsWayBillDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected T_ComGoodsWayBillDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WayB_CodeColumn {
+                get {
+                    return this.columnWayB_Code;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WayB_MailDateColumn {
+                get {
+                    return this.columnWayB_MailDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WayB_PriceModeColumn {
+                get {
+                    return this.columnWayB_PriceMode;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WayB_PriceTypeColumn {
+                get {
+                    return this.columnWayB_PriceType;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WayB_BalanceCustCodeColumn {
+                get {
+                    return this.columnWayB_BalanceCustCode;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WayB_BalanceCustColumn {
+                get {
+                    return this.columnWayB_BalanceCust;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WayB_SettlementColumn {
+                get {
+                    return this.columnWayB_Settlement;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WayB_PaymentColumn {
+                get {
+                    return this.columnWayB_Payment;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WayB_OrigCity_CodeColumn {
+                get {
+                    return this.columnWayB_OrigCity_Code;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WayB_OrigCity_NameColumn {
+                get {
+                    return this.columnWayB_OrigCity_Name;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WayB_DestCity_CodeColumn {
+                get {
+                    return this.columnWayB_DestCity_Code;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WayB_DestCity_NameColumn {
+                get {
+                    return this.columnWayB_DestCity_Name;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WayB_ShipperCodeColumn {
+                get {
+                    return this.columnWayB_ShipperCode;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WayB_ShipperCompanyColumn {
+                get {
+                    return this.columnWayB_ShipperCompany;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WayB_ShipperPersonColumn {
+                get {
+                    return this.columnWayB_ShipperPerson;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WayB_ShipperTelColumn {
+                get {
+                    return this.columnWayB_ShipperTel;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WayB_PickUpAddressColumn {
+                get {
+                    return this.columnWayB_PickUpAddress;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WayB_PickUpTimeColumn {
+                get {
+                    return this.columnWayB_PickUpTime;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WayB_PickUpPersonColumn {
+                get {
+                    return this.columnWayB_PickUpPerson;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WayB_PickUpTelColumn {
+                get {
+                    return this.columnWayB_PickUpTel;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WayB_ConsigneeCodeColumn {
+                get {
+                    return this.columnWayB_ConsigneeCode;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WayB_ConsigneeCompanyColumn {
+                get {
+                    return this.columnWayB_ConsigneeCompany;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WayB_ConsigneePersonColumn {
+                get {
+                    return this.columnWayB_ConsigneePerson;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WayB_ConsigneeTelColumn {
+                get {
+                    return this.columnWayB_ConsigneeTel;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WayB_ConsigneeAddressColumn {
+                get {
+                    return this.columnWayB_ConsigneeAddress;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WayB_ConsigneeTimeColumn {
+                get {
+                    return this.columnWayB_ConsigneeTime;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WayB_GoodsNameColumn {
+                get {
+                    return this.columnWayB_GoodsName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WayB_TotalCoutColumn {
+                get {
+                    return this.columnWayB_TotalCout;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WayB_TotalVolColumn {
+                get {
+                    return this.columnWayB_TotalVol;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WayB_TotalWeightColumn {
+                get {
+                    return this.columnWayB_TotalWeight;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WayB_PickUp_FlagColumn {
+                get {
+                    return this.columnWayB_PickUp_Flag;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WayB_PickUpTruckColumn {
+                get {
+                    return this.columnWayB_PickUpTruck;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WayB_PickUpMinChargeColumn {
+                get {
+                    return this.columnWayB_PickUpMinCharge;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WayB_PickUpChargeColumn {
+                get {
+                    return this.columnWayB_PickUpCharge;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WayB_Delivery_FlagColumn {
+                get {
+                    return this.columnWayB_Delivery_Flag;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WayB_DeliverTruckColumn {
+                get {
+                    return this.columnWayB_DeliverTruck;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WayB_DeliveryMinChargeColumn {
+                get {
+                    return this.columnWayB_DeliveryMinCharge;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WayB_DeliveryChargeColumn {
+                get {
+                    return this.columnWayB_DeliveryCharge;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WayB_OilAddChargeColumn {
+                get {
+                    return this.columnWayB_OilAddCharge;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WayB_ReturnWayBill_FlagColumn {
+                get {
+                    return this.columnWayB_ReturnWayBill_Flag;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WayB_ReturnWayBill_WeekColumn {
+                get {
+                    return this.columnWayB_ReturnWayBill_Week;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WayB_ReturnWayBill_WayColumn {
+                get {
+                    return this.columnWayB_ReturnWayBill_Way;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WayB_Safety_FlagColumn {
+                get {
+                    return this.columnWayB_Safety_Flag;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WayB_Safety_ModeColumn {
+                get {
+                    return this.columnWayB_Safety_Mode;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WayB_Safety_MinChargeColumn {
+                get {
+                    return this.columnWayB_Safety_MinCharge;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WayB_Safety_RatgeColumn {
+                get {
+                    return this.columnWayB_Safety_Ratge;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WayB_Safety_ChargeColumn {
+                get {
+                    return this.columnWayB_Safety_Charge;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WayB_Safety_PersonColumn {
+                get {
+                    return this.columnWayB_Safety_Person;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WayB_BalanceUnitColumn {
+                get {
+                    return this.columnWayB_BalanceUnit;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WayB_StandardPriceColumn {
+                get {
+                    return this.columnWayB_StandardPrice;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WayB_BalancePriceColumn {
+                get {
+                    return this.columnWayB_BalancePrice;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WayB_DiscountColumn {
+                get {
+                    return this.columnWayB_Discount;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WayB_BalanceQtyColumn {
+                get {
+                    return this.columnWayB_BalanceQty;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WayB_LowestColumn {
+                get {
+                    return this.columnWayB_Lowest;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WayB_StandarChargeColumn {
+                get {
+                    return this.columnWayB_StandarCharge;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WayB_BalanceChargeColumn {
+                get {
+                    return this.columnWayB_BalanceCharge;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WayB_TotalChargeColumn {
+                get {
+                    return this.columnWayB_TotalCharge;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WayB_RemkColumn {
+                get {
+                    return this.columnWayB_Remk;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WayB_OptCompany_CodeColumn {
+                get {
+                    return this.columnWayB_OptCompany_Code;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WayB_OptCompany_NameColumn {
+                get {
+                    return this.columnWayB_OptCompany_Name;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WayB_AuditColumn {
+                get {
+                    return this.columnWayB_Audit;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WayB_AuditingManColumn {
+                get {
+                    return this.columnWayB_AuditingMan;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WayB_AuditingDateColumn {
+                get {
+                    return this.columnWayB_AuditingDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WayB_DisAuthorizedByColumn {
+                get {
+                    return this.columnWayB_DisAuthorizedBy;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WayB_DisAuthorizeDateColumn {
+                get {
+                    return this.columnWayB_DisAuthorizeDate;
+                }
+            }
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn WayB_PackUnitColumn {
                 get {
