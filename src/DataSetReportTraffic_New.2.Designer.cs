@@ -828,6 +828,509 @@ namespace Services.MODEL {
                     return this.columnTransBlanceType;
                 }
             }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TransAccountNumberColumn {
+                get {
+                    return this.columnTransAccountNumber;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TransFirstBalanceCustomerCodeColumn {
+                get {
+                    return this.columnTransFirstBalanceCustomerCode;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TransFirstBalanceCustomerNameColumn {
+                get {
+                    return this.columnTransFirstBalanceCustomerName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TaxesBlanceTypeColumn {
+                get {
+                    return this.columnTaxesBlanceType;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TaxesAccountNumberColumn {
+                get {
+                    return this.columnTaxesAccountNumber;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TaxesFirstBalanceCustomerCodeColumn {
+                get {
+                    return this.columnTaxesFirstBalanceCustomerCode;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TaxesFirstBalanceCustomerNameColumn {
+                get {
+                    return this.columnTaxesFirstBalanceCustomerName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TradeTermsNameColumn {
+                get {
+                    return this.columnTradeTermsName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Currency_Type_NameColumn {
+                get {
+                    return this.columnCurrency_Type_Name;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VauleForCarriageColumn {
+                get {
+                    return this.columnVauleForCarriage;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TransModeAirColumn {
+                get {
+                    return this.columnTransModeAir;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TransModeSeaColumn {
+                get {
+                    return this.columnTransModeSea;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TransModeLandColumn {
+                get {
+                    return this.columnTransModeLand;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TransModeStockColumn {
+                get {
+                    return this.columnTransModeStock;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ServiceInternationalColumn {
+                get {
+                    return this.columnServiceInternational;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ServiceDomesticColumn {
+                get {
+                    return this.columnServiceDomestic;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ServiceCargoColumn {
+                get {
+                    return this.columnServiceCargo;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ServiceForwardingColumn {
+                get {
+                    return this.columnServiceForwarding;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ServiceTrankingColumn {
+                get {
+                    return this.columnServiceTranking;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ServiceStockColumn {
+                get {
+                    return this.columnServiceStock;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ServiceDistributionColumn {
+                get {
+                    return this.columnServiceDistribution;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BrokerSoftTransColumn {
+                get {
+                    return this.columnBrokerSoftTrans;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BrokerCustColumn {
+                get {
+                    return this.columnBrokerCust;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PayShipperColumn {
+                get {
+                    return this.columnPayShipper;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PayconsigneeColumn {
+                get {
+                    return this.columnPayconsignee;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PayThirdColumn {
+                get {
+                    return this.columnPayThird;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PayCashColumn {
+                get {
+                    return this.columnPayCash;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PayTaxesShipperColumn {
+                get {
+                    return this.columnPayTaxesShipper;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PayTaxesConsigneeColumn {
+                get {
+                    return this.columnPayTaxesConsignee;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PayTaxesThirdColumn {
+                get {
+                    return this.columnPayTaxesThird;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PayTaxesCashColumn {
+                get {
+                    return this.columnPayTaxesCash;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TradeTermsDisplayNameColumn {
+                get {
+                    return this.columnTradeTermsDisplayName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SumPlateColumn {
+                get {
+                    return this.columnSumPlate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SumCartonColumn {
+                get {
+                    return this.columnSumCarton;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SumGrossWeightColumn {
+                get {
+                    return this.columnSumGrossWeight;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SumNetWeightColumn {
+                get {
+                    return this.columnSumNetWeight;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public T_reportTranffic_MainRow this[int index] {
+                get {
+                    return ((T_reportTranffic_MainRow)(this.Rows[index]));
+                }
+            }
+            
+            public event T_reportTranffic_MainRowChangeEventHandler T_reportTranffic_MainRowChanging {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add {
+                    this.awo += value;
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove {
+                    this.awo -= value;
+                }
+            }
+            
+            public event T_reportTranffic_MainRowChangeEventHandler T_reportTranffic_MainRowChanged {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add {
+                    this.awp += value;
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove {
+                    this.awp -= value;
+                }
+            }
+            
+            public event T_reportTranffic_MainRowChangeEventHandler T_reportTranffic_MainRowDeleting {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add {
+                    this.awq += value;
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove {
+                    this.awq -= value;
+                }
+            }
+            
+            public event T_reportTranffic_MainRowChangeEventHandler T_reportTranffic_MainRowDeleted {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add {
+                    this.awr += value;
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove {
+                    this.awr -= value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddT_reportTranffic_MainRow(T_reportTranffic_MainRow row) {
+                this.Rows.Add(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public T_reportTranffic_MainRow AddT_reportTranffic_MainRow(string BusinessCode, string OrderCode, global::System.DateTime OrderDate, string ProductOrder, string ShipperCode, string ShipperName, string ShipperLinkman, string ShipperPhone, string ShipperCity, string ShipperState, string ShipperCountry, string ShipperAddress, string ShipperPostCode, string ConsigneeCode, string ConsigneeName, string ConsigneeLinkman, string ConsigneePhone, string ConsigneeCity, string ConsigneeState, string ConsigneeCountry, string ConsigneeAddress, string ConsigneePostCode, string NotifyPartyFAX, string NotifyPartyLinkman, string NotifyPartyCompany, string NotifyPartyPhone, string OpsRecelpt, global::System.DateTime ReceiptDate, string ReciplentsSignature, string FirstBeginPlace, string FirstTransferPlace, string FirstEndPlace, string SecondBeginPlace, string SecondTransferPlace, string SecondEndPlace, string Service, string BrokerSelection, string BrokerName, string BrokerAddress, string BrokerTEL, string CompaniedWithWaybill, string TransBlanceType, string TransAccountNumber, string TransFirstBalanceCustomerCode, string TransFirstBalanceCustomerName, string TaxesBlanceType, string TaxesAccountNumber, string TaxesFirstBalanceCustomerCode, string TaxesFirstBalanceCustomerName, string TradeTermsName, string Currency_Type_Name, string VauleForCarriage, string TransModeAir, string TransModeSea, string TransModeLand, string TransModeStock, string ServiceInternational, string ServiceDomestic, string ServiceCargo, string ServiceForwarding, string ServiceTranking, string ServiceStock, string ServiceDistribution, string BrokerSoftTrans, string BrokerCust, string PayShipper, string Payconsignee, string PayThird, string PayCash, string PayTaxesShipper, string PayTaxesConsignee, string PayTaxesThird, string PayTaxesCash, string TradeTermsDisplayName, decimal SumPlate, decimal SumCarton, decimal SumGrossWeight, decimal SumNetWeight) {
+                T_reportTranffic_MainRow rowT_reportTranffic_MainRow = ((T_reportTranffic_MainRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        BusinessCode,
+                        OrderCode,
+                        OrderDate,
+                        ProductOrder,
+                        ShipperCode,
+                        ShipperName,
+                        ShipperLinkman,
+                        ShipperPhone,
+                        ShipperCity,
+                        ShipperState,
+                        ShipperCountry,
+                        ShipperAddress,
+                        ShipperPostCode,
+                        ConsigneeCode,
+                        ConsigneeName,
+                        ConsigneeLinkman,
+                        ConsigneePhone,
+                        ConsigneeCity,
+                        ConsigneeState,
+                        ConsigneeCountry,
+                        ConsigneeAddress,
+                        ConsigneePostCode,
+                        NotifyPartyFAX,
+                        NotifyPartyLinkman,
+                        NotifyPartyCompany,
+                        NotifyPartyPhone,
+                        OpsRecelpt,
+                        ReceiptDate,
+                        ReciplentsSignature,
+                        FirstBeginPlace,
+                        FirstTransferPlace,
+                        FirstEndPlace,
+                        SecondBeginPlace,
+                        SecondTransferPlace,
+                        SecondEndPlace,
+                        Service,
+                        BrokerSelection,
+                        BrokerName,
+                        BrokerAddress,
+                        BrokerTEL,
+                        CompaniedWithWaybill,
+                        TransBlanceType,
+                        TransAccountNumber,
+                        TransFirstBalanceCustomerCode,
+                        TransFirstBalanceCustomerName,
+                        TaxesBlanceType,
+                        TaxesAccountNumber,
+                        TaxesFirstBalanceCustomerCode,
+                        TaxesFirstBalanceCustomerName,
+                        TradeTermsName,
+                        Currency_Type_Name,
+                        VauleForCarriage,
+                        TransModeAir,
+                        TransModeSea,
+                        TransModeLand,
+                        TransModeStock,
+                        ServiceInternational,
+                        ServiceDomestic,
+                        ServiceCargo,
+                        ServiceForwarding,
+                        ServiceTranking,
+                        ServiceStock,
+                        ServiceDistribution,
+                        BrokerSoftTrans,
+                        BrokerCust,
+                        PayShipper,
+                        Payconsignee,
+                        PayThird,
+                        PayCash,
+                        PayTaxesShipper,
+                        PayTaxesConsignee,
+                        PayTaxesThird,
+                        PayTaxesCash,
+                        TradeTermsDisplayName,
+                        SumPlate,
+                        SumCarton,
+                        SumGrossWeight,
+                        SumNetWeight};
+                rowT_reportTranffic_MainRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowT_reportTranffic_MainRow);
+                return rowT_reportTranffic_MainRow;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public T_reportTranffic_MainRow FindByOrderCode(string OrderCode) {
+                return ((T_reportTranffic_MainRow)(this.Rows.Find(new object[] {
+                        OrderCode})));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                T_reportTranffic_MainDataTable cln = ((T_reportTranffic_MainDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new T_reportTranffic_MainDataTable();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnBusinessCode = base.Columns["BusinessCode"];
+                this.columnOrderCode = base.Columns["OrderCode"];
+                this.columnOrderDate = base.Columns["OrderDate"];
+                this.columnProductOrder = base.Columns["ProductOrder"];
+                this.columnShipperCode = base.Columns["ShipperCode"];
+                this.columnShipperName = base.Columns["ShipperName"];
+                this.columnShipperLinkman = base.Columns["ShipperLinkman"];
+                this.columnShipperPhone = base.Columns["ShipperPhone"];
+                this.columnShipperCity = base.Columns["ShipperCity"];
+                this.columnShipperState = base.Columns["ShipperState"];
+                this.columnShipperCountry = base.Columns["ShipperCountry"];
+                this.columnShipperAddress = base.Columns["ShipperAddress"];
+                this.columnShipperPostCode = base.Columns["ShipperPostCode"];
+                this.columnConsigneeCode = base.Columns["ConsigneeCode"];
+                this.columnConsigneeName = base.Columns["ConsigneeName"];
+                this.columnConsigneeLinkman = base.Columns["ConsigneeLinkman"];
+                this.columnConsigneePhone = base.Columns["ConsigneePhone"];
+                this.columnConsigneeCity = base.Columns["ConsigneeCity"];
+                this.columnConsigneeState = base.Columns["ConsigneeState"];
+                this.columnConsigneeCountry = base.Columns["ConsigneeCountry"];
+                this.columnConsigneeAddress = base.Columns["ConsigneeAddress"];
+                this.columnConsigneePostCode = base.Columns["ConsigneePostCode"];
+                this.columnNotifyPartyFAX = base.Columns["NotifyPartyFAX"];
+                this.columnNotifyPartyLinkman = base.Columns["NotifyPartyLinkman"];
+                this.columnNotifyPartyCompany = base.Columns["NotifyPartyCompany"];
+                this.columnNotifyPartyPhone = base.Columns["NotifyPartyPhone"];
+                this.columnOpsRecelpt = base.Columns["OpsRecelpt"];
+                this.columnReceiptDate = base.Columns["ReceiptDate"];
+                this.columnReciplentsSignature = base.Columns["ReciplentsSignature"];
+                this.columnFirstBeginPlace = base.Columns["FirstBeginPlace"];
+                this.columnFirstTransferPlace = base.Columns["FirstTransferPlace"];
+                this.columnFirstEndPlace = base.Columns["FirstEndPlace"];
+                this.columnSecondBeginPlace = base.Columns["SecondBeginPlace"];
+                this.columnSecondTransferPlace = base.Columns["SecondTransferPlace"];
+                this.columnSecondEndPlace = base.Columns["SecondEndPlace"];
+                this.columnService = base.Columns["Service"];
+                this.columnBrokerSelection = base.Columns["BrokerSelection"];
+                this.columnBrokerName = base.Columns["BrokerName"];
+                this.columnBrokerAddress = base.Columns["BrokerAddress"];
+                this.columnBrokerTEL = base.Columns["BrokerTEL"];
+                this.columnCompaniedWithWaybill = base.Columns["CompaniedWithWaybill"];
+                this.columnTransBlanceType = base.Columns["TransBlanceType"];
+                this.columnTransAccountNumber = base.Columns["TransAccountNumber"];
+                this.columnTransFirstBalanceCustomerCode = base.Columns["TransFirstBalanceCustomerCode"];
+                this.columnTransFirstBalanceCustomerName = base.Columns["TransFirstBalanceCustomerName"];
+                this.columnTaxesBlanceType = base.Columns["TaxesBlanceType"];
+                this.columnTaxesAccountNumber = base.Columns["TaxesAccountNumber"];
+                this.columnTaxesFirstBalanceCustomerCode = base.Columns["TaxesFirstBalanceCustomerCode"];
+                this.columnTaxesFirstBalanceCustomerName = base.Columns["TaxesFirstBalanceCustomerName"];
+                this.columnTradeTermsName = base.Columns["TradeTermsName"];
+                this.columnCurrency_Type_Name = base.Columns["Currency_Type_Name"];
+                this.columnVauleForCarriage = base.Columns["VauleForCarriage"];
+                this.columnTransModeAir = base.Columns["TransModeAir"];
+                this.columnTransModeSea = base.Columns["TransModeSea"];
+                this.columnTransModeLand = base.Columns["TransModeLand"];
+                this.columnTransModeStock = base.Columns["TransModeStock"];
+                this.columnServiceInternational = base.Columns["ServiceInternational"];
+                this.columnServiceDomestic = base.Columns["ServiceDomestic"];
+                this.columnServiceCargo = base.Columns["ServiceCargo"];
+                this.columnServiceForwarding = base.Columns["ServiceForwarding"];
+                this.columnServiceTranking = base.Columns["ServiceTranking"];
+                this.columnServiceStock = base.Columns["ServiceStock"];
+                this.columnServiceDistribution = base.Columns["ServiceDistribution"];
+                this.columnBrokerSoftTrans = base.Columns["BrokerSoftTrans"];
+                this.columnBrokerCust = base.Columns["BrokerCust"];
+                this.columnPayShipper = base.Columns["PayShipper"];
+                this.columnPayconsignee = base.Columns["Payconsignee"];
+                this.columnPayThird = base.Columns["PayThird"];
+                this.columnPayCash = base.Columns["PayCash"];
+                this.columnPayTaxesShipper = base.Columns["PayTaxesShipper"];
+                this.columnPayTaxesConsignee = base.Columns["PayTaxesConsignee"];
+                this.columnPayTaxesThird = base.Columns["PayTaxesThird"];
+                this.columnPayTaxesCash = base.Columns["PayTaxesCash"];
+                this.columnTradeTermsDisplayName = base.Columns["TradeTermsDisplayName"];
+                this.columnSumPlate = base.Columns["SumPlate"];
+                this.columnSumCarton = base.Columns["SumCarton"];
+                this.columnSumGrossWeight = base.Columns["SumGrossWeight"];
+                this.columnSumNetWeight = base.Columns["SumNetWeight"];
+            }
         }
     }
 }

@@ -282,32 +282,32 @@ namespace Services.MODEL {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.T_reportTranffic_MainRowChanged != null)) {
-                    this.T_reportTranffic_MainRowChanged(this, new T_reportTranffic_MainRowChangeEvent(((T_reportTranffic_MainRow)(e.Row)), e.Action));
+                if ((this.awp != null)) {
+                    this.awp(this, new T_reportTranffic_MainRowChangeEvent(((T_reportTranffic_MainRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.T_reportTranffic_MainRowChanging != null)) {
-                    this.T_reportTranffic_MainRowChanging(this, new T_reportTranffic_MainRowChangeEvent(((T_reportTranffic_MainRow)(e.Row)), e.Action));
+                if ((this.awo != null)) {
+                    this.awo(this, new T_reportTranffic_MainRowChangeEvent(((T_reportTranffic_MainRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.T_reportTranffic_MainRowDeleted != null)) {
-                    this.T_reportTranffic_MainRowDeleted(this, new T_reportTranffic_MainRowChangeEvent(((T_reportTranffic_MainRow)(e.Row)), e.Action));
+                if ((this.awr != null)) {
+                    this.awr(this, new T_reportTranffic_MainRowChangeEvent(((T_reportTranffic_MainRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.T_reportTranffic_MainRowDeleting != null)) {
-                    this.T_reportTranffic_MainRowDeleting(this, new T_reportTranffic_MainRowChangeEvent(((T_reportTranffic_MainRow)(e.Row)), e.Action));
+                if ((this.awq != null)) {
+                    this.awq(this, new T_reportTranffic_MainRowChangeEvent(((T_reportTranffic_MainRow)(e.Row)), e.Action));
                 }
             }
             

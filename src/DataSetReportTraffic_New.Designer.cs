@@ -10,7 +10,419 @@ namespace Services.MODEL {
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class V_report_businessTraffic_BWDataTable : global::System.Data.TypedTableBase<V_report_businessTraffic_BWRow> {
+            
+            private global::System.Data.DataColumn columnGoods_Code;
+            
+            private global::System.Data.DataColumn columnGoods_Name;
+            
+            private global::System.Data.DataColumn columnGoods_Model;
+            
+            private global::System.Data.DataColumn columnGoods_Style;
+            
+            private global::System.Data.DataColumn columnRowID;
+            
+            private global::System.Data.DataColumn _columnP_O;
+            
+            private global::System.Data.DataColumn _columnS_O;
+            
+            private global::System.Data.DataColumn columnLotNo;
+            
+            private global::System.Data.DataColumn columnShippingMark;
+            
+            private global::System.Data.DataColumn columnGoodsRowID;
+            
+            private global::System.Data.DataColumn columnInvoiceCode;
+            
+            private global::System.Data.DataColumn columnPlate;
+            
+            private global::System.Data.DataColumn columnPlate_Unit;
+            
+            private global::System.Data.DataColumn columnCarton;
+            
+            private global::System.Data.DataColumn columnCartoUnit;
+            
+            private global::System.Data.DataColumn columnPiece;
+            
+            private global::System.Data.DataColumn columnPieceUnit;
+            
+            private global::System.Data.DataColumn columnPlateLength;
+            
+            private global::System.Data.DataColumn columnPlateWidth;
+            
+            private global::System.Data.DataColumn columnPlateHigh;
+            
+            private global::System.Data.DataColumn columnPackingType;
+            
+            private global::System.Data.DataColumn columnVolume;
+            
+            private global::System.Data.DataColumn columnNetWeight;
+            
+            private global::System.Data.DataColumn columnGrossWeight;
+            
+            private global::System.Data.DataColumn columnVolumeOfTimber;
+            
+            private global::System.Data.DataColumn columnExpensesWeight;
+            
+            private global::System.Data.DataColumn columnGoods_PackCount;
+            
+            private global::System.Data.DataColumn columnGoods_PlateCount;
+            
+            private global::System.Data.DataColumn columnPack_Weight;
+            
+            private global::System.Data.DataColumn columnPack_Volume;
+            
+            private global::System.Data.DataColumn columnPlate_Weight;
+            
+            private global::System.Data.DataColumn columnPlate_Volume;
+            
+            private global::System.Data.DataColumn columnGoods_NetWeight;
+            
+            private global::System.Data.DataColumn columnGoodsValue;
+            
+            private global::System.Data.DataColumn columnCurrency_Type_Name;
+            
+            private global::System.Data.DataColumn columnUnitPrice;
+            
+            private global::System.Data.DataColumn columnBoxUpType;
+            
+            private global::System.Data.DataColumn columnBusinessCode;
+            
+            private global::System.Data.DataColumn columnOrderCode;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public V_report_businessTraffic_BWDataTable() {
+                this.TableName = "V_report_businessTraffic_BW";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal V_report_businessTraffic_BWDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected V_report_businessTraffic_BWDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Goods_CodeColumn {
+                get {
+                    return this.columnGoods_Code;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Goods_NameColumn {
+                get {
+                    return this.columnGoods_Name;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Goods_ModelColumn {
+                get {
+                    return this.columnGoods_Model;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Goods_StyleColumn {
+                get {
+                    return this.columnGoods_Style;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RowIDColumn {
+                get {
+                    return this.columnRowID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn _P_OColumn {
+                get {
+                    return this._columnP_O;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn _S_OColumn {
+                get {
+                    return this._columnS_O;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LotNoColumn {
+                get {
+                    return this.columnLotNo;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ShippingMarkColumn {
+                get {
+                    return this.columnShippingMark;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GoodsRowIDColumn {
+                get {
+                    return this.columnGoodsRowID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn InvoiceCodeColumn {
+                get {
+                    return this.columnInvoiceCode;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PlateColumn {
+                get {
+                    return this.columnPlate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Plate_UnitColumn {
+                get {
+                    return this.columnPlate_Unit;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CartonColumn {
+                get {
+                    return this.columnCarton;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CartoUnitColumn {
+                get {
+                    return this.columnCartoUnit;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PieceColumn {
+                get {
+                    return this.columnPiece;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PieceUnitColumn {
+                get {
+                    return this.columnPieceUnit;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PlateLengthColumn {
+                get {
+                    return this.columnPlateLength;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PlateWidthColumn {
+                get {
+                    return this.columnPlateWidth;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PlateHighColumn {
+                get {
+                    return this.columnPlateHigh;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PackingTypeColumn {
+                get {
+                    return this.columnPackingType;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VolumeColumn {
+                get {
+                    return this.columnVolume;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NetWeightColumn {
+                get {
+                    return this.columnNetWeight;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GrossWeightColumn {
+                get {
+                    return this.columnGrossWeight;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VolumeOfTimberColumn {
+                get {
+                    return this.columnVolumeOfTimber;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ExpensesWeightColumn {
+                get {
+                    return this.columnExpensesWeight;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Goods_PackCountColumn {
+                get {
+                    return this.columnGoods_PackCount;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Goods_PlateCountColumn {
+                get {
+                    return this.columnGoods_PlateCount;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Pack_WeightColumn {
+                get {
+                    return this.columnPack_Weight;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Pack_VolumeColumn {
+                get {
+                    return this.columnPack_Volume;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Plate_WeightColumn {
+                get {
+                    return this.columnPlate_Weight;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Plate_VolumeColumn {
+                get {
+                    return this.columnPlate_Volume;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Goods_NetWeightColumn {
+                get {
+                    return this.columnGoods_NetWeight;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GoodsValueColumn {
+                get {
+                    return this.columnGoodsValue;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Currency_Type_NameColumn {
+                get {
+                    return this.columnCurrency_Type_Name;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn UnitPriceColumn {
+                get {
+                    return this.columnUnitPrice;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BoxUpTypeColumn {
+                get {
+                    return this.columnBoxUpType;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BusinessCodeColumn {
+                get {
+                    return this.columnBusinessCode;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OrderCodeColumn {
+                get {
+                    return this.columnOrderCode;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public V_report_businessTraffic_BWRow this[int index] {
+                get {
+                    return ((V_report_businessTraffic_BWRow)(this.Rows[index]));
+                }
+            }
+            
+            public event V_report_businessTraffic_BWRowChangeEventHandler V_report_businessTraffic_BWRowChanging;
+            
+            public event V_report_businessTraffic_BWRowChangeEventHandler V_report_businessTraffic_BWRowChanged;
+            
+            public event V_report_businessTraffic_BWRowChangeEventHandler V_report_businessTraffic_BWRowDeleting;
+            
+            public event V_report_businessTraffic_BWRowChangeEventHandler V_report_businessTraffic_BWRowDeleted;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddV_report_businessTraffic_BWRow(V_report_businessTraffic_BWRow row) {
+                this.Rows.Add(row);
+            }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public V_report_businessTraffic_BWRow AddV_report_businessTraffic_BWRow(string Goods_Code, string Goods_Name, string Goods_Model, string Goods_Style, decimal RowID, string _P_O, string _S_O, string LotNo, string ShippingMark, decimal GoodsRowID, string InvoiceCode, decimal Plate, string Plate_Unit, decimal Carton, string CartoUnit, decimal Piece, string PieceUnit, decimal PlateLength, decimal PlateWidth, decimal PlateHigh, string PackingType, decimal Volume, decimal NetWeight, decimal GrossWeight, decimal VolumeOfTimber, decimal ExpensesWeight, decimal Goods_PackCount, decimal Goods_PlateCount, decimal Pack_Weight, decimal Pack_Volume, decimal Plate_Weight, decimal Plate_Volume, decimal Goods_NetWeight, decimal GoodsValue, string Currency_Type_Name, decimal UnitPrice, string BoxUpType, string BusinessCode, string OrderCode) {
@@ -505,13 +917,13 @@ namespace Services.MODEL {
             
             private global::System.Data.DataColumn columnSumNetWeight;
             
-            private V_report_businessTraffic_BORowChangeEventHandler V_report_businessTraffic_BORowChanged;
+            public event V_report_businessTraffic_BORowChangeEventHandler V_report_businessTraffic_BORowChanged;
             
-            private V_report_businessTraffic_BORowChangeEventHandler V_report_businessTraffic_BORowChanging;
+            public event V_report_businessTraffic_BORowChangeEventHandler V_report_businessTraffic_BORowChanging;
             
-            private V_report_businessTraffic_BORowChangeEventHandler V_report_businessTraffic_BORowDeleted;
+            public event V_report_businessTraffic_BORowChangeEventHandler V_report_businessTraffic_BORowDeleted;
             
-            private V_report_businessTraffic_BORowChangeEventHandler V_report_businessTraffic_BORowDeleting;
+            public event V_report_businessTraffic_BORowChangeEventHandler V_report_businessTraffic_BORowDeleting;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public V_report_businessTraffic_BODataTable() {
@@ -702,6 +1114,628 @@ namespace Services.MODEL {
                 get {
                     return this.columnTransFirstBalanceCustomerCode;
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TransFirstBalanceCustomerNameColumn {
+                get {
+                    return this.columnTransFirstBalanceCustomerName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TransSecondBalanceCustomerCodeColumn {
+                get {
+                    return this.columnTransSecondBalanceCustomerCode;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TransSecondBalanceCustomerNameColumn {
+                get {
+                    return this.columnTransSecondBalanceCustomerName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TaxesBlanceTypeColumn {
+                get {
+                    return this.columnTaxesBlanceType;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TaxesAccountNumberColumn {
+                get {
+                    return this.columnTaxesAccountNumber;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TaxesFirstBalanceCustomerCodeColumn {
+                get {
+                    return this.columnTaxesFirstBalanceCustomerCode;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TaxesFirstBalanceCustomerNameColumn {
+                get {
+                    return this.columnTaxesFirstBalanceCustomerName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TaxesSecondBalanceCustomerCodeColumn {
+                get {
+                    return this.columnTaxesSecondBalanceCustomerCode;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TaxesSecondBalanceCustomerNameColumn {
+                get {
+                    return this.columnTaxesSecondBalanceCustomerName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BrokerSelectionColumn {
+                get {
+                    return this.columnBrokerSelection;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BrokerNameColumn {
+                get {
+                    return this.columnBrokerName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BrokerAddressColumn {
+                get {
+                    return this.columnBrokerAddress;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BrokerTELColumn {
+                get {
+                    return this.columnBrokerTEL;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FirstBeginPlaceColumn {
+                get {
+                    return this.columnFirstBeginPlace;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FirstTransferPlaceColumn {
+                get {
+                    return this.columnFirstTransferPlace;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FirstEndPlaceColumn {
+                get {
+                    return this.columnFirstEndPlace;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SecondBeginPlaceColumn {
+                get {
+                    return this.columnSecondBeginPlace;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SecondTransferPlaceColumn {
+                get {
+                    return this.columnSecondTransferPlace;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SecondEndPlaceColumn {
+                get {
+                    return this.columnSecondEndPlace;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NotifyPartyFAXColumn {
+                get {
+                    return this.columnNotifyPartyFAX;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ServiceColumn {
+                get {
+                    return this.columnService;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VauleForCarriageColumn {
+                get {
+                    return this.columnVauleForCarriage;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CompaniedWithWaybillColumn {
+                get {
+                    return this.columnCompaniedWithWaybill;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ReciplentsSignatureColumn {
+                get {
+                    return this.columnReciplentsSignature;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OpsRecelptColumn {
+                get {
+                    return this.columnOpsRecelpt;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ReceiptDateColumn {
+                get {
+                    return this.columnReceiptDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TransModeColumn {
+                get {
+                    return this.columnTransMode;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NotifyPartyLinkmanColumn {
+                get {
+                    return this.columnNotifyPartyLinkman;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NotifyPartyCompanyColumn {
+                get {
+                    return this.columnNotifyPartyCompany;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NotifyPartyPhoneColumn {
+                get {
+                    return this.columnNotifyPartyPhone;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Currency_Type_NameColumn {
+                get {
+                    return this.columnCurrency_Type_Name;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IsAuditingColumn {
+                get {
+                    return this.columnIsAuditing;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AuditorColumn {
+                get {
+                    return this.columnAuditor;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AuditingDateColumn {
+                get {
+                    return this.columnAuditingDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IsCancellationColumn {
+                get {
+                    return this.columnIsCancellation;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IsBalanceColumn {
+                get {
+                    return this.columnIsBalance;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IsCompleteColumn {
+                get {
+                    return this.columnIsComplete;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CanMendGoodsColumn {
+                get {
+                    return this.columnCanMendGoods;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RecorderColumn {
+                get {
+                    return this.columnRecorder;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RecordDateColumn {
+                get {
+                    return this.columnRecordDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ModifierColumn {
+                get {
+                    return this.columnModifier;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ModifyDateColumn {
+                get {
+                    return this.columnModifyDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Operation_Company_CodeColumn {
+                get {
+                    return this.columnOperation_Company_Code;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Sys_Company_CodeColumn {
+                get {
+                    return this.columnSys_Company_Code;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ShipperCityColumn {
+                get {
+                    return this.columnShipperCity;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ShipperStateColumn {
+                get {
+                    return this.columnShipperState;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ShipperCountryColumn {
+                get {
+                    return this.columnShipperCountry;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ShipperAddressColumn {
+                get {
+                    return this.columnShipperAddress;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ShipperPostCodeColumn {
+                get {
+                    return this.columnShipperPostCode;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ConsigneeAddressColumn {
+                get {
+                    return this.columnConsigneeAddress;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ConsigneeCityColumn {
+                get {
+                    return this.columnConsigneeCity;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ConsigneeStateColumn {
+                get {
+                    return this.columnConsigneeState;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ConsigneeCountryColumn {
+                get {
+                    return this.columnConsigneeCountry;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ConsigneePostCodeColumn {
+                get {
+                    return this.columnConsigneePostCode;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TradeTermsDisplayNameColumn {
+                get {
+                    return this.columnTradeTermsDisplayName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SumPlateColumn {
+                get {
+                    return this.columnSumPlate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SumCartonColumn {
+                get {
+                    return this.columnSumCarton;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SumGrossWeightColumn {
+                get {
+                    return this.columnSumGrossWeight;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SumNetWeightColumn {
+                get {
+                    return this.columnSumNetWeight;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public V_report_businessTraffic_BORow this[int index] {
+                get {
+                    return ((V_report_businessTraffic_BORow)(this.Rows[index]));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddV_report_businessTraffic_BORow(V_report_businessTraffic_BORow row) {
+                this.Rows.Add(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public V_report_businessTraffic_BORow AddV_report_businessTraffic_BORow(string BusinessCode, string OrderCode, global::System.DateTime OrderDate, string ShipperCode, string ShipperName, string ShipperLinkman, string ShipperPhone, string ConsigneeCode, string ConsigneeName, string ConsigneeLinkman, string ConsigneePhone, string ProductOrder, string AdmissibleRemark, global::System.DateTime OprationTime, string OrderKind, string ChargeType, string BlanceMode, string TrafficKind, string OrderMan, string OrderManPhone, string TransBlanceType, string TransAccountNumber, string TransFirstBalanceCustomerCode, string TransFirstBalanceCustomerName, string TransSecondBalanceCustomerCode, string TransSecondBalanceCustomerName, string TaxesBlanceType, string TaxesAccountNumber, string TaxesFirstBalanceCustomerCode, string TaxesFirstBalanceCustomerName, string TaxesSecondBalanceCustomerCode, string TaxesSecondBalanceCustomerName, string BrokerSelection, string BrokerName, string BrokerAddress, string BrokerTEL, string FirstBeginPlace, string FirstTransferPlace, string FirstEndPlace, string SecondBeginPlace, string SecondTransferPlace, string SecondEndPlace, string NotifyPartyFAX, string Service, decimal VauleForCarriage, string CompaniedWithWaybill, string ReciplentsSignature, string OpsRecelpt, global::System.DateTime ReceiptDate, string TransMode, string NotifyPartyLinkman, string NotifyPartyCompany, string NotifyPartyPhone, string Currency_Type_Name, string IsAuditing, string Auditor, global::System.DateTime AuditingDate, string IsCancellation, string IsBalance, string IsComplete, string CanMendGoods, string Recorder, global::System.DateTime RecordDate, string Modifier, global::System.DateTime ModifyDate, string Operation_Company_Code, string Sys_Company_Code, string ShipperCity, string ShipperState, string ShipperCountry, string ShipperAddress, string ShipperPostCode, string ConsigneeAddress, string ConsigneeCity, string ConsigneeState, string ConsigneeCountry, string ConsigneePostCode, string TradeTermsDisplayName, decimal SumPlate, decimal SumCarton, decimal SumGrossWeight, decimal SumNetWeight) {
+                V_report_businessTraffic_BORow rowV_report_businessTraffic_BORow = ((V_report_businessTraffic_BORow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        BusinessCode,
+                        OrderCode,
+                        OrderDate,
+                        ShipperCode,
+                        ShipperName,
+                        ShipperLinkman,
+                        ShipperPhone,
+                        ConsigneeCode,
+                        ConsigneeName,
+                        ConsigneeLinkman,
+                        ConsigneePhone,
+                        ProductOrder,
+                        AdmissibleRemark,
+                        OprationTime,
+                        OrderKind,
+                        ChargeType,
+                        BlanceMode,
+                        TrafficKind,
+                        OrderMan,
+                        OrderManPhone,
+                        TransBlanceType,
+                        TransAccountNumber,
+                        TransFirstBalanceCustomerCode,
+                        TransFirstBalanceCustomerName,
+                        TransSecondBalanceCustomerCode,
+                        TransSecondBalanceCustomerName,
+                        TaxesBlanceType,
+                        TaxesAccountNumber,
+                        TaxesFirstBalanceCustomerCode,
+                        TaxesFirstBalanceCustomerName,
+                        TaxesSecondBalanceCustomerCode,
+                        TaxesSecondBalanceCustomerName,
+                        BrokerSelection,
+                        BrokerName,
+                        BrokerAddress,
+                        BrokerTEL,
+                        FirstBeginPlace,
+                        FirstTransferPlace,
+                        FirstEndPlace,
+                        SecondBeginPlace,
+                        SecondTransferPlace,
+                        SecondEndPlace,
+                        NotifyPartyFAX,
+                        Service,
+                        VauleForCarriage,
+                        CompaniedWithWaybill,
+                        ReciplentsSignature,
+                        OpsRecelpt,
+                        ReceiptDate,
+                        TransMode,
+                        NotifyPartyLinkman,
+                        NotifyPartyCompany,
+                        NotifyPartyPhone,
+                        Currency_Type_Name,
+                        IsAuditing,
+                        Auditor,
+                        AuditingDate,
+                        IsCancellation,
+                        IsBalance,
+                        IsComplete,
+                        CanMendGoods,
+                        Recorder,
+                        RecordDate,
+                        Modifier,
+                        ModifyDate,
+                        Operation_Company_Code,
+                        Sys_Company_Code,
+                        ShipperCity,
+                        ShipperState,
+                        ShipperCountry,
+                        ShipperAddress,
+                        ShipperPostCode,
+                        ConsigneeAddress,
+                        ConsigneeCity,
+                        ConsigneeState,
+                        ConsigneeCountry,
+                        ConsigneePostCode,
+                        TradeTermsDisplayName,
+                        SumPlate,
+                        SumCarton,
+                        SumGrossWeight,
+                        SumNetWeight};
+                rowV_report_businessTraffic_BORow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowV_report_businessTraffic_BORow);
+                return rowV_report_businessTraffic_BORow;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                V_report_businessTraffic_BODataTable cln = ((V_report_businessTraffic_BODataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new V_report_businessTraffic_BODataTable();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnBusinessCode = base.Columns["BusinessCode"];
+                this.columnOrderCode = base.Columns["OrderCode"];
+                this.columnOrderDate = base.Columns["OrderDate"];
+                this.columnShipperCode = base.Columns["ShipperCode"];
+                this.columnShipperName = base.Columns["ShipperName"];
+                this.columnShipperLinkman = base.Columns["ShipperLinkman"];
+                this.columnShipperPhone = base.Columns["ShipperPhone"];
+                this.columnConsigneeCode = base.Columns["ConsigneeCode"];
+                this.columnConsigneeName = base.Columns["ConsigneeName"];
+                this.columnConsigneeLinkman = base.Columns["ConsigneeLinkman"];
+                this.columnConsigneePhone = base.Columns["ConsigneePhone"];
+                this.columnProductOrder = base.Columns["ProductOrder"];
+                this.columnAdmissibleRemark = base.Columns["AdmissibleRemark"];
+                this.columnOprationTime = base.Columns["OprationTime"];
+                this.columnOrderKind = base.Columns["OrderKind"];
+                this.columnChargeType = base.Columns["ChargeType"];
+                this.columnBlanceMode = base.Columns["BlanceMode"];
+                this.columnTrafficKind = base.Columns["TrafficKind"];
+                this.columnOrderMan = base.Columns["OrderMan"];
+                this.columnOrderManPhone = base.Columns["OrderManPhone"];
+                this.columnTransBlanceType = base.Columns["TransBlanceType"];
+                this.columnTransAccountNumber = base.Columns["TransAccountNumber"];
+                this.columnTransFirstBalanceCustomerCode = base.Columns["TransFirstBalanceCustomerCode"];
+                this.columnTransFirstBalanceCustomerName = base.Columns["TransFirstBalanceCustomerName"];
+                this.columnTransSecondBalanceCustomerCode = base.Columns["TransSecondBalanceCustomerCode"];
+                this.columnTransSecondBalanceCustomerName = base.Columns["TransSecondBalanceCustomerName"];
+                this.columnTaxesBlanceType = base.Columns["TaxesBlanceType"];
+                this.columnTaxesAccountNumber = base.Columns["TaxesAccountNumber"];
+                this.columnTaxesFirstBalanceCustomerCode = base.Columns["TaxesFirstBalanceCustomerCode"];
+                this.columnTaxesFirstBalanceCustomerName = base.Columns["TaxesFirstBalanceCustomerName"];
+                this.columnTaxesSecondBalanceCustomerCode = base.Columns["TaxesSecondBalanceCustomerCode"];
+                this.columnTaxesSecondBalanceCustomerName = base.Columns["TaxesSecondBalanceCustomerName"];
+                this.columnBrokerSelection = base.Columns["BrokerSelection"];
+                this.columnBrokerName = base.Columns["BrokerName"];
+                this.columnBrokerAddress = base.Columns["BrokerAddress"];
+                this.columnBrokerTEL = base.Columns["BrokerTEL"];
+                this.columnFirstBeginPlace = base.Columns["FirstBeginPlace"];
+                this.columnFirstTransferPlace = base.Columns["FirstTransferPlace"];
+                this.columnFirstEndPlace = base.Columns["FirstEndPlace"];
+                this.columnSecondBeginPlace = base.Columns["SecondBeginPlace"];
+                this.columnSecondTransferPlace = base.Columns["SecondTransferPlace"];
+                this.columnSecondEndPlace = base.Columns["SecondEndPlace"];
+                this.columnNotifyPartyFAX = base.Columns["NotifyPartyFAX"];
+                this.columnService = base.Columns["Service"];
+                this.columnVauleForCarriage = base.Columns["VauleForCarriage"];
+                this.columnCompaniedWithWaybill = base.Columns["CompaniedWithWaybill"];
+                this.columnReciplentsSignature = base.Columns["ReciplentsSignature"];
+                this.columnOpsRecelpt = base.Columns["OpsRecelpt"];
+                this.columnReceiptDate = base.Columns["ReceiptDate"];
+                this.columnTransMode = base.Columns["TransMode"];
+                this.columnNotifyPartyLinkman = base.Columns["NotifyPartyLinkman"];
+                this.columnNotifyPartyCompany = base.Columns["NotifyPartyCompany"];
+                this.columnNotifyPartyPhone = base.Columns["NotifyPartyPhone"];
+                this.columnCurrency_Type_Name = base.Columns["Currency_Type_Name"];
+                this.columnIsAuditing = base.Columns["IsAuditing"];
+                this.columnAuditor = base.Columns["Auditor"];
+                this.columnAuditingDate = base.Columns["AuditingDate"];
+                this.columnIsCancellation = base.Columns["IsCancellation"];
+                this.columnIsBalance = base.Columns["IsBalance"];
+                this.columnIsComplete = base.Columns["IsComplete"];
+                this.columnCanMendGoods = base.Columns["CanMendGoods"];
+                this.columnRecorder = base.Columns["Recorder"];
+                this.columnRecordDate = base.Columns["RecordDate"];
+                this.columnModifier = base.Columns["Modifier"];
+                this.columnModifyDate = base.Columns["ModifyDate"];
+                this.columnOperation_Company_Code = base.Columns["Operation_Company_Code"];
+                this.columnSys_Company_Code = base.Columns["Sys_Company_Code"];
+                this.columnShipperCity = base.Columns["ShipperCity"];
+                this.columnShipperState = base.Columns["ShipperState"];
+                this.columnShipperCountry = base.Columns["ShipperCountry"];
+                this.columnShipperAddress = base.Columns["ShipperAddress"];
+                this.columnShipperPostCode = base.Columns["ShipperPostCode"];
+                this.columnConsigneeAddress = base.Columns["ConsigneeAddress"];
+                this.columnConsigneeCity = base.Columns["ConsigneeCity"];
+                this.columnConsigneeState = base.Columns["ConsigneeState"];
+                this.columnConsigneeCountry = base.Columns["ConsigneeCountry"];
+                this.columnConsigneePostCode = base.Columns["ConsigneePostCode"];
+                this.columnTradeTermsDisplayName = base.Columns["TradeTermsDisplayName"];
+                this.columnSumPlate = base.Columns["SumPlate"];
+                this.columnSumCarton = base.Columns["SumCarton"];
+                this.columnSumGrossWeight = base.Columns["SumGrossWeight"];
+                this.columnSumNetWeight = base.Columns["SumNetWeight"];
             }
         }
     }

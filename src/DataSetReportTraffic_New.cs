@@ -496,16 +496,17 @@ namespace Services.MODEL {
             private global::System.Data.DataColumn columnTotalGoodsValue;
             
             /// <summary>
-            /// The four typed events wrap the DataTable row events. They are raised from the OnRow
-            /// overrides with the row already cast to the typed row.
+            /// These fields hold the handlers of the four typed events, which wrap the DataTable row
+            /// events. They are raised from the OnRow overrides with the row already cast to the
+            /// typed row.
             /// </summary>
-            public event T_reportTranffic_DetailsRowChangeEventHandler T_reportTranffic_DetailsRowChanging;
+            private T_reportTranffic_DetailsRowChangeEventHandler awk;
             
-            public event T_reportTranffic_DetailsRowChangeEventHandler T_reportTranffic_DetailsRowChanged;
+            private T_reportTranffic_DetailsRowChangeEventHandler awl;
             
-            public event T_reportTranffic_DetailsRowChangeEventHandler T_reportTranffic_DetailsRowDeleting;
+            private T_reportTranffic_DetailsRowChangeEventHandler awm;
             
-            public event T_reportTranffic_DetailsRowChangeEventHandler T_reportTranffic_DetailsRowDeleted;
+            private T_reportTranffic_DetailsRowChangeEventHandler awn;
             
             /// <summary>
             /// BeginInit and EndInit around InitClass defer constraint checks until all the columns
