@@ -4,13 +4,6 @@ namespace Services.MODEL {
     /// <summary>
     ///表示强类型 DataSet。
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("DataSetOrderMain")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class DataSetOrderMain
         : global::System.Data.DataSet
     {
@@ -21,8 +14,6 @@ namespace Services.MODEL {
         public partial class V_orderMainRow
             : global::System.Data.DataRow
         {
-            private V_orderMainDataTable tableV_orderMain;
-
             /// <summary>
             ///获取或设置 NotifyPartyLinkman 值。
             ///</summary>

@@ -270,6 +270,14 @@ namespace Services.MODEL {
             
             private System.Data.DataColumn columnPriceAccount;
             
+            private V_orderMainRowChangeEventHandler auw;
+            
+            private V_orderMainRowChangeEventHandler aux;
+            
+            private V_orderMainRowChangeEventHandler auy;
+            
+            private V_orderMainRowChangeEventHandler auz;
+            
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
             internal void InitVars() {

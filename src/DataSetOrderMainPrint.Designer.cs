@@ -29,8 +29,8 @@ namespace Services.MODEL {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.V_orderMainRowChanged != null)) {
-                    this.V_orderMainRowChanged(this, new V_orderMainRowChangeEvent(((V_orderMainRow)(e.Row)), e.Action));
+                if ((this.aux != null)) {
+                    this.aux(this, new V_orderMainRowChangeEvent(((V_orderMainRow)(e.Row)), e.Action));
                 }
             }
 
@@ -38,8 +38,8 @@ namespace Services.MODEL {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.V_orderMainRowChanging != null)) {
-                    this.V_orderMainRowChanging(this, new V_orderMainRowChangeEvent(((V_orderMainRow)(e.Row)), e.Action));
+                if ((this.auw != null)) {
+                    this.auw(this, new V_orderMainRowChangeEvent(((V_orderMainRow)(e.Row)), e.Action));
                 }
             }
 
@@ -47,8 +47,8 @@ namespace Services.MODEL {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.V_orderMainRowDeleted != null)) {
-                    this.V_orderMainRowDeleted(this, new V_orderMainRowChangeEvent(((V_orderMainRow)(e.Row)), e.Action));
+                if ((this.auz != null)) {
+                    this.auz(this, new V_orderMainRowChangeEvent(((V_orderMainRow)(e.Row)), e.Action));
                 }
             }
 
@@ -56,8 +56,8 @@ namespace Services.MODEL {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.V_orderMainRowDeleting != null)) {
-                    this.V_orderMainRowDeleting(this, new V_orderMainRowChangeEvent(((V_orderMainRow)(e.Row)), e.Action));
+                if ((this.auy != null)) {
+                    this.auy(this, new V_orderMainRowChangeEvent(((V_orderMainRow)(e.Row)), e.Action));
                 }
             }
             
@@ -132,7 +132,6 @@ namespace Services.MODEL {
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class V_orderMainRow : global::System.Data.DataRow {
             
             private V_orderMainDataTable tableV_orderMain;
