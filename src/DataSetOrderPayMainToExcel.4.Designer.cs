@@ -4,20 +4,10 @@ namespace Services.MODEL {
     /// <summary>
     ///表示强类型 DataSet。
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("DataSetOrderPayMainToExcel")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class DataSetOrderPayMainToExcel : global::System.Data.DataSet {
         /// <summary>
         ///表示强类型的数据表。
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class V_OrderPayMainToExcelDataTable : global::System.Data.TypedTableBase<V_OrderPayMainToExcelRow> {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -28,32 +18,32 @@ namespace Services.MODEL {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.V_OrderPayMainToExcelRowChanged != null)) {
-                    this.V_OrderPayMainToExcelRowChanged(this, new V_OrderPayMainToExcelRowChangeEvent(((V_OrderPayMainToExcelRow)(e.Row)), e.Action));
+                if ((this.rowChangedHandler != null)) {
+                    this.rowChangedHandler(this, new V_OrderPayMainToExcelRowChangeEvent(((V_OrderPayMainToExcelRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.V_OrderPayMainToExcelRowChanging != null)) {
-                    this.V_OrderPayMainToExcelRowChanging(this, new V_OrderPayMainToExcelRowChangeEvent(((V_OrderPayMainToExcelRow)(e.Row)), e.Action));
+                if ((this.rowChangingHandler != null)) {
+                    this.rowChangingHandler(this, new V_OrderPayMainToExcelRowChangeEvent(((V_OrderPayMainToExcelRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.V_OrderPayMainToExcelRowDeleted != null)) {
-                    this.V_OrderPayMainToExcelRowDeleted(this, new V_OrderPayMainToExcelRowChangeEvent(((V_OrderPayMainToExcelRow)(e.Row)), e.Action));
+                if ((this.rowDeletedHandler != null)) {
+                    this.rowDeletedHandler(this, new V_OrderPayMainToExcelRowChangeEvent(((V_OrderPayMainToExcelRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.V_OrderPayMainToExcelRowDeleting != null)) {
-                    this.V_OrderPayMainToExcelRowDeleting(this, new V_OrderPayMainToExcelRowChangeEvent(((V_OrderPayMainToExcelRow)(e.Row)), e.Action));
+                if ((this.rowDeletingHandler != null)) {
+                    this.rowDeletingHandler(this, new V_OrderPayMainToExcelRowChangeEvent(((V_OrderPayMainToExcelRow)(e.Row)), e.Action));
                 }
             }
             

@@ -6,22 +6,12 @@ namespace Services.MODEL {
     /// <summary>
     ///代表其强类型的 DataSet。
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("DataSetOrderPayMainToExcel")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class DataSetOrderPayMainToExcel : global::System.Data.DataSet {
 
         /// <summary>
         ///代表强类型的 DataRow。
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class V_OrderPayMainToExcelRow : global::System.Data.DataRow {
-            
-            private V_OrderPayMainToExcelDataTable tableV_OrderPayMainToExcel;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string CompaniedWithWaybill {
