@@ -79,7 +79,9 @@ namespace Services.MODEL.Tests
                         }
                         var col = ColumnOf(t.Table, ps[i].Name) ?? ColumnOf(t.Table, ps[i].Name.TrimEnd("0123456789".ToCharArray()));
                         Assert.True(col != null, addValues.Name + " has a parameter for no column: " + ps[i].Name);
-                        args[i] = expected[col] = Value(col, list.Count + 1);
+                        args[i] = Value(col, list.Count + 1);
+                        if (Settable(col))
+                            expected[col] = args[i];
                     }
                     var added = (DataRow)addValues.Invoke(t.Table, args);
                     Assert.IsType(t.RowType, added);
