@@ -971,6 +971,481 @@ namespace Services.MODEL {
                     this[this.tableT_WayBillDetail.LockColumn] = value;
                 }
             }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string WayB_GoodsName {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_WayBillDetail.WayB_GoodsNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_WayBillDetail”中列“WayB_GoodsName”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_WayBillDetail.WayB_GoodsNameColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string WayB_ConsigneeMaterials {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_WayBillDetail.WayB_ConsigneeMaterialsColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_WayBillDetail”中列“WayB_ConsigneeMaterials”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_WayBillDetail.WayB_ConsigneeMaterialsColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal WayB_Price {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_WayBillDetail.WayB_PriceColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_WayBillDetail”中列“WayB_Price”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_WayBillDetail.WayB_PriceColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string PODCode {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_WayBillDetail.PODCodeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_WayBillDetail”中列“PODCode”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_WayBillDetail.PODCodeColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string WayB_HSGoodsSpec {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_WayBillDetail.WayB_HSGoodsSpecColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_WayBillDetail”中列“WayB_HSGoodsSpec”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_WayBillDetail.WayB_HSGoodsSpecColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsWayB_CodeNull() {
+                return this.IsNull(this.tableT_WayBillDetail.WayB_CodeColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetWayB_CodeNull() {
+                this[this.tableT_WayBillDetail.WayB_CodeColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsWayB_ChildCodeNull() {
+                return this.IsNull(this.tableT_WayBillDetail.WayB_ChildCodeColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetWayB_ChildCodeNull() {
+                this[this.tableT_WayBillDetail.WayB_ChildCodeColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsWayB_SeqNull() {
+                return this.IsNull(this.tableT_WayBillDetail.WayB_SeqColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetWayB_SeqNull() {
+                this[this.tableT_WayBillDetail.WayB_SeqColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsWayB_MaterialsIssueNull() {
+                return this.IsNull(this.tableT_WayBillDetail.WayB_MaterialsIssueColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetWayB_MaterialsIssueNull() {
+                this[this.tableT_WayBillDetail.WayB_MaterialsIssueColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsWayB_HSCodeNull() {
+                return this.IsNull(this.tableT_WayBillDetail.WayB_HSCodeColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetWayB_HSCodeNull() {
+                this[this.tableT_WayBillDetail.WayB_HSCodeColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsWayB_HSNoNull() {
+                return this.IsNull(this.tableT_WayBillDetail.WayB_HSNoColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetWayB_HSNoNull() {
+                this[this.tableT_WayBillDetail.WayB_HSNoColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsWayB_HSGoodsNameNull() {
+                return this.IsNull(this.tableT_WayBillDetail.WayB_HSGoodsNameColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetWayB_HSGoodsNameNull() {
+                this[this.tableT_WayBillDetail.WayB_HSGoodsNameColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsBooksNumeberNull() {
+                return this.IsNull(this.tableT_WayBillDetail.BooksNumeberColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetBooksNumeberNull() {
+                this[this.tableT_WayBillDetail.BooksNumeberColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsWayB_HSGoodsUnitNull() {
+                return this.IsNull(this.tableT_WayBillDetail.WayB_HSGoodsUnitColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetWayB_HSGoodsUnitNull() {
+                this[this.tableT_WayBillDetail.WayB_HSGoodsUnitColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsWayB_HSGoodsCountNull() {
+                return this.IsNull(this.tableT_WayBillDetail.WayB_HSGoodsCountColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetWayB_HSGoodsCountNull() {
+                this[this.tableT_WayBillDetail.WayB_HSGoodsCountColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsWayB_MaterialWeightNull() {
+                return this.IsNull(this.tableT_WayBillDetail.WayB_MaterialWeightColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetWayB_MaterialWeightNull() {
+                this[this.tableT_WayBillDetail.WayB_MaterialWeightColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsWayB_ExpensesWeightNull() {
+                return this.IsNull(this.tableT_WayBillDetail.WayB_ExpensesWeightColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetWayB_ExpensesWeightNull() {
+                this[this.tableT_WayBillDetail.WayB_ExpensesWeightColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsWayB_PltNull() {
+                return this.IsNull(this.tableT_WayBillDetail.WayB_PltColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetWayB_PltNull() {
+                this[this.tableT_WayBillDetail.WayB_PltColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsWayB_CartonNull() {
+                return this.IsNull(this.tableT_WayBillDetail.WayB_CartonColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetWayB_CartonNull() {
+                this[this.tableT_WayBillDetail.WayB_CartonColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsWayB_CoutNull() {
+                return this.IsNull(this.tableT_WayBillDetail.WayB_CoutColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetWayB_CoutNull() {
+                this[this.tableT_WayBillDetail.WayB_CoutColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsWayB_PackUnitNull() {
+                return this.IsNull(this.tableT_WayBillDetail.WayB_PackUnitColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetWayB_PackUnitNull() {
+                this[this.tableT_WayBillDetail.WayB_PackUnitColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsWayB_VolumeNull() {
+                return this.IsNull(this.tableT_WayBillDetail.WayB_VolumeColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetWayB_VolumeNull() {
+                this[this.tableT_WayBillDetail.WayB_VolumeColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsWayB_PackListNull() {
+                return this.IsNull(this.tableT_WayBillDetail.WayB_PackListColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetWayB_PackListNull() {
+                this[this.tableT_WayBillDetail.WayB_PackListColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsWayB_WeightNull() {
+                return this.IsNull(this.tableT_WayBillDetail.WayB_WeightColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetWayB_WeightNull() {
+                this[this.tableT_WayBillDetail.WayB_WeightColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsWayB_NetWeightNull() {
+                return this.IsNull(this.tableT_WayBillDetail.WayB_NetWeightColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetWayB_NetWeightNull() {
+                this[this.tableT_WayBillDetail.WayB_NetWeightColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsWayB_ValueNull() {
+                return this.IsNull(this.tableT_WayBillDetail.WayB_ValueColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetWayB_ValueNull() {
+                this[this.tableT_WayBillDetail.WayB_ValueColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsWayB_ValueCurrencyNull() {
+                return this.IsNull(this.tableT_WayBillDetail.WayB_ValueCurrencyColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetWayB_ValueCurrencyNull() {
+                this[this.tableT_WayBillDetail.WayB_ValueCurrencyColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsWayB_OrgCountryNull() {
+                return this.IsNull(this.tableT_WayBillDetail.WayB_OrgCountryColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetWayB_OrgCountryNull() {
+                this[this.tableT_WayBillDetail.WayB_OrgCountryColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsWayB_OptCompany_CodeNull() {
+                return this.IsNull(this.tableT_WayBillDetail.WayB_OptCompany_CodeColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetWayB_OptCompany_CodeNull() {
+                this[this.tableT_WayBillDetail.WayB_OptCompany_CodeColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsWayB_OptCompany_NameNull() {
+                return this.IsNull(this.tableT_WayBillDetail.WayB_OptCompany_NameColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetWayB_OptCompany_NameNull() {
+                this[this.tableT_WayBillDetail.WayB_OptCompany_NameColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsWayB_DestCountryNull() {
+                return this.IsNull(this.tableT_WayBillDetail.WayB_DestCountryColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetWayB_DestCountryNull() {
+                this[this.tableT_WayBillDetail.WayB_DestCountryColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsWayB_RemkNull() {
+                return this.IsNull(this.tableT_WayBillDetail.WayB_RemkColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetWayB_RemkNull() {
+                this[this.tableT_WayBillDetail.WayB_RemkColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsWayb_StockIDNull() {
+                return this.IsNull(this.tableT_WayBillDetail.Wayb_StockIDColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetWayb_StockIDNull() {
+                this[this.tableT_WayBillDetail.Wayb_StockIDColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsWayB_Code_OldNull() {
+                return this.IsNull(this.tableT_WayBillDetail.WayB_Code_OldColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetWayB_Code_OldNull() {
+                this[this.tableT_WayBillDetail.WayB_Code_OldColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsWayB_OrderCode_OldNull() {
+                return this.IsNull(this.tableT_WayBillDetail.WayB_OrderCode_OldColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetWayB_OrderCode_OldNull() {
+                this[this.tableT_WayBillDetail.WayB_OrderCode_OldColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsWayb_GoodsRowIDNull() {
+                return this.IsNull(this.tableT_WayBillDetail.Wayb_GoodsRowIDColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetWayb_GoodsRowIDNull() {
+                this[this.tableT_WayBillDetail.Wayb_GoodsRowIDColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsWayB_BandNull() {
+                return this.IsNull(this.tableT_WayBillDetail.WayB_BandColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetWayB_BandNull() {
+                this[this.tableT_WayBillDetail.WayB_BandColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPosition_CodeNull() {
+                return this.IsNull(this.tableT_WayBillDetail.Position_CodeColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPosition_CodeNull() {
+                this[this.tableT_WayBillDetail.Position_CodeColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFatherOrderDetailsRowIDNull() {
+                return this.IsNull(this.tableT_WayBillDetail.FatherOrderDetailsRowIDColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFatherOrderDetailsRowIDNull() {
+                this[this.tableT_WayBillDetail.FatherOrderDetailsRowIDColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsLockNull() {
+                return this.IsNull(this.tableT_WayBillDetail.LockColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetLockNull() {
+                this[this.tableT_WayBillDetail.LockColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsWayB_GoodsNameNull() {
+                return this.IsNull(this.tableT_WayBillDetail.WayB_GoodsNameColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetWayB_GoodsNameNull() {
+                this[this.tableT_WayBillDetail.WayB_GoodsNameColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsWayB_ConsigneeMaterialsNull() {
+                return this.IsNull(this.tableT_WayBillDetail.WayB_ConsigneeMaterialsColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetWayB_ConsigneeMaterialsNull() {
+                this[this.tableT_WayBillDetail.WayB_ConsigneeMaterialsColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsWayB_PriceNull() {
+                return this.IsNull(this.tableT_WayBillDetail.WayB_PriceColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetWayB_PriceNull() {
+                this[this.tableT_WayBillDetail.WayB_PriceColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPODCodeNull() {
+                return this.IsNull(this.tableT_WayBillDetail.PODCodeColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPODCodeNull() {
+                this[this.tableT_WayBillDetail.PODCodeColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsWayB_HSGoodsSpecNull() {
+                return this.IsNull(this.tableT_WayBillDetail.WayB_HSGoodsSpecColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetWayB_HSGoodsSpecNull() {
+                this[this.tableT_WayBillDetail.WayB_HSGoodsSpecColumn] = global::System.Convert.DBNull;
+            }
         }
     }
 }

@@ -1,7 +1,534 @@
 namespace Services.MODEL {
     public partial class DataSetCsPortGoodsServiceCommand_NEW : global::System.Data.DataSet {
 
+            [global::System.Serializable()]
+            [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
             public partial class T_WayBillDetailDataTable : global::System.Data.TypedTableBase<T_WayBillDetailRow> {
+
+                private global::System.Data.DataColumn columnWayB_Code;
+
+                private global::System.Data.DataColumn columnWayB_ChildCode;
+
+                private global::System.Data.DataColumn columnWayB_Seq;
+
+                private global::System.Data.DataColumn columnWayB_MaterialsIssue;
+
+                private global::System.Data.DataColumn columnWayB_HSCode;
+
+                private global::System.Data.DataColumn columnWayB_HSNo;
+
+                private global::System.Data.DataColumn columnWayB_HSGoodsName;
+
+                private global::System.Data.DataColumn columnBooksNumeber;
+
+                private global::System.Data.DataColumn columnWayB_HSGoodsUnit;
+
+                private global::System.Data.DataColumn columnWayB_HSGoodsCount;
+
+                private global::System.Data.DataColumn columnWayB_MaterialWeight;
+
+                private global::System.Data.DataColumn columnWayB_ExpensesWeight;
+
+                private global::System.Data.DataColumn columnWayB_Plt;
+
+                private global::System.Data.DataColumn columnWayB_Carton;
+
+                private global::System.Data.DataColumn columnWayB_Cout;
+
+                private global::System.Data.DataColumn columnWayB_PackUnit;
+
+                private global::System.Data.DataColumn columnWayB_Volume;
+
+                private global::System.Data.DataColumn columnWayB_PackList;
+
+                private global::System.Data.DataColumn columnWayB_Weight;
+
+                private global::System.Data.DataColumn columnWayB_NetWeight;
+
+                private global::System.Data.DataColumn columnWayB_Value;
+
+                private global::System.Data.DataColumn columnWayB_ValueCurrency;
+
+                private global::System.Data.DataColumn columnWayB_OrgCountry;
+
+                private global::System.Data.DataColumn columnWayB_OptCompany_Code;
+
+                private global::System.Data.DataColumn columnWayB_OptCompany_Name;
+
+                private global::System.Data.DataColumn columnWayB_DestCountry;
+
+                private global::System.Data.DataColumn columnWayB_Remk;
+
+                private global::System.Data.DataColumn columnWayb_StockID;
+
+                private global::System.Data.DataColumn columnWayB_Code_Old;
+
+                private global::System.Data.DataColumn columnWayB_OrderCode_Old;
+
+                private global::System.Data.DataColumn columnWayb_GoodsRowID;
+
+                private global::System.Data.DataColumn columnWayB_Band;
+
+                private global::System.Data.DataColumn columnPosition_Code;
+
+                private global::System.Data.DataColumn columnFatherOrderDetailsRowID;
+
+                private global::System.Data.DataColumn columnLock;
+
+                private global::System.Data.DataColumn columnWayB_GoodsName;
+
+                private global::System.Data.DataColumn columnWayB_ConsigneeMaterials;
+
+                private global::System.Data.DataColumn columnWayB_Price;
+
+                private global::System.Data.DataColumn columnPODCode;
+
+                private global::System.Data.DataColumn columnWayB_HSGoodsSpec;
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                public T_WayBillDetailDataTable() {
+                    this.TableName = "T_WayBillDetail";
+                    this.BeginInit();
+                    this.InitClass();
+                    this.EndInit();
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                internal T_WayBillDetailDataTable(global::System.Data.DataTable table) {
+                    this.TableName = table.TableName;
+                    if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                        this.CaseSensitive = table.CaseSensitive;
+                    }
+                    if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                        this.Locale = table.Locale;
+                    }
+                    if ((table.Namespace != table.DataSet.Namespace)) {
+                        this.Namespace = table.Namespace;
+                    }
+                    this.Prefix = table.Prefix;
+                    this.MinimumCapacity = table.MinimumCapacity;
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                protected T_WayBillDetailDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                        base(info, context) {
+                    this.InitVars();
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                public global::System.Data.DataColumn WayB_CodeColumn {
+                    get {
+                        return this.columnWayB_Code;
+                    }
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                public global::System.Data.DataColumn WayB_ChildCodeColumn {
+                    get {
+                        return this.columnWayB_ChildCode;
+                    }
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                public global::System.Data.DataColumn WayB_SeqColumn {
+                    get {
+                        return this.columnWayB_Seq;
+                    }
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                public global::System.Data.DataColumn WayB_MaterialsIssueColumn {
+                    get {
+                        return this.columnWayB_MaterialsIssue;
+                    }
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                public global::System.Data.DataColumn WayB_HSCodeColumn {
+                    get {
+                        return this.columnWayB_HSCode;
+                    }
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                public global::System.Data.DataColumn WayB_HSNoColumn {
+                    get {
+                        return this.columnWayB_HSNo;
+                    }
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                public global::System.Data.DataColumn WayB_HSGoodsNameColumn {
+                    get {
+                        return this.columnWayB_HSGoodsName;
+                    }
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                public global::System.Data.DataColumn BooksNumeberColumn {
+                    get {
+                        return this.columnBooksNumeber;
+                    }
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                public global::System.Data.DataColumn WayB_HSGoodsUnitColumn {
+                    get {
+                        return this.columnWayB_HSGoodsUnit;
+                    }
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                public global::System.Data.DataColumn WayB_HSGoodsCountColumn {
+                    get {
+                        return this.columnWayB_HSGoodsCount;
+                    }
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                public global::System.Data.DataColumn WayB_MaterialWeightColumn {
+                    get {
+                        return this.columnWayB_MaterialWeight;
+                    }
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                public global::System.Data.DataColumn WayB_ExpensesWeightColumn {
+                    get {
+                        return this.columnWayB_ExpensesWeight;
+                    }
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                public global::System.Data.DataColumn WayB_PltColumn {
+                    get {
+                        return this.columnWayB_Plt;
+                    }
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                public global::System.Data.DataColumn WayB_CartonColumn {
+                    get {
+                        return this.columnWayB_Carton;
+                    }
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                public global::System.Data.DataColumn WayB_CoutColumn {
+                    get {
+                        return this.columnWayB_Cout;
+                    }
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                public global::System.Data.DataColumn WayB_PackUnitColumn {
+                    get {
+                        return this.columnWayB_PackUnit;
+                    }
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                public global::System.Data.DataColumn WayB_VolumeColumn {
+                    get {
+                        return this.columnWayB_Volume;
+                    }
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                public global::System.Data.DataColumn WayB_PackListColumn {
+                    get {
+                        return this.columnWayB_PackList;
+                    }
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                public global::System.Data.DataColumn WayB_WeightColumn {
+                    get {
+                        return this.columnWayB_Weight;
+                    }
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                public global::System.Data.DataColumn WayB_NetWeightColumn {
+                    get {
+                        return this.columnWayB_NetWeight;
+                    }
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                public global::System.Data.DataColumn WayB_ValueColumn {
+                    get {
+                        return this.columnWayB_Value;
+                    }
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                public global::System.Data.DataColumn WayB_ValueCurrencyColumn {
+                    get {
+                        return this.columnWayB_ValueCurrency;
+                    }
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                public global::System.Data.DataColumn WayB_OrgCountryColumn {
+                    get {
+                        return this.columnWayB_OrgCountry;
+                    }
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                public global::System.Data.DataColumn WayB_OptCompany_CodeColumn {
+                    get {
+                        return this.columnWayB_OptCompany_Code;
+                    }
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                public global::System.Data.DataColumn WayB_OptCompany_NameColumn {
+                    get {
+                        return this.columnWayB_OptCompany_Name;
+                    }
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                public global::System.Data.DataColumn WayB_DestCountryColumn {
+                    get {
+                        return this.columnWayB_DestCountry;
+                    }
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                public global::System.Data.DataColumn WayB_RemkColumn {
+                    get {
+                        return this.columnWayB_Remk;
+                    }
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                public global::System.Data.DataColumn Wayb_StockIDColumn {
+                    get {
+                        return this.columnWayb_StockID;
+                    }
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                public global::System.Data.DataColumn WayB_Code_OldColumn {
+                    get {
+                        return this.columnWayB_Code_Old;
+                    }
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                public global::System.Data.DataColumn WayB_OrderCode_OldColumn {
+                    get {
+                        return this.columnWayB_OrderCode_Old;
+                    }
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                public global::System.Data.DataColumn Wayb_GoodsRowIDColumn {
+                    get {
+                        return this.columnWayb_GoodsRowID;
+                    }
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                public global::System.Data.DataColumn WayB_BandColumn {
+                    get {
+                        return this.columnWayB_Band;
+                    }
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                public global::System.Data.DataColumn Position_CodeColumn {
+                    get {
+                        return this.columnPosition_Code;
+                    }
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                public global::System.Data.DataColumn FatherOrderDetailsRowIDColumn {
+                    get {
+                        return this.columnFatherOrderDetailsRowID;
+                    }
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                public global::System.Data.DataColumn LockColumn {
+                    get {
+                        return this.columnLock;
+                    }
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                public global::System.Data.DataColumn WayB_GoodsNameColumn {
+                    get {
+                        return this.columnWayB_GoodsName;
+                    }
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                public global::System.Data.DataColumn WayB_ConsigneeMaterialsColumn {
+                    get {
+                        return this.columnWayB_ConsigneeMaterials;
+                    }
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                public global::System.Data.DataColumn WayB_PriceColumn {
+                    get {
+                        return this.columnWayB_Price;
+                    }
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                public global::System.Data.DataColumn PODCodeColumn {
+                    get {
+                        return this.columnPODCode;
+                    }
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                public global::System.Data.DataColumn WayB_HSGoodsSpecColumn {
+                    get {
+                        return this.columnWayB_HSGoodsSpec;
+                    }
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                [global::System.ComponentModel.Browsable(false)]
+                public int Count {
+                    get {
+                        return this.Rows.Count;
+                    }
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                public T_WayBillDetailRow this[int index] {
+                    get {
+                        return ((T_WayBillDetailRow)(this.Rows[index]));
+                    }
+                }
+
+                public event T_WayBillDetailRowChangeEventHandler T_WayBillDetailRowChanging;
+
+                public event T_WayBillDetailRowChangeEventHandler T_WayBillDetailRowChanged;
+
+                public event T_WayBillDetailRowChangeEventHandler T_WayBillDetailRowDeleting;
+
+                public event T_WayBillDetailRowChangeEventHandler T_WayBillDetailRowDeleted;
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                public void AddT_WayBillDetailRow(T_WayBillDetailRow row) {
+                    this.Rows.Add(row);
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                public T_WayBillDetailRow AddT_WayBillDetailRow(string WayB_Code, int WayB_ChildCode, int WayB_Seq, string WayB_MaterialsIssue, string WayB_HSCode, string WayB_HSNo, string WayB_HSGoodsName, string BooksNumeber, string WayB_HSGoodsUnit, decimal WayB_HSGoodsCount, decimal WayB_MaterialWeight, decimal WayB_ExpensesWeight, decimal WayB_Plt, decimal WayB_Carton, decimal WayB_Cout, string WayB_PackUnit, decimal WayB_Volume, string WayB_PackList, decimal WayB_Weight, decimal WayB_NetWeight, decimal WayB_Value, string WayB_ValueCurrency, string WayB_OrgCountry, string WayB_OptCompany_Code, string WayB_OptCompany_Name, string WayB_DestCountry, string WayB_Remk, decimal Wayb_StockID, string WayB_Code_Old, string WayB_OrderCode_Old, decimal Wayb_GoodsRowID, string WayB_Band, string Position_Code, decimal FatherOrderDetailsRowID, string Lock, string WayB_GoodsName, string WayB_ConsigneeMaterials, decimal WayB_Price, string PODCode, string WayB_HSGoodsSpec) {
+                    T_WayBillDetailRow rowT_WayBillDetailRow = ((T_WayBillDetailRow)(this.NewRow()));
+                    object[] columnValuesArray = new object[] {
+                            WayB_Code,
+                            WayB_ChildCode,
+                            WayB_Seq,
+                            WayB_MaterialsIssue,
+                            WayB_HSCode,
+                            WayB_HSNo,
+                            WayB_HSGoodsName,
+                            BooksNumeber,
+                            WayB_HSGoodsUnit,
+                            WayB_HSGoodsCount,
+                            WayB_MaterialWeight,
+                            WayB_ExpensesWeight,
+                            WayB_Plt,
+                            WayB_Carton,
+                            WayB_Cout,
+                            WayB_PackUnit,
+                            WayB_Volume,
+                            WayB_PackList,
+                            WayB_Weight,
+                            WayB_NetWeight,
+                            WayB_Value,
+                            WayB_ValueCurrency,
+                            WayB_OrgCountry,
+                            WayB_OptCompany_Code,
+                            WayB_OptCompany_Name,
+                            WayB_DestCountry,
+                            WayB_Remk,
+                            Wayb_StockID,
+                            WayB_Code_Old,
+                            WayB_OrderCode_Old,
+                            Wayb_GoodsRowID,
+                            WayB_Band,
+                            Position_Code,
+                            FatherOrderDetailsRowID,
+                            Lock,
+                            WayB_GoodsName,
+                            WayB_ConsigneeMaterials,
+                            WayB_Price,
+                            PODCode,
+                            WayB_HSGoodsSpec};
+                    rowT_WayBillDetailRow.ItemArray = columnValuesArray;
+                    this.Rows.Add(rowT_WayBillDetailRow);
+                    return rowT_WayBillDetailRow;
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                public override global::System.Data.DataTable Clone() {
+                    T_WayBillDetailDataTable cln = ((T_WayBillDetailDataTable)(base.Clone()));
+                    cln.InitVars();
+                    return cln;
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                protected override global::System.Data.DataTable CreateInstance() {
+                    return new T_WayBillDetailDataTable();
+                }
+
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                internal void InitVars() {
+                    this.columnWayB_Code = base.Columns["WayB_Code"];
+                    this.columnWayB_ChildCode = base.Columns["WayB_ChildCode"];
+                    this.columnWayB_Seq = base.Columns["WayB_Seq"];
+                    this.columnWayB_MaterialsIssue = base.Columns["WayB_MaterialsIssue"];
+                    this.columnWayB_HSCode = base.Columns["WayB_HSCode"];
+                    this.columnWayB_HSNo = base.Columns["WayB_HSNo"];
+                    this.columnWayB_HSGoodsName = base.Columns["WayB_HSGoodsName"];
+                    this.columnBooksNumeber = base.Columns["BooksNumeber"];
+                    this.columnWayB_HSGoodsUnit = base.Columns["WayB_HSGoodsUnit"];
+                    this.columnWayB_HSGoodsCount = base.Columns["WayB_HSGoodsCount"];
+                    this.columnWayB_MaterialWeight = base.Columns["WayB_MaterialWeight"];
+                    this.columnWayB_ExpensesWeight = base.Columns["WayB_ExpensesWeight"];
+                    this.columnWayB_Plt = base.Columns["WayB_Plt"];
+                    this.columnWayB_Carton = base.Columns["WayB_Carton"];
+                    this.columnWayB_Cout = base.Columns["WayB_Cout"];
+                    this.columnWayB_PackUnit = base.Columns["WayB_PackUnit"];
+                    this.columnWayB_Volume = base.Columns["WayB_Volume"];
+                    this.columnWayB_PackList = base.Columns["WayB_PackList"];
+                    this.columnWayB_Weight = base.Columns["WayB_Weight"];
+                    this.columnWayB_NetWeight = base.Columns["WayB_NetWeight"];
+                    this.columnWayB_Value = base.Columns["WayB_Value"];
+                    this.columnWayB_ValueCurrency = base.Columns["WayB_ValueCurrency"];
+                    this.columnWayB_OrgCountry = base.Columns["WayB_OrgCountry"];
+                    this.columnWayB_OptCompany_Code = base.Columns["WayB_OptCompany_Code"];
+                    this.columnWayB_OptCompany_Name = base.Columns["WayB_OptCompany_Name"];
+                    this.columnWayB_DestCountry = base.Columns["WayB_DestCountry"];
+                    this.columnWayB_Remk = base.Columns["WayB_Remk"];
+                    this.columnWayb_StockID = base.Columns["Wayb_StockID"];
+                    this.columnWayB_Code_Old = base.Columns["WayB_Code_Old"];
+                    this.columnWayB_OrderCode_Old = base.Columns["WayB_OrderCode_Old"];
+                    this.columnWayb_GoodsRowID = base.Columns["Wayb_GoodsRowID"];
+                    this.columnWayB_Band = base.Columns["WayB_Band"];
+                    this.columnPosition_Code = base.Columns["Position_Code"];
+                    this.columnFatherOrderDetailsRowID = base.Columns["FatherOrderDetailsRowID"];
+                    this.columnLock = base.Columns["Lock"];
+                    this.columnWayB_GoodsName = base.Columns["WayB_GoodsName"];
+                    this.columnWayB_ConsigneeMaterials = base.Columns["WayB_ConsigneeMaterials"];
+                    this.columnWayB_Price = base.Columns["WayB_Price"];
+                    this.columnPODCode = base.Columns["PODCode"];
+                    this.columnWayB_HSGoodsSpec = base.Columns["WayB_HSGoodsSpec"];
+                }
+
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                 private void InitClass() {
                     this.columnWayB_Code = new global::System.Data.DataColumn("WayB_Code", typeof(string), null, global::System.Data.MappingType.Element);

@@ -2,22 +2,12 @@ namespace Services.MODEL {
     /// <summary>
     ///表示类型化的数据集。
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("DataSetCsPortGoodsServiceCommand_NEW")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class DataSetCsPortGoodsServiceCommand_NEW : global::System.Data.DataSet {
         /// <summary>
         ///表示类型化的 DataRow。
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class T_WayBillCommandRow : global::System.Data.DataRow {
             
-            private T_WayBillCommandDataTable tableT_WayBillCommand;
-
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string WayB_Remk {
                 get {

@@ -5,6 +5,475 @@ namespace Services.MODEL {
         #region Nested declaration for T_housedetialsDataTable
 #pragma warning disable 1591
 
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class T_housedetialsDataTable : global::System.Data.TypedTableBase<T_housedetialsRow> {
+            private global::System.Data.DataColumn columnShipperName;
+
+            private global::System.Data.DataColumn columnGoods_Name;
+
+            private global::System.Data.DataColumn columnGoods_Code;
+
+            private global::System.Data.DataColumn columnInvoiceCode;
+
+            private global::System.Data.DataColumn columnGoodsValue;
+
+            private global::System.Data.DataColumn columnCurrency_Type_Name;
+
+            private global::System.Data.DataColumn columnGrossWeight;
+
+            private global::System.Data.DataColumn columnNetWeight;
+
+            private global::System.Data.DataColumn columnVolume;
+
+            private global::System.Data.DataColumn columnPieceUnit;
+
+            private global::System.Data.DataColumn columnCarton;
+
+            private global::System.Data.DataColumn columnPlate;
+
+            private global::System.Data.DataColumn columnOriginCountry;
+
+            private global::System.Data.DataColumn columnDestination;
+
+            private global::System.Data.DataColumn columnDeclarationName;
+
+            private global::System.Data.DataColumn columnHSCode;
+
+            private global::System.Data.DataColumn columnCIQGoodsNumber;
+
+            private global::System.Data.DataColumn columnBooksNumeber;
+
+            private global::System.Data.DataColumn columnPiece;
+
+            private global::System.Data.DataColumn columnOrderDetailsRowID;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public T_housedetialsDataTable() {
+                this.TableName = "T_housedetials";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal T_housedetialsDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected T_housedetialsDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ShipperNameColumn {
+                get {
+                    return this.columnShipperName;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Goods_NameColumn {
+                get {
+                    return this.columnGoods_Name;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Goods_CodeColumn {
+                get {
+                    return this.columnGoods_Code;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn InvoiceCodeColumn {
+                get {
+                    return this.columnInvoiceCode;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GoodsValueColumn {
+                get {
+                    return this.columnGoodsValue;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Currency_Type_NameColumn {
+                get {
+                    return this.columnCurrency_Type_Name;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GrossWeightColumn {
+                get {
+                    return this.columnGrossWeight;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NetWeightColumn {
+                get {
+                    return this.columnNetWeight;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VolumeColumn {
+                get {
+                    return this.columnVolume;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PieceUnitColumn {
+                get {
+                    return this.columnPieceUnit;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CartonColumn {
+                get {
+                    return this.columnCarton;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PlateColumn {
+                get {
+                    return this.columnPlate;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OriginCountryColumn {
+                get {
+                    return this.columnOriginCountry;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DestinationColumn {
+                get {
+                    return this.columnDestination;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DeclarationNameColumn {
+                get {
+                    return this.columnDeclarationName;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HSCodeColumn {
+                get {
+                    return this.columnHSCode;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CIQGoodsNumberColumn {
+                get {
+                    return this.columnCIQGoodsNumber;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BooksNumeberColumn {
+                get {
+                    return this.columnBooksNumeber;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PieceColumn {
+                get {
+                    return this.columnPiece;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OrderDetailsRowIDColumn {
+                get {
+                    return this.columnOrderDetailsRowID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public T_housedetialsRow this[int index] {
+                get {
+                    return ((T_housedetialsRow)(this.Rows[index]));
+                }
+            }
+
+            public event T_housedetialsRowChangeEventHandler T_housedetialsRowChanging;
+
+            public event T_housedetialsRowChangeEventHandler T_housedetialsRowChanged;
+
+            public event T_housedetialsRowChangeEventHandler T_housedetialsRowDeleting;
+
+            public event T_housedetialsRowChangeEventHandler T_housedetialsRowDeleted;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddT_housedetialsRow(T_housedetialsRow row) {
+                this.Rows.Add(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public T_housedetialsRow AddT_housedetialsRow(string ShipperName, string Goods_Name, string Goods_Code, string InvoiceCode, decimal GoodsValue, string Currency_Type_Name, decimal GrossWeight, decimal NetWeight, decimal Volume, string PieceUnit, decimal Carton, decimal Plate, string OriginCountry, string Destination, string DeclarationName, string HSCode, string CIQGoodsNumber, string BooksNumeber, decimal Piece, decimal OrderDetailsRowID) {
+                T_housedetialsRow rowT_housedetialsRow = ((T_housedetialsRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        ShipperName,
+                        Goods_Name,
+                        Goods_Code,
+                        InvoiceCode,
+                        GoodsValue,
+                        Currency_Type_Name,
+                        GrossWeight,
+                        NetWeight,
+                        Volume,
+                        PieceUnit,
+                        Carton,
+                        Plate,
+                        OriginCountry,
+                        Destination,
+                        DeclarationName,
+                        HSCode,
+                        CIQGoodsNumber,
+                        BooksNumeber,
+                        Piece,
+                        OrderDetailsRowID};
+                rowT_housedetialsRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowT_housedetialsRow);
+                return rowT_housedetialsRow;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                T_housedetialsDataTable cln = ((T_housedetialsDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new T_housedetialsDataTable();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnShipperName = base.Columns["ShipperName"];
+                this.columnGoods_Name = base.Columns["Goods_Name"];
+                this.columnGoods_Code = base.Columns["Goods_Code"];
+                this.columnInvoiceCode = base.Columns["InvoiceCode"];
+                this.columnGoodsValue = base.Columns["GoodsValue"];
+                this.columnCurrency_Type_Name = base.Columns["Currency_Type_Name"];
+                this.columnGrossWeight = base.Columns["GrossWeight"];
+                this.columnNetWeight = base.Columns["NetWeight"];
+                this.columnVolume = base.Columns["Volume"];
+                this.columnPieceUnit = base.Columns["PieceUnit"];
+                this.columnCarton = base.Columns["Carton"];
+                this.columnPlate = base.Columns["Plate"];
+                this.columnOriginCountry = base.Columns["OriginCountry"];
+                this.columnDestination = base.Columns["Destination"];
+                this.columnDeclarationName = base.Columns["DeclarationName"];
+                this.columnHSCode = base.Columns["HSCode"];
+                this.columnCIQGoodsNumber = base.Columns["CIQGoodsNumber"];
+                this.columnBooksNumeber = base.Columns["BooksNumeber"];
+                this.columnPiece = base.Columns["Piece"];
+                this.columnOrderDetailsRowID = base.Columns["OrderDetailsRowID"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnShipperName = new global::System.Data.DataColumn("ShipperName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnShipperName);
+                this.columnGoods_Name = new global::System.Data.DataColumn("Goods_Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnGoods_Name);
+                this.columnGoods_Code = new global::System.Data.DataColumn("Goods_Code", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnGoods_Code);
+                this.columnInvoiceCode = new global::System.Data.DataColumn("InvoiceCode", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnInvoiceCode);
+                this.columnGoodsValue = new global::System.Data.DataColumn("GoodsValue", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnGoodsValue);
+                this.columnCurrency_Type_Name = new global::System.Data.DataColumn("Currency_Type_Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCurrency_Type_Name);
+                this.columnGrossWeight = new global::System.Data.DataColumn("GrossWeight", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnGrossWeight);
+                this.columnNetWeight = new global::System.Data.DataColumn("NetWeight", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNetWeight);
+                this.columnVolume = new global::System.Data.DataColumn("Volume", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVolume);
+                this.columnPieceUnit = new global::System.Data.DataColumn("PieceUnit", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPieceUnit);
+                this.columnCarton = new global::System.Data.DataColumn("Carton", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCarton);
+                this.columnPlate = new global::System.Data.DataColumn("Plate", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPlate);
+                this.columnOriginCountry = new global::System.Data.DataColumn("OriginCountry", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOriginCountry);
+                this.columnDestination = new global::System.Data.DataColumn("Destination", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDestination);
+                this.columnDeclarationName = new global::System.Data.DataColumn("DeclarationName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDeclarationName);
+                this.columnHSCode = new global::System.Data.DataColumn("HSCode", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHSCode);
+                this.columnCIQGoodsNumber = new global::System.Data.DataColumn("CIQGoodsNumber", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCIQGoodsNumber);
+                this.columnBooksNumeber = new global::System.Data.DataColumn("BooksNumeber", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBooksNumeber);
+                this.columnPiece = new global::System.Data.DataColumn("Piece", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPiece);
+                this.columnOrderDetailsRowID = new global::System.Data.DataColumn("OrderDetailsRowID", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOrderDetailsRowID);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public T_housedetialsRow NewT_housedetialsRow() {
+                return ((T_housedetialsRow)(this.NewRow()));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new T_housedetialsRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(T_housedetialsRow);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.T_housedetialsRowChanged != null)) {
+                    this.T_housedetialsRowChanged(this, new T_housedetialsRowChangeEvent(((T_housedetialsRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.T_housedetialsRowChanging != null)) {
+                    this.T_housedetialsRowChanging(this, new T_housedetialsRowChangeEvent(((T_housedetialsRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.T_housedetialsRowDeleted != null)) {
+                    this.T_housedetialsRowDeleted(this, new T_housedetialsRowChangeEvent(((T_housedetialsRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.T_housedetialsRowDeleting != null)) {
+                    this.T_housedetialsRowDeleting(this, new T_housedetialsRowChangeEvent(((T_housedetialsRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveT_housedetialsRow(T_housedetialsRow row) {
+                this.Rows.Remove(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+                DataSetCsPortGoodsServiceCommand_NEW ds = new DataSetCsPortGoodsServiceCommand_NEW();
+                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
+                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
+                any1.MinOccurs = new decimal(0);
+                any1.MaxOccurs = decimal.MaxValue;
+                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any1);
+                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
+                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
+                any2.MinOccurs = new decimal(1);
+                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any2);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute1.Name = "namespace";
+                attribute1.FixedValue = ds.Namespace;
+                type.Attributes.Add(attribute1);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute2.Name = "tableTypeName";
+                attribute2.FixedValue = "T_housedetialsDataTable";
+                type.Attributes.Add(attribute2);
+                type.Particle = sequence;
+                global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
+                if (xs.Contains(dsSchema.TargetNamespace)) {
+                    global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
+                    global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
+                    try {
+                        global::System.Xml.Schema.XmlSchema schema = null;
+                        dsSchema.Write(s1);
+                        for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
+                            schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
+                            s2.SetLength(0);
+                            schema.Write(s2);
+                            if ((s1.Length == s2.Length)) {
+                                s1.Position = 0;
+                                s2.Position = 0;
+                                for (; ((s1.Position != s1.Length) 
+                                            && (s1.ReadByte() == s2.ReadByte())); ) {
+                                    ;
+                                }
+                                if ((s1.Position == s1.Length)) {
+                                    return type;
+                                }
+                            }
+                        }
+                    }
+                    finally {
+                        if ((s1 != null)) {
+                            s1.Close();
+                        }
+                        if ((s2 != null)) {
+                            s2.Close();
+                        }
+                    }
+                }
+                xs.Add(dsSchema);
+                return type;
+            }
+        }
+
         public partial class T_housedetialsRow : global::System.Data.DataRow {
             
             /// <summary>
@@ -97,6 +566,241 @@ namespace Services.MODEL {
 
         #region Nested declaration for T_ordercoderDataTable
 #pragma warning disable 1591
+
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class T_ordercoderDataTable : global::System.Data.TypedTableBase<T_ordercoderRow> {
+            private global::System.Data.DataColumn columnIsLock;
+
+            private global::System.Data.DataColumn columnWayB_InWareHous;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public T_ordercoderDataTable() {
+                this.TableName = "T_ordercoder";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal T_ordercoderDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected T_ordercoderDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IsLockColumn {
+                get {
+                    return this.columnIsLock;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WayB_InWareHousColumn {
+                get {
+                    return this.columnWayB_InWareHous;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public T_ordercoderRow this[int index] {
+                get {
+                    return ((T_ordercoderRow)(this.Rows[index]));
+                }
+            }
+
+            public event T_ordercoderRowChangeEventHandler T_ordercoderRowChanging;
+
+            public event T_ordercoderRowChangeEventHandler T_ordercoderRowChanged;
+
+            public event T_ordercoderRowChangeEventHandler T_ordercoderRowDeleting;
+
+            public event T_ordercoderRowChangeEventHandler T_ordercoderRowDeleted;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddT_ordercoderRow(T_ordercoderRow row) {
+                this.Rows.Add(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public T_ordercoderRow AddT_ordercoderRow(string IsLock, string WayB_InWareHous) {
+                T_ordercoderRow rowT_ordercoderRow = ((T_ordercoderRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        IsLock,
+                        WayB_InWareHous};
+                rowT_ordercoderRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowT_ordercoderRow);
+                return rowT_ordercoderRow;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                T_ordercoderDataTable cln = ((T_ordercoderDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new T_ordercoderDataTable();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnIsLock = base.Columns["IsLock"];
+                this.columnWayB_InWareHous = base.Columns["WayB_InWareHous"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnIsLock = new global::System.Data.DataColumn("IsLock", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIsLock);
+                this.columnWayB_InWareHous = new global::System.Data.DataColumn("WayB_InWareHous", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWayB_InWareHous);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public T_ordercoderRow NewT_ordercoderRow() {
+                return ((T_ordercoderRow)(this.NewRow()));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new T_ordercoderRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(T_ordercoderRow);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.T_ordercoderRowChanged != null)) {
+                    this.T_ordercoderRowChanged(this, new T_ordercoderRowChangeEvent(((T_ordercoderRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.T_ordercoderRowChanging != null)) {
+                    this.T_ordercoderRowChanging(this, new T_ordercoderRowChangeEvent(((T_ordercoderRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.T_ordercoderRowDeleted != null)) {
+                    this.T_ordercoderRowDeleted(this, new T_ordercoderRowChangeEvent(((T_ordercoderRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.T_ordercoderRowDeleting != null)) {
+                    this.T_ordercoderRowDeleting(this, new T_ordercoderRowChangeEvent(((T_ordercoderRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveT_ordercoderRow(T_ordercoderRow row) {
+                this.Rows.Remove(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+                DataSetCsPortGoodsServiceCommand_NEW ds = new DataSetCsPortGoodsServiceCommand_NEW();
+                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
+                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
+                any1.MinOccurs = new decimal(0);
+                any1.MaxOccurs = decimal.MaxValue;
+                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any1);
+                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
+                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
+                any2.MinOccurs = new decimal(1);
+                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any2);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute1.Name = "namespace";
+                attribute1.FixedValue = ds.Namespace;
+                type.Attributes.Add(attribute1);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute2.Name = "tableTypeName";
+                attribute2.FixedValue = "T_ordercoderDataTable";
+                type.Attributes.Add(attribute2);
+                type.Particle = sequence;
+                global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
+                if (xs.Contains(dsSchema.TargetNamespace)) {
+                    global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
+                    global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
+                    try {
+                        global::System.Xml.Schema.XmlSchema schema = null;
+                        dsSchema.Write(s1);
+                        for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
+                            schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
+                            s2.SetLength(0);
+                            schema.Write(s2);
+                            if ((s1.Length == s2.Length)) {
+                                s1.Position = 0;
+                                s2.Position = 0;
+                                for (; ((s1.Position != s1.Length) 
+                                            && (s1.ReadByte() == s2.ReadByte())); ) {
+                                    ;
+                                }
+                                if ((s1.Position == s1.Length)) {
+                                    return type;
+                                }
+                            }
+                        }
+                    }
+                    finally {
+                        if ((s1 != null)) {
+                            s1.Close();
+                        }
+                        if ((s2 != null)) {
+                            s2.Close();
+                        }
+                    }
+                }
+                xs.Add(dsSchema);
+                return type;
+            }
+        }
 
         /// <summary>
         /// Typed row for T_ordercoder. It exposes an IsLock flag and an in-warehouse value as
