@@ -9,6 +9,353 @@ namespace Services.MODEL {
         ///表示“V_orderMain”表中的强类型行。
         ///</summary>
         public partial class V_orderMainRow : global::System.Data.DataRow {
+            private V_orderMainDataTable tableV_orderMain;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal V_orderMainRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableV_orderMain = ((V_orderMainDataTable)(this.Table));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string OrderCode {
+                get {
+                    return ((string)(this[this.tableV_orderMain.OrderCodeColumn]));
+                }
+                set {
+                    this[this.tableV_orderMain.OrderCodeColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public System.DateTime OrderDate {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableV_orderMain.OrderDateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_orderMain”中列“OrderDate”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_orderMain.OrderDateColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ShipperCode {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_orderMain.ShipperCodeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_orderMain”中列“ShipperCode”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_orderMain.ShipperCodeColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ShipperName {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_orderMain.ShipperNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_orderMain”中列“ShipperName”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_orderMain.ShipperNameColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ShipperLinkman {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_orderMain.ShipperLinkmanColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_orderMain”中列“ShipperLinkman”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_orderMain.ShipperLinkmanColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ShipperPhone {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_orderMain.ShipperPhoneColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_orderMain”中列“ShipperPhone”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_orderMain.ShipperPhoneColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ConsigneeCode {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_orderMain.ConsigneeCodeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_orderMain”中列“ConsigneeCode”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_orderMain.ConsigneeCodeColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ConsigneeName {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_orderMain.ConsigneeNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_orderMain”中列“ConsigneeName”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_orderMain.ConsigneeNameColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ConsigneeLinkman {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_orderMain.ConsigneeLinkmanColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_orderMain”中列“ConsigneeLinkman”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_orderMain.ConsigneeLinkmanColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ConsigneePhone {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_orderMain.ConsigneePhoneColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_orderMain”中列“ConsigneePhone”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_orderMain.ConsigneePhoneColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ProductOrder {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_orderMain.ProductOrderColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_orderMain”中列“ProductOrder”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_orderMain.ProductOrderColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string AdmissibleRemark {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_orderMain.AdmissibleRemarkColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_orderMain”中列“AdmissibleRemark”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_orderMain.AdmissibleRemarkColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public System.DateTime OprationTime {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableV_orderMain.OprationTimeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_orderMain”中列“OprationTime”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_orderMain.OprationTimeColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string OrderKind {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_orderMain.OrderKindColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_orderMain”中列“OrderKind”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_orderMain.OrderKindColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ChargeType {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_orderMain.ChargeTypeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_orderMain”中列“ChargeType”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_orderMain.ChargeTypeColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string BlanceMode {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_orderMain.BlanceModeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_orderMain”中列“BlanceMode”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_orderMain.BlanceModeColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string TrafficKind {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_orderMain.TrafficKindColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_orderMain”中列“TrafficKind”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_orderMain.TrafficKindColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string OrderMan {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_orderMain.OrderManColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_orderMain”中列“OrderMan”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_orderMain.OrderManColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string OrderManPhone {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_orderMain.OrderManPhoneColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_orderMain”中列“OrderManPhone”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_orderMain.OrderManPhoneColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string TransBlanceType {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_orderMain.TransBlanceTypeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_orderMain”中列“TransBlanceType”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_orderMain.TransBlanceTypeColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string TransAccountNumber {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_orderMain.TransAccountNumberColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_orderMain”中列“TransAccountNumber”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_orderMain.TransAccountNumberColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string TransFirstBalanceCustomerCode {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_orderMain.TransFirstBalanceCustomerCodeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_orderMain”中列“TransFirstBalanceCustomerCode”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_orderMain.TransFirstBalanceCustomerCodeColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string TransFirstBalanceCustomerName {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_orderMain.TransFirstBalanceCustomerNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_orderMain”中列“TransFirstBalanceCustomerName”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_orderMain.TransFirstBalanceCustomerNameColumn] = value;
+                }
+            }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal FirstEndPlaceID {
