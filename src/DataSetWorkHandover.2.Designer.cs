@@ -8,6 +8,39 @@ namespace Services.MODEL {
         
         public partial class V_WorkHandover_Copy_mainRow : global::System.Data.DataRow {
             
+            private V_WorkHandover_Copy_mainDataTable tableV_WorkHandover_Copy_main;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal V_WorkHandover_Copy_mainRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableV_WorkHandover_Copy_main = ((V_WorkHandover_Copy_mainDataTable)(this.Table));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string OperationType {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_WorkHandover_Copy_main.OperationTypeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_WorkHandover_Copy_main”中列“OperationType”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_WorkHandover_Copy_main.OperationTypeColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string DispatchingCode {
+                get {
+                    return ((string)(this[this.tableV_WorkHandover_Copy_main.DispatchingCodeColumn]));
+                }
+                set {
+                    this[this.tableV_WorkHandover_Copy_main.DispatchingCodeColumn] = value;
+                }
+            }
+
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Trans_Model {
                 get {
