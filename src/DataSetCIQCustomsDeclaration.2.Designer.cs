@@ -7,6 +7,398 @@ namespace Services.MODEL {
         ///Represents strongly named DataRow class.
         ///</summary>
         public partial class T_CIQApplyMain_NewRow : global::System.Data.DataRow {
+            private T_CIQApplyMain_NewDataTable tableT_CIQApplyMain_New;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal T_CIQApplyMain_NewRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableT_CIQApplyMain_New = ((T_CIQApplyMain_NewDataTable)(this.Table));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string VirtualApplyCode {
+                get {
+                    return ((string)(this[this.tableT_CIQApplyMain_New.VirtualApplyCodeColumn]));
+                }
+                set {
+                    this[this.tableT_CIQApplyMain_New.VirtualApplyCodeColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ApplyType {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_CIQApplyMain_New.ApplyTypeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_CIQApplyMain_New”中列“ApplyType”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_CIQApplyMain_New.ApplyTypeColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ApplyCode {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_CIQApplyMain_New.ApplyCodeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_CIQApplyMain_New”中列“ApplyCode”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_CIQApplyMain_New.ApplyCodeColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ApplyMan {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_CIQApplyMain_New.ApplyManColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_CIQApplyMain_New”中列“ApplyMan”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_CIQApplyMain_New.ApplyManColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ApplyTel {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_CIQApplyMain_New.ApplyTelColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_CIQApplyMain_New”中列“ApplyTel”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_CIQApplyMain_New.ApplyTelColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string CIQApplyType {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_CIQApplyMain_New.CIQApplyTypeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_CIQApplyMain_New”中列“CIQApplyType”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_CIQApplyMain_New.CIQApplyTypeColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string CIQInstructionCode {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_CIQApplyMain_New.CIQInstructionCodeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_CIQApplyMain_New”中列“CIQInstructionCode”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_CIQApplyMain_New.CIQInstructionCodeColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime ApplyTime {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableT_CIQApplyMain_New.ApplyTimeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_CIQApplyMain_New”中列“ApplyTime”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_CIQApplyMain_New.ApplyTimeColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string OperatingAgency {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_CIQApplyMain_New.OperatingAgencyColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_CIQApplyMain_New”中列“OperatingAgency”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_CIQApplyMain_New.OperatingAgencyColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string PickupCode {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_CIQApplyMain_New.PickupCodeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_CIQApplyMain_New”中列“PickupCode”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_CIQApplyMain_New.PickupCodeColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string PortName {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_CIQApplyMain_New.PortNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_CIQApplyMain_New”中列“PortName”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_CIQApplyMain_New.PortNameColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime PortDate {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableT_CIQApplyMain_New.PortDateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_CIQApplyMain_New”中列“PortDate”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_CIQApplyMain_New.PortDateColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string RecordCode {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_CIQApplyMain_New.RecordCodeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_CIQApplyMain_New”中列“RecordCode”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_CIQApplyMain_New.RecordCodeColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string TranType_Code {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_CIQApplyMain_New.TranType_CodeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_CIQApplyMain_New”中列“TranType_Code”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_CIQApplyMain_New.TranType_CodeColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string TranTools {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_CIQApplyMain_New.TranToolsColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_CIQApplyMain_New”中列“TranTools”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_CIQApplyMain_New.TranToolsColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ShipperUnitsName {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_CIQApplyMain_New.ShipperUnitsNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_CIQApplyMain_New”中列“ShipperUnitsName”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_CIQApplyMain_New.ShipperUnitsNameColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string SaleMode {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_CIQApplyMain_New.SaleModeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_CIQApplyMain_New”中列“SaleMode”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_CIQApplyMain_New.SaleModeColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ImposeType {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_CIQApplyMain_New.ImposeTypeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_CIQApplyMain_New”中列“ImposeType”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_CIQApplyMain_New.ImposeTypeColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ExchangeType {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_CIQApplyMain_New.ExchangeTypeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_CIQApplyMain_New”中列“ExchangeType”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_CIQApplyMain_New.ExchangeTypeColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Licence {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_CIQApplyMain_New.LicenceColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_CIQApplyMain_New”中列“Licence”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_CIQApplyMain_New.LicenceColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Country {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_CIQApplyMain_New.CountryColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_CIQApplyMain_New”中列“Country”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_CIQApplyMain_New.CountryColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Haven {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_CIQApplyMain_New.HavenColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_CIQApplyMain_New”中列“Haven”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_CIQApplyMain_New.HavenColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ChurchyardPlace {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_CIQApplyMain_New.ChurchyardPlaceColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_CIQApplyMain_New”中列“ChurchyardPlace”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_CIQApplyMain_New.ChurchyardPlaceColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string PassMark {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_CIQApplyMain_New.PassMarkColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_CIQApplyMain_New”中列“PassMark”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_CIQApplyMain_New.PassMarkColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Type {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_CIQApplyMain_New.TypeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_CIQApplyMain_New”中列“Type”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_CIQApplyMain_New.TypeColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal Carriage {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_CIQApplyMain_New.CarriageColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_CIQApplyMain_New”中列“Carriage”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_CIQApplyMain_New.CarriageColumn] = value;
+                }
+            }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal Insurance {

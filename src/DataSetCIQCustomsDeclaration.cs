@@ -878,6 +878,56 @@ namespace Services.MODEL {
                 // afterwards must check IsRowIDNull first, or it will get a StrongTypingException.
                 this[this.tableV_Report_CIQApplyOrderGoods.RowIDColumn] = global::System.Convert.DBNull;
             }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCust_Name_ShortNull() {
+                return this.IsNull(this.tableV_Report_CIQApplyOrderGoods.Cust_Name_ShortColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCust_Name_ShortNull() {
+                this[this.tableV_Report_CIQApplyOrderGoods.Cust_Name_ShortColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPackingTypeNull() {
+                return this.IsNull(this.tableV_Report_CIQApplyOrderGoods.PackingTypeColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPackingTypeNull() {
+                this[this.tableV_Report_CIQApplyOrderGoods.PackingTypeColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCIQGoodsNumberNull() {
+                return this.IsNull(this.tableV_Report_CIQApplyOrderGoods.CIQGoodsNumberColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCIQGoodsNumberNull() {
+                this[this.tableV_Report_CIQApplyOrderGoods.CIQGoodsNumberColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsBooksNumeberNull() {
+                return this.IsNull(this.tableV_Report_CIQApplyOrderGoods.BooksNumeberColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetBooksNumeberNull() {
+                this[this.tableV_Report_CIQApplyOrderGoods.BooksNumeberColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDestinationCountry_NameNull() {
+                return this.IsNull(this.tableV_Report_CIQApplyOrderGoods.DestinationCountry_NameColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDestinationCountry_NameNull() {
+                this[this.tableV_Report_CIQApplyOrderGoods.DestinationCountry_NameColumn] = global::System.Convert.DBNull;
+            }
         }
     }
 }

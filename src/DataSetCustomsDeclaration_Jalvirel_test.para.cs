@@ -6,7 +6,158 @@ namespace Services.MODEL {
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class T_CIQApplyMain_NewDataTable : global::System.Data.TypedTableBase<T_CIQApplyMain_NewRow> {
+            private global::System.Data.DataColumn columnVirtualApplyCode;
+
+            private global::System.Data.DataColumn columnApplyType;
+
+            private global::System.Data.DataColumn columnApplyCode;
+
+            private global::System.Data.DataColumn columnApplyMan;
+
+            private global::System.Data.DataColumn columnApplyTel;
+
+            private global::System.Data.DataColumn columnCIQApplyType;
+
+            private global::System.Data.DataColumn columnCIQInstructionCode;
+
+            private global::System.Data.DataColumn columnApplyTime;
+
+            private global::System.Data.DataColumn columnOperatingAgency;
+
+            private global::System.Data.DataColumn columnPickupCode;
+
+            private global::System.Data.DataColumn columnPortName;
+
+            private global::System.Data.DataColumn columnPortDate;
+
+            private global::System.Data.DataColumn columnRecordCode;
+
+            private global::System.Data.DataColumn columnTranType_Code;
+
+            private global::System.Data.DataColumn columnTranTools;
+
+            private global::System.Data.DataColumn columnShipperUnitsName;
+
+            private global::System.Data.DataColumn columnSaleMode;
+
+            private global::System.Data.DataColumn columnImposeType;
+
+            private global::System.Data.DataColumn columnExchangeType;
+
+            private global::System.Data.DataColumn columnLicence;
+
+            private global::System.Data.DataColumn columnCountry;
+
+            private global::System.Data.DataColumn columnHaven;
+
+            private global::System.Data.DataColumn columnChurchyardPlace;
+
+            private global::System.Data.DataColumn columnPassMark;
+
+            private global::System.Data.DataColumn columnType;
+
+            private global::System.Data.DataColumn columnCarriage;
+
+            private global::System.Data.DataColumn columnInsurance;
+
+            private global::System.Data.DataColumn columnIncidentalExpenses;
+
+            private global::System.Data.DataColumn columnPactCode;
+
+            private global::System.Data.DataColumn columnPiece;
+
+            private global::System.Data.DataColumn columnPackKind;
+
+            private global::System.Data.DataColumn columnNetWeight;
+
+            private global::System.Data.DataColumn columnGrossWeight;
+
+            private global::System.Data.DataColumn columnAlongWithCard;
+
+            private global::System.Data.DataColumn columnContainerCode;
+
+            private global::System.Data.DataColumn columnPurpose;
+
+            private global::System.Data.DataColumn columnMarksAndRemark;
+
+            private global::System.Data.DataColumn columnDirectionOfFlow;
+
+            private global::System.Data.DataColumn columnCancelafterverificationCode;
+
+            private global::System.Data.DataColumn columnRecedeOrderDate;
+
+            private global::System.Data.DataColumn columnDeclareCompany;
+
+            private global::System.Data.DataColumn columnRecorder;
+
+            private global::System.Data.DataColumn columnRecordDate;
+
+            private global::System.Data.DataColumn columnModifier;
+
+            private global::System.Data.DataColumn columnModifyDate;
+
+            private global::System.Data.DataColumn columnOperation_Company_Code;
+
+            private global::System.Data.DataColumn columnSys_Company_Code;
+
+            private global::System.Data.DataColumn columnCheckState;
+
+            private global::System.Data.DataColumn columnAuditor;
+
+            private global::System.Data.DataColumn columnCheckDate;
+
+            private global::System.Data.DataColumn columnBiaoTi;
+
+            private global::System.Data.DataColumn columnKouAn;
+
+            private global::System.Data.DataColumn columnRiQi;
+
+            private global::System.Data.DataColumn columnCompany_Phone;
+
+            private global::System.Data.DataColumn columnCompany_Name_CH;
+
+            private global::System.Data.DataColumn columnComany_Address_CH;
+
+            private global::System.Data.DataColumn columnGUOJIA_type;
+
+            private global::System.Data.DataColumn columnGANGKOU_type;
+
+            private global::System.Data.DataColumn columnMUDIDI_type;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public T_CIQApplyMain_NewDataTable() {
+                this.TableName = "T_CIQApplyMain_New";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal T_CIQApplyMain_NewDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected T_CIQApplyMain_NewDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+
             
             public event T_CIQApplyMain_NewRowChangeEventHandler T_CIQApplyMain_NewRowChanging;
             
@@ -15,6 +166,195 @@ namespace Services.MODEL {
             public event T_CIQApplyMain_NewRowChangeEventHandler T_CIQApplyMain_NewRowDeleting;
             
             public event T_CIQApplyMain_NewRowChangeEventHandler T_CIQApplyMain_NewRowDeleted;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VirtualApplyCodeColumn {
+                get {
+                    return this.columnVirtualApplyCode;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ApplyTypeColumn {
+                get {
+                    return this.columnApplyType;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ApplyCodeColumn {
+                get {
+                    return this.columnApplyCode;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ApplyManColumn {
+                get {
+                    return this.columnApplyMan;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ApplyTelColumn {
+                get {
+                    return this.columnApplyTel;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CIQApplyTypeColumn {
+                get {
+                    return this.columnCIQApplyType;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CIQInstructionCodeColumn {
+                get {
+                    return this.columnCIQInstructionCode;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ApplyTimeColumn {
+                get {
+                    return this.columnApplyTime;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OperatingAgencyColumn {
+                get {
+                    return this.columnOperatingAgency;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PickupCodeColumn {
+                get {
+                    return this.columnPickupCode;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PortNameColumn {
+                get {
+                    return this.columnPortName;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PortDateColumn {
+                get {
+                    return this.columnPortDate;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RecordCodeColumn {
+                get {
+                    return this.columnRecordCode;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TranType_CodeColumn {
+                get {
+                    return this.columnTranType_Code;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TranToolsColumn {
+                get {
+                    return this.columnTranTools;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ShipperUnitsNameColumn {
+                get {
+                    return this.columnShipperUnitsName;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SaleModeColumn {
+                get {
+                    return this.columnSaleMode;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ImposeTypeColumn {
+                get {
+                    return this.columnImposeType;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ExchangeTypeColumn {
+                get {
+                    return this.columnExchangeType;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LicenceColumn {
+                get {
+                    return this.columnLicence;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CountryColumn {
+                get {
+                    return this.columnCountry;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HavenColumn {
+                get {
+                    return this.columnHaven;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ChurchyardPlaceColumn {
+                get {
+                    return this.columnChurchyardPlace;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PassMarkColumn {
+                get {
+                    return this.columnPassMark;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TypeColumn {
+                get {
+                    return this.columnType;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CarriageColumn {
+                get {
+                    return this.columnCarriage;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn InsuranceColumn {
+                get {
+                    return this.columnInsurance;
+                }
+            }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn IncidentalExpensesColumn {
@@ -645,6 +985,89 @@ namespace Services.MODEL {
                 if ((this.T_CIQApplyMain_NewRowChanging != null)) {
                     this.T_CIQApplyMain_NewRowChanging(this, new T_CIQApplyMain_NewRowChangeEvent(((T_CIQApplyMain_NewRow)(e.Row)), e.Action));
                 }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.T_CIQApplyMain_NewRowDeleted != null)) {
+                    this.T_CIQApplyMain_NewRowDeleted(this, new T_CIQApplyMain_NewRowChangeEvent(((T_CIQApplyMain_NewRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.T_CIQApplyMain_NewRowDeleting != null)) {
+                    this.T_CIQApplyMain_NewRowDeleting(this, new T_CIQApplyMain_NewRowChangeEvent(((T_CIQApplyMain_NewRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveT_CIQApplyMain_NewRow(T_CIQApplyMain_NewRow row) {
+                this.Rows.Remove(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+                DataSetCIQCustomsDeclaration ds = new DataSetCIQCustomsDeclaration();
+                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
+                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
+                any1.MinOccurs = new decimal(0);
+                any1.MaxOccurs = decimal.MaxValue;
+                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any1);
+                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
+                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
+                any2.MinOccurs = new decimal(1);
+                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any2);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute1.Name = "namespace";
+                attribute1.FixedValue = ds.Namespace;
+                type.Attributes.Add(attribute1);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute2.Name = "tableTypeName";
+                attribute2.FixedValue = "T_CIQApplyMain_NewDataTable";
+                type.Attributes.Add(attribute2);
+                type.Particle = sequence;
+                global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
+                if (xs.Contains(dsSchema.TargetNamespace)) {
+                    global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
+                    global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
+                    try {
+                        global::System.Xml.Schema.XmlSchema schema = null;
+                        dsSchema.Write(s1);
+                        for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
+                            schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
+                            s2.SetLength(0);
+                            schema.Write(s2);
+                            if ((s1.Length == s2.Length)) {
+                                s1.Position = 0;
+                                s2.Position = 0;
+                                for (; ((s1.Position != s1.Length) 
+                                            && (s1.ReadByte() == s2.ReadByte())); ) {
+                                    ;
+                                }
+                                if ((s1.Position == s1.Length)) {
+                                    return type;
+                                }
+                            }
+                        }
+                    }
+                    finally {
+                        if ((s1 != null)) {
+                            s1.Close();
+                        }
+                        if ((s2 != null)) {
+                            s2.Close();
+                        }
+                    }
+                }
+                xs.Add(dsSchema);
+                return type;
             }
         }
     }
