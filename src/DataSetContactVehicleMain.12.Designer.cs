@@ -6,22 +6,12 @@ namespace Services.MODEL {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("DataSetContactVehicleMain")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class DataSetContactVehicleMain : global::System.Data.DataSet {
         
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class V_Traffic_CanTranshipDetails_CityRow : global::System.Data.DataRow {
-            
-            private V_Traffic_CanTranshipDetails_CityDataTable tableV_Traffic_CanTranshipDetails_City;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal PlateHigh {
@@ -821,6 +811,541 @@ namespace Services.MODEL {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsInvoiceCodeNull() {
                 return this.IsNull(this.tableV_Traffic_CanTranshipDetails_City.InvoiceCodeColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetInvoiceCodeNull() {
+                this[this.tableV_Traffic_CanTranshipDetails_City.InvoiceCodeColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPlate_UnitNull() {
+                return this.IsNull(this.tableV_Traffic_CanTranshipDetails_City.Plate_UnitColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPlate_UnitNull() {
+                this[this.tableV_Traffic_CanTranshipDetails_City.Plate_UnitColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCartoUnitNull() {
+                return this.IsNull(this.tableV_Traffic_CanTranshipDetails_City.CartoUnitColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCartoUnitNull() {
+                this[this.tableV_Traffic_CanTranshipDetails_City.CartoUnitColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPieceUnitNull() {
+                return this.IsNull(this.tableV_Traffic_CanTranshipDetails_City.PieceUnitColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPieceUnitNull() {
+                this[this.tableV_Traffic_CanTranshipDetails_City.PieceUnitColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPlateWidthNull() {
+                return this.IsNull(this.tableV_Traffic_CanTranshipDetails_City.PlateWidthColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPlateWidthNull() {
+                this[this.tableV_Traffic_CanTranshipDetails_City.PlateWidthColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPlateHighNull() {
+                return this.IsNull(this.tableV_Traffic_CanTranshipDetails_City.PlateHighColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPlateHighNull() {
+                this[this.tableV_Traffic_CanTranshipDetails_City.PlateHighColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPackingTypeNull() {
+                return this.IsNull(this.tableV_Traffic_CanTranshipDetails_City.PackingTypeColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPackingTypeNull() {
+                this[this.tableV_Traffic_CanTranshipDetails_City.PackingTypeColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsGoods_PackCountNull() {
+                return this.IsNull(this.tableV_Traffic_CanTranshipDetails_City.Goods_PackCountColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetGoods_PackCountNull() {
+                this[this.tableV_Traffic_CanTranshipDetails_City.Goods_PackCountColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsGoods_PlateCountNull() {
+                return this.IsNull(this.tableV_Traffic_CanTranshipDetails_City.Goods_PlateCountColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetGoods_PlateCountNull() {
+                this[this.tableV_Traffic_CanTranshipDetails_City.Goods_PlateCountColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPack_WeightNull() {
+                return this.IsNull(this.tableV_Traffic_CanTranshipDetails_City.Pack_WeightColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPack_WeightNull() {
+                this[this.tableV_Traffic_CanTranshipDetails_City.Pack_WeightColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPack_VolumeNull() {
+                return this.IsNull(this.tableV_Traffic_CanTranshipDetails_City.Pack_VolumeColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPack_VolumeNull() {
+                this[this.tableV_Traffic_CanTranshipDetails_City.Pack_VolumeColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPlate_WeightNull() {
+                return this.IsNull(this.tableV_Traffic_CanTranshipDetails_City.Plate_WeightColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPlate_WeightNull() {
+                this[this.tableV_Traffic_CanTranshipDetails_City.Plate_WeightColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPlate_VolumeNull() {
+                return this.IsNull(this.tableV_Traffic_CanTranshipDetails_City.Plate_VolumeColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPlate_VolumeNull() {
+                this[this.tableV_Traffic_CanTranshipDetails_City.Plate_VolumeColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsGoods_NetWeightNull() {
+                return this.IsNull(this.tableV_Traffic_CanTranshipDetails_City.Goods_NetWeightColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetGoods_NetWeightNull() {
+                this[this.tableV_Traffic_CanTranshipDetails_City.Goods_NetWeightColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCurrency_Type_NameNull() {
+                return this.IsNull(this.tableV_Traffic_CanTranshipDetails_City.Currency_Type_NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCurrency_Type_NameNull() {
+                this[this.tableV_Traffic_CanTranshipDetails_City.Currency_Type_NameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsUnitPriceNull() {
+                return this.IsNull(this.tableV_Traffic_CanTranshipDetails_City.UnitPriceColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetUnitPriceNull() {
+                this[this.tableV_Traffic_CanTranshipDetails_City.UnitPriceColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPlateLengthNull() {
+                return this.IsNull(this.tableV_Traffic_CanTranshipDetails_City.PlateLengthColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPlateLengthNull() {
+                this[this.tableV_Traffic_CanTranshipDetails_City.PlateLengthColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsGoods_NameNull() {
+                return this.IsNull(this.tableV_Traffic_CanTranshipDetails_City.Goods_NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetGoods_NameNull() {
+                this[this.tableV_Traffic_CanTranshipDetails_City.Goods_NameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsGoods_ModelNull() {
+                return this.IsNull(this.tableV_Traffic_CanTranshipDetails_City.Goods_ModelColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetGoods_ModelNull() {
+                this[this.tableV_Traffic_CanTranshipDetails_City.Goods_ModelColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsGoods_StyleNull() {
+                return this.IsNull(this.tableV_Traffic_CanTranshipDetails_City.Goods_StyleColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetGoods_StyleNull() {
+                this[this.tableV_Traffic_CanTranshipDetails_City.Goods_StyleColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsGoods_CodeNull() {
+                return this.IsNull(this.tableV_Traffic_CanTranshipDetails_City.Goods_CodeColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetGoods_CodeNull() {
+                this[this.tableV_Traffic_CanTranshipDetails_City.Goods_CodeColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCust_NameNull() {
+                return this.IsNull(this.tableV_Traffic_CanTranshipDetails_City.Cust_NameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCust_NameNull() {
+                this[this.tableV_Traffic_CanTranshipDetails_City.Cust_NameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCust_CodeNull() {
+                return this.IsNull(this.tableV_Traffic_CanTranshipDetails_City.Cust_CodeColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCust_CodeNull() {
+                this[this.tableV_Traffic_CanTranshipDetails_City.Cust_CodeColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsShipperNameNull() {
+                return this.IsNull(this.tableV_Traffic_CanTranshipDetails_City.ShipperNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetShipperNameNull() {
+                this[this.tableV_Traffic_CanTranshipDetails_City.ShipperNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsShipperName_ShortNull() {
+                return this.IsNull(this.tableV_Traffic_CanTranshipDetails_City.ShipperName_ShortColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetShipperName_ShortNull() {
+                this[this.tableV_Traffic_CanTranshipDetails_City.ShipperName_ShortColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsShipperName_Short_EngNull() {
+                return this.IsNull(this.tableV_Traffic_CanTranshipDetails_City.ShipperName_Short_EngColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetShipperName_Short_EngNull() {
+                this[this.tableV_Traffic_CanTranshipDetails_City.ShipperName_Short_EngColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsConsigneeNameNull() {
+                return this.IsNull(this.tableV_Traffic_CanTranshipDetails_City.ConsigneeNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetConsigneeNameNull() {
+                this[this.tableV_Traffic_CanTranshipDetails_City.ConsigneeNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsConsigneeName_ShortNull() {
+                return this.IsNull(this.tableV_Traffic_CanTranshipDetails_City.ConsigneeName_ShortColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetConsigneeName_ShortNull() {
+                this[this.tableV_Traffic_CanTranshipDetails_City.ConsigneeName_ShortColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsConsigneeName_Short_EngNull() {
+                return this.IsNull(this.tableV_Traffic_CanTranshipDetails_City.ConsigneeName_Short_EngColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetConsigneeName_Short_EngNull() {
+                this[this.tableV_Traffic_CanTranshipDetails_City.ConsigneeName_Short_EngColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOrderDateNull() {
+                return this.IsNull(this.tableV_Traffic_CanTranshipDetails_City.OrderDateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOrderDateNull() {
+                this[this.tableV_Traffic_CanTranshipDetails_City.OrderDateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPlateSpecNull() {
+                return this.IsNull(this.tableV_Traffic_CanTranshipDetails_City.PlateSpecColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPlateSpecNull() {
+                this[this.tableV_Traffic_CanTranshipDetails_City.PlateSpecColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFirstBeginPlaceNull() {
+                return this.IsNull(this.tableV_Traffic_CanTranshipDetails_City.FirstBeginPlaceColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFirstBeginPlaceNull() {
+                this[this.tableV_Traffic_CanTranshipDetails_City.FirstBeginPlaceColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFirstTransferPlaceNull() {
+                return this.IsNull(this.tableV_Traffic_CanTranshipDetails_City.FirstTransferPlaceColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFirstTransferPlaceNull() {
+                this[this.tableV_Traffic_CanTranshipDetails_City.FirstTransferPlaceColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFirstEndPlaceNull() {
+                return this.IsNull(this.tableV_Traffic_CanTranshipDetails_City.FirstEndPlaceColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFirstEndPlaceNull() {
+                this[this.tableV_Traffic_CanTranshipDetails_City.FirstEndPlaceColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTrafficInstructionsCodeNull() {
+                return this.IsNull(this.tableV_Traffic_CanTranshipDetails_City.TrafficInstructionsCodeColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTrafficInstructionsCodeNull() {
+                this[this.tableV_Traffic_CanTranshipDetails_City.TrafficInstructionsCodeColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOrderDetailsRowIDNull() {
+                return this.IsNull(this.tableV_Traffic_CanTranshipDetails_City.OrderDetailsRowIDColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOrderDetailsRowIDNull() {
+                this[this.tableV_Traffic_CanTranshipDetails_City.OrderDetailsRowIDColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPlateNull() {
+                return this.IsNull(this.tableV_Traffic_CanTranshipDetails_City.PlateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPlateNull() {
+                this[this.tableV_Traffic_CanTranshipDetails_City.PlateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCartonNull() {
+                return this.IsNull(this.tableV_Traffic_CanTranshipDetails_City.CartonColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCartonNull() {
+                this[this.tableV_Traffic_CanTranshipDetails_City.CartonColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPieceNull() {
+                return this.IsNull(this.tableV_Traffic_CanTranshipDetails_City.PieceColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPieceNull() {
+                this[this.tableV_Traffic_CanTranshipDetails_City.PieceColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsVolumeNull() {
+                return this.IsNull(this.tableV_Traffic_CanTranshipDetails_City.VolumeColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetVolumeNull() {
+                this[this.tableV_Traffic_CanTranshipDetails_City.VolumeColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNetWeightNull() {
+                return this.IsNull(this.tableV_Traffic_CanTranshipDetails_City.NetWeightColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNetWeightNull() {
+                this[this.tableV_Traffic_CanTranshipDetails_City.NetWeightColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsGrossWeightNull() {
+                return this.IsNull(this.tableV_Traffic_CanTranshipDetails_City.GrossWeightColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetGrossWeightNull() {
+                this[this.tableV_Traffic_CanTranshipDetails_City.GrossWeightColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsVolumeOfTimberNull() {
+                return this.IsNull(this.tableV_Traffic_CanTranshipDetails_City.VolumeOfTimberColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetVolumeOfTimberNull() {
+                this[this.tableV_Traffic_CanTranshipDetails_City.VolumeOfTimberColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsExpensesWeightNull() {
+                return this.IsNull(this.tableV_Traffic_CanTranshipDetails_City.ExpensesWeightColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetExpensesWeightNull() {
+                this[this.tableV_Traffic_CanTranshipDetails_City.ExpensesWeightColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsGoodsValueNull() {
+                return this.IsNull(this.tableV_Traffic_CanTranshipDetails_City.GoodsValueColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetGoodsValueNull() {
+                this[this.tableV_Traffic_CanTranshipDetails_City.GoodsValueColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSelectedNull() {
+                return this.IsNull(this.tableV_Traffic_CanTranshipDetails_City.SelectedColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSelectedNull() {
+                this[this.tableV_Traffic_CanTranshipDetails_City.SelectedColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsRowIDNull() {
+                return this.IsNull(this.tableV_Traffic_CanTranshipDetails_City.RowIDColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetRowIDNull() {
+                this[this.tableV_Traffic_CanTranshipDetails_City.RowIDColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDispatchingCodeNull() {
+                return this.IsNull(this.tableV_Traffic_CanTranshipDetails_City.DispatchingCodeColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDispatchingCodeNull() {
+                this[this.tableV_Traffic_CanTranshipDetails_City.DispatchingCodeColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsBusinessCodeNull() {
+                return this.IsNull(this.tableV_Traffic_CanTranshipDetails_City.BusinessCodeColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetBusinessCodeNull() {
+                this[this.tableV_Traffic_CanTranshipDetails_City.BusinessCodeColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsStartPlaceCodeNull() {
+                return this.IsNull(this.tableV_Traffic_CanTranshipDetails_City.StartPlaceCodeColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetStartPlaceCodeNull() {
+                this[this.tableV_Traffic_CanTranshipDetails_City.StartPlaceCodeColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTransferPlaceNameNull() {
+                return this.IsNull(this.tableV_Traffic_CanTranshipDetails_City.TransferPlaceNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTransferPlaceNameNull() {
+                this[this.tableV_Traffic_CanTranshipDetails_City.TransferPlaceNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsEndPlaceCodeNull() {
+                return this.IsNull(this.tableV_Traffic_CanTranshipDetails_City.EndPlaceCodeColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetEndPlaceCodeNull() {
+                this[this.tableV_Traffic_CanTranshipDetails_City.EndPlaceCodeColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOperation_Company_CodeNull() {
+                return this.IsNull(this.tableV_Traffic_CanTranshipDetails_City.Operation_Company_CodeColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOperation_Company_CodeNull() {
+                this[this.tableV_Traffic_CanTranshipDetails_City.Operation_Company_CodeColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSys_Company_CodeNull() {
+                return this.IsNull(this.tableV_Traffic_CanTranshipDetails_City.Sys_Company_CodeColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSys_Company_CodeNull() {
+                this[this.tableV_Traffic_CanTranshipDetails_City.Sys_Company_CodeColumn] = global::System.Convert.DBNull;
             }
         }
     }

@@ -70,32 +70,32 @@ namespace Services.MODEL {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.ym != null)) {
-                    this.ym(this, new T_trafficRegisterRelationRowChangeEvent(((T_trafficRegisterRelationRow)(e.Row)), e.Action));
+                if ((this.T_trafficRegisterRelationRowChanged != null)) {
+                    this.T_trafficRegisterRelationRowChanged(this, new T_trafficRegisterRelationRowChangeEvent(((T_trafficRegisterRelationRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.yl != null)) {
-                    this.yl(this, new T_trafficRegisterRelationRowChangeEvent(((T_trafficRegisterRelationRow)(e.Row)), e.Action));
+                if ((this.T_trafficRegisterRelationRowChanging != null)) {
+                    this.T_trafficRegisterRelationRowChanging(this, new T_trafficRegisterRelationRowChangeEvent(((T_trafficRegisterRelationRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.yo != null)) {
-                    this.yo(this, new T_trafficRegisterRelationRowChangeEvent(((T_trafficRegisterRelationRow)(e.Row)), e.Action));
+                if ((this.T_trafficRegisterRelationRowDeleted != null)) {
+                    this.T_trafficRegisterRelationRowDeleted(this, new T_trafficRegisterRelationRowChangeEvent(((T_trafficRegisterRelationRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.yn != null)) {
-                    this.yn(this, new T_trafficRegisterRelationRowChangeEvent(((T_trafficRegisterRelationRow)(e.Row)), e.Action));
+                if ((this.T_trafficRegisterRelationRowDeleting != null)) {
+                    this.T_trafficRegisterRelationRowDeleting(this, new T_trafficRegisterRelationRowChangeEvent(((T_trafficRegisterRelationRow)(e.Row)), e.Action));
                 }
             }
             
@@ -356,14 +356,6 @@ namespace Services.MODEL {
             private global::System.Data.DataColumn columnPriceMode;
 
             private global::System.Data.DataColumn columnSTruckType;
-
-            private V_Traffic_RegisterVehicleInfoDetailsRowChangeEventHandler rowChangingHandler;
-
-            private V_Traffic_RegisterVehicleInfoDetailsRowChangeEventHandler rowChangedHandler;
-
-            private V_Traffic_RegisterVehicleInfoDetailsRowChangeEventHandler rowDeletingHandler;
-
-            private V_Traffic_RegisterVehicleInfoDetailsRowChangeEventHandler rowDeletedHandler;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public V_Traffic_RegisterVehicleInfoDetailsDataTable() {

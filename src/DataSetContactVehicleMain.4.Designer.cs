@@ -1,16 +1,6 @@
 namespace Services.MODEL {
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("DataSetContactVehicleMain")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class DataSetContactVehicleMain : global::System.Data.DataSet {
         
-        [global::System.Serializable()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class V_Traffic_RegisterVehicleInfoDetailsDataTable : global::System.Data.TypedTableBase<V_Traffic_RegisterVehicleInfoDetailsRow> {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -224,32 +214,32 @@ namespace Services.MODEL {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.V_Traffic_RegisterVehicleInfoDetailsRowChanged != null)) {
-                    this.V_Traffic_RegisterVehicleInfoDetailsRowChanged(this, new V_Traffic_RegisterVehicleInfoDetailsRowChangeEvent(((V_Traffic_RegisterVehicleInfoDetailsRow)(e.Row)), e.Action));
+                if ((this.V_RegisterVehicleInfoDetailsRowChanged != null)) {
+                    this.V_RegisterVehicleInfoDetailsRowChanged(this, new V_Traffic_RegisterVehicleInfoDetailsRowChangeEvent(((V_Traffic_RegisterVehicleInfoDetailsRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.V_Traffic_RegisterVehicleInfoDetailsRowChanging != null)) {
-                    this.V_Traffic_RegisterVehicleInfoDetailsRowChanging(this, new V_Traffic_RegisterVehicleInfoDetailsRowChangeEvent(((V_Traffic_RegisterVehicleInfoDetailsRow)(e.Row)), e.Action));
+                if ((this.V_RegisterVehicleInfoDetailsRowChanging != null)) {
+                    this.V_RegisterVehicleInfoDetailsRowChanging(this, new V_Traffic_RegisterVehicleInfoDetailsRowChangeEvent(((V_Traffic_RegisterVehicleInfoDetailsRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.V_Traffic_RegisterVehicleInfoDetailsRowDeleted != null)) {
-                    this.V_Traffic_RegisterVehicleInfoDetailsRowDeleted(this, new V_Traffic_RegisterVehicleInfoDetailsRowChangeEvent(((V_Traffic_RegisterVehicleInfoDetailsRow)(e.Row)), e.Action));
+                if ((this.V_RegisterVehicleInfoDetailsRowDeleted != null)) {
+                    this.V_RegisterVehicleInfoDetailsRowDeleted(this, new V_Traffic_RegisterVehicleInfoDetailsRowChangeEvent(((V_Traffic_RegisterVehicleInfoDetailsRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.V_Traffic_RegisterVehicleInfoDetailsRowDeleting != null)) {
-                    this.V_Traffic_RegisterVehicleInfoDetailsRowDeleting(this, new V_Traffic_RegisterVehicleInfoDetailsRowChangeEvent(((V_Traffic_RegisterVehicleInfoDetailsRow)(e.Row)), e.Action));
+                if ((this.V_RegisterVehicleInfoDetailsRowDeleting != null)) {
+                    this.V_RegisterVehicleInfoDetailsRowDeleting(this, new V_Traffic_RegisterVehicleInfoDetailsRowChangeEvent(((V_Traffic_RegisterVehicleInfoDetailsRow)(e.Row)), e.Action));
                 }
             }
             
@@ -428,7 +418,157 @@ namespace Services.MODEL {
                 return ((T_trafficRegisterAndWarehouseRelationRow)(this.Rows.Find(new object[] {
                             RowID})));
             }
-
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                T_trafficRegisterAndWarehouseRelationDataTable cln = ((T_trafficRegisterAndWarehouseRelationDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new T_trafficRegisterAndWarehouseRelationDataTable();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnRowID = base.Columns["RowID"];
+                this.columnDispatchingCode = base.Columns["DispatchingCode"];
+                this.columnInsGuid = base.Columns["InsGuid"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnRowID = new global::System.Data.DataColumn("RowID", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRowID);
+                this.columnDispatchingCode = new global::System.Data.DataColumn("DispatchingCode", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDispatchingCode);
+                this.columnInsGuid = new global::System.Data.DataColumn("InsGuid", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnInsGuid);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                            this.columnRowID}, true));
+                this.columnRowID.AutoIncrement = true;
+                this.columnRowID.AutoIncrementSeed = -1;
+                this.columnRowID.AutoIncrementStep = -1;
+                this.columnRowID.AllowDBNull = false;
+                this.columnRowID.ReadOnly = true;
+                this.columnRowID.Unique = true;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public T_trafficRegisterAndWarehouseRelationRow NewT_trafficRegisterAndWarehouseRelationRow() {
+                return ((T_trafficRegisterAndWarehouseRelationRow)(this.NewRow()));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new T_trafficRegisterAndWarehouseRelationRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(T_trafficRegisterAndWarehouseRelationRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.T_trafficRegisterAndWarehouseRelationRowChanged != null)) {
+                    this.T_trafficRegisterAndWarehouseRelationRowChanged(this, new T_trafficRegisterAndWarehouseRelationRowChangeEvent(((T_trafficRegisterAndWarehouseRelationRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.T_trafficRegisterAndWarehouseRelationRowChanging != null)) {
+                    this.T_trafficRegisterAndWarehouseRelationRowChanging(this, new T_trafficRegisterAndWarehouseRelationRowChangeEvent(((T_trafficRegisterAndWarehouseRelationRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.T_trafficRegisterAndWarehouseRelationRowDeleted != null)) {
+                    this.T_trafficRegisterAndWarehouseRelationRowDeleted(this, new T_trafficRegisterAndWarehouseRelationRowChangeEvent(((T_trafficRegisterAndWarehouseRelationRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.T_trafficRegisterAndWarehouseRelationRowDeleting != null)) {
+                    this.T_trafficRegisterAndWarehouseRelationRowDeleting(this, new T_trafficRegisterAndWarehouseRelationRowChangeEvent(((T_trafficRegisterAndWarehouseRelationRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveT_trafficRegisterAndWarehouseRelationRow(T_trafficRegisterAndWarehouseRelationRow row) {
+                this.Rows.Remove(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+                DataSetContactVehicleMain ds = new DataSetContactVehicleMain();
+                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
+                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
+                any1.MinOccurs = new decimal(0);
+                any1.MaxOccurs = decimal.MaxValue;
+                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any1);
+                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
+                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
+                any2.MinOccurs = new decimal(1);
+                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any2);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute1.Name = "namespace";
+                attribute1.FixedValue = ds.Namespace;
+                type.Attributes.Add(attribute1);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute2.Name = "tableTypeName";
+                attribute2.FixedValue = "T_trafficRegisterAndWarehouseRelationDataTable";
+                type.Attributes.Add(attribute2);
+                type.Particle = sequence;
+                global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
+                if (xs.Contains(dsSchema.TargetNamespace)) {
+                    global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
+                    global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
+                    try {
+                        global::System.Xml.Schema.XmlSchema schema = null;
+                        dsSchema.Write(s1);
+                        for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
+                            schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
+                            s2.SetLength(0);
+                            schema.Write(s2);
+                            if ((s1.Length == s2.Length)) {
+                                s1.Position = 0;
+                                s2.Position = 0;
+                                for (; ((s1.Position != s1.Length) 
+                                            && (s1.ReadByte() == s2.ReadByte())); ) {
+                                    ;
+                                }
+                                if ((s1.Position == s1.Length)) {
+                                    return type;
+                                }
+                            }
+                        }
+                    }
+                    finally {
+                        if ((s1 != null)) {
+                            s1.Close();
+                        }
+                        if ((s2 != null)) {
+                            s2.Close();
+                        }
+                    }
+                }
+                xs.Add(dsSchema);
+                return type;
+            }
         }
     }
 }

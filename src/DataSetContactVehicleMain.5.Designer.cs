@@ -4,13 +4,6 @@ namespace Services.MODEL {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("DataSetContactVehicleMain")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class DataSetContactVehicleMain : global::System.Data.DataSet {
         /// <summary>
         ///用于强类型化（strongly typed）的 DataRows 集合。
@@ -19,6 +12,604 @@ namespace Services.MODEL {
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class V_Traffic_CanTranshipDetails_CityDataTable : global::System.Data.TypedTableBase<V_Traffic_CanTranshipDetails_CityRow> {
+            
+            private global::System.Data.DataColumn _columnP_O;
+            
+            private global::System.Data.DataColumn _columnS_O;
+            
+            private global::System.Data.DataColumn columnLotNo;
+            
+            private global::System.Data.DataColumn columnShippingMark;
+            
+            private global::System.Data.DataColumn columnGoodsRowID;
+            
+            private global::System.Data.DataColumn columnOrderCode;
+            
+            private global::System.Data.DataColumn columnInvoiceCode;
+            
+            private global::System.Data.DataColumn columnPlate_Unit;
+            
+            private global::System.Data.DataColumn columnCartoUnit;
+            
+            private global::System.Data.DataColumn columnPieceUnit;
+            
+            private global::System.Data.DataColumn columnPlateWidth;
+            
+            private global::System.Data.DataColumn columnPlateHigh;
+            
+            private global::System.Data.DataColumn columnPackingType;
+            
+            private global::System.Data.DataColumn columnGoods_PackCount;
+            
+            private global::System.Data.DataColumn columnGoods_PlateCount;
+            
+            private global::System.Data.DataColumn columnPack_Weight;
+            
+            private global::System.Data.DataColumn columnPack_Volume;
+            
+            private global::System.Data.DataColumn columnPlate_Weight;
+            
+            private global::System.Data.DataColumn columnPlate_Volume;
+            
+            private global::System.Data.DataColumn columnGoods_NetWeight;
+            
+            private global::System.Data.DataColumn columnCurrency_Type_Name;
+            
+            private global::System.Data.DataColumn columnUnitPrice;
+            
+            private global::System.Data.DataColumn columnPlateLength;
+            
+            private global::System.Data.DataColumn columnGoods_Name;
+            
+            private global::System.Data.DataColumn columnGoods_Model;
+            
+            private global::System.Data.DataColumn columnGoods_Style;
+            
+            private global::System.Data.DataColumn columnGoods_Code;
+            
+            private global::System.Data.DataColumn columnCust_Name;
+            
+            private global::System.Data.DataColumn columnCust_Code;
+            
+            private global::System.Data.DataColumn columnShipperName;
+            
+            private global::System.Data.DataColumn columnShipperName_Short;
+            
+            private global::System.Data.DataColumn columnShipperName_Short_Eng;
+            
+            private global::System.Data.DataColumn columnConsigneeName;
+            
+            private global::System.Data.DataColumn columnConsigneeName_Short;
+            
+            private global::System.Data.DataColumn columnConsigneeName_Short_Eng;
+            
+            private global::System.Data.DataColumn columnOrderDate;
+            
+            private global::System.Data.DataColumn columnPlateSpec;
+            
+            private global::System.Data.DataColumn columnFirstBeginPlace;
+            
+            private global::System.Data.DataColumn columnFirstTransferPlace;
+            
+            private global::System.Data.DataColumn columnFirstEndPlace;
+            
+            private global::System.Data.DataColumn columnTrafficInstructionsCode;
+            
+            private global::System.Data.DataColumn columnOrderDetailsRowID;
+            
+            private global::System.Data.DataColumn columnPlate;
+            
+            private global::System.Data.DataColumn columnCarton;
+            
+            private global::System.Data.DataColumn columnPiece;
+            
+            private global::System.Data.DataColumn columnVolume;
+            
+            private global::System.Data.DataColumn columnNetWeight;
+            
+            private global::System.Data.DataColumn columnGrossWeight;
+            
+            private global::System.Data.DataColumn columnVolumeOfTimber;
+            
+            private global::System.Data.DataColumn columnExpensesWeight;
+            
+            private global::System.Data.DataColumn columnGoodsValue;
+            
+            private global::System.Data.DataColumn columnSelected;
+            
+            private global::System.Data.DataColumn columnRowID;
+            
+            private global::System.Data.DataColumn columnDispatchingCode;
+            
+            private global::System.Data.DataColumn columnBusinessCode;
+            
+            private global::System.Data.DataColumn columnStartPlaceCode;
+            
+            private global::System.Data.DataColumn columnTransferPlaceName;
+            
+            private global::System.Data.DataColumn columnEndPlaceCode;
+            
+            private global::System.Data.DataColumn columnOperation_Company_Code;
+            
+            private global::System.Data.DataColumn columnSys_Company_Code;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public V_Traffic_CanTranshipDetails_CityDataTable() {
+                this.TableName = "V_Traffic_CanTranshipDetails_City";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal V_Traffic_CanTranshipDetails_CityDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected V_Traffic_CanTranshipDetails_CityDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn _P_OColumn {
+                get {
+                    return this._columnP_O;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn _S_OColumn {
+                get {
+                    return this._columnS_O;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LotNoColumn {
+                get {
+                    return this.columnLotNo;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ShippingMarkColumn {
+                get {
+                    return this.columnShippingMark;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GoodsRowIDColumn {
+                get {
+                    return this.columnGoodsRowID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OrderCodeColumn {
+                get {
+                    return this.columnOrderCode;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn InvoiceCodeColumn {
+                get {
+                    return this.columnInvoiceCode;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Plate_UnitColumn {
+                get {
+                    return this.columnPlate_Unit;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CartoUnitColumn {
+                get {
+                    return this.columnCartoUnit;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PieceUnitColumn {
+                get {
+                    return this.columnPieceUnit;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PlateWidthColumn {
+                get {
+                    return this.columnPlateWidth;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PlateHighColumn {
+                get {
+                    return this.columnPlateHigh;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PackingTypeColumn {
+                get {
+                    return this.columnPackingType;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Goods_PackCountColumn {
+                get {
+                    return this.columnGoods_PackCount;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Goods_PlateCountColumn {
+                get {
+                    return this.columnGoods_PlateCount;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Pack_WeightColumn {
+                get {
+                    return this.columnPack_Weight;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Pack_VolumeColumn {
+                get {
+                    return this.columnPack_Volume;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Plate_WeightColumn {
+                get {
+                    return this.columnPlate_Weight;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Plate_VolumeColumn {
+                get {
+                    return this.columnPlate_Volume;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Goods_NetWeightColumn {
+                get {
+                    return this.columnGoods_NetWeight;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Currency_Type_NameColumn {
+                get {
+                    return this.columnCurrency_Type_Name;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn UnitPriceColumn {
+                get {
+                    return this.columnUnitPrice;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PlateLengthColumn {
+                get {
+                    return this.columnPlateLength;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Goods_NameColumn {
+                get {
+                    return this.columnGoods_Name;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Goods_ModelColumn {
+                get {
+                    return this.columnGoods_Model;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Goods_StyleColumn {
+                get {
+                    return this.columnGoods_Style;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Goods_CodeColumn {
+                get {
+                    return this.columnGoods_Code;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Cust_NameColumn {
+                get {
+                    return this.columnCust_Name;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Cust_CodeColumn {
+                get {
+                    return this.columnCust_Code;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ShipperNameColumn {
+                get {
+                    return this.columnShipperName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ShipperName_ShortColumn {
+                get {
+                    return this.columnShipperName_Short;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ShipperName_Short_EngColumn {
+                get {
+                    return this.columnShipperName_Short_Eng;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ConsigneeNameColumn {
+                get {
+                    return this.columnConsigneeName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ConsigneeName_ShortColumn {
+                get {
+                    return this.columnConsigneeName_Short;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ConsigneeName_Short_EngColumn {
+                get {
+                    return this.columnConsigneeName_Short_Eng;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OrderDateColumn {
+                get {
+                    return this.columnOrderDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PlateSpecColumn {
+                get {
+                    return this.columnPlateSpec;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FirstBeginPlaceColumn {
+                get {
+                    return this.columnFirstBeginPlace;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FirstTransferPlaceColumn {
+                get {
+                    return this.columnFirstTransferPlace;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FirstEndPlaceColumn {
+                get {
+                    return this.columnFirstEndPlace;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TrafficInstructionsCodeColumn {
+                get {
+                    return this.columnTrafficInstructionsCode;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OrderDetailsRowIDColumn {
+                get {
+                    return this.columnOrderDetailsRowID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PlateColumn {
+                get {
+                    return this.columnPlate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CartonColumn {
+                get {
+                    return this.columnCarton;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PieceColumn {
+                get {
+                    return this.columnPiece;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VolumeColumn {
+                get {
+                    return this.columnVolume;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NetWeightColumn {
+                get {
+                    return this.columnNetWeight;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GrossWeightColumn {
+                get {
+                    return this.columnGrossWeight;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VolumeOfTimberColumn {
+                get {
+                    return this.columnVolumeOfTimber;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ExpensesWeightColumn {
+                get {
+                    return this.columnExpensesWeight;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GoodsValueColumn {
+                get {
+                    return this.columnGoodsValue;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SelectedColumn {
+                get {
+                    return this.columnSelected;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RowIDColumn {
+                get {
+                    return this.columnRowID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DispatchingCodeColumn {
+                get {
+                    return this.columnDispatchingCode;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BusinessCodeColumn {
+                get {
+                    return this.columnBusinessCode;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn StartPlaceCodeColumn {
+                get {
+                    return this.columnStartPlaceCode;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TransferPlaceNameColumn {
+                get {
+                    return this.columnTransferPlaceName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EndPlaceCodeColumn {
+                get {
+                    return this.columnEndPlaceCode;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Operation_Company_CodeColumn {
+                get {
+                    return this.columnOperation_Company_Code;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Sys_Company_CodeColumn {
+                get {
+                    return this.columnSys_Company_Code;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public V_Traffic_CanTranshipDetails_CityRow this[int index] {
+                get {
+                    return ((V_Traffic_CanTranshipDetails_CityRow)(this.Rows[index]));
+                }
+            }
+            
+            public event V_Traffic_CanTranshipDetails_CityRowChangeEventHandler V_Traffic_CanTranshipDetails_CityRowChanging;
+            
+            public event V_Traffic_CanTranshipDetails_CityRowChangeEventHandler V_Traffic_CanTranshipDetails_CityRowChanged;
+            
+            public event V_Traffic_CanTranshipDetails_CityRowChangeEventHandler V_Traffic_CanTranshipDetails_CityRowDeleting;
+            
+            public event V_Traffic_CanTranshipDetails_CityRowChangeEventHandler V_Traffic_CanTranshipDetails_CityRowDeleted;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddV_Traffic_CanTranshipDetails_CityRow(V_Traffic_CanTranshipDetails_CityRow row) {
+                this.Rows.Add(row);
+            }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public V_Traffic_CanTranshipDetails_CityRow AddV_Traffic_CanTranshipDetails_CityRow(string _P_O, string _S_O, string LotNo, string ShippingMark, decimal GoodsRowID, string OrderCode, string InvoiceCode, string Plate_Unit, string CartoUnit, string PieceUnit, decimal PlateWidth, decimal PlateHigh, string PackingType, decimal Goods_PackCount, decimal Goods_PlateCount, decimal Pack_Weight, decimal Pack_Volume, decimal Plate_Weight, decimal Plate_Volume, decimal Goods_NetWeight, string Currency_Type_Name, decimal UnitPrice, decimal PlateLength, string Goods_Name, string Goods_Model, string Goods_Style, string Goods_Code, string Cust_Name, string Cust_Code, string ShipperName, string ShipperName_Short, string ShipperName_Short_Eng, string ConsigneeName, string ConsigneeName_Short, string ConsigneeName_Short_Eng, System.DateTime OrderDate, string PlateSpec, string FirstBeginPlace, string FirstTransferPlace, string FirstEndPlace, string TrafficInstructionsCode, decimal OrderDetailsRowID, decimal Plate, decimal Carton, decimal Piece, decimal Volume, decimal NetWeight, decimal GrossWeight, decimal VolumeOfTimber, decimal ExpensesWeight, decimal GoodsValue, bool Selected, decimal RowID, T_trafficRegisterVehicleInfoRow parentT_trafficRegisterVehicleInfoRowByT_trafficRegisterVehicleInfo_V_Traffic_CanTranshipDetails_City, string BusinessCode, decimal StartPlaceCode, string TransferPlaceName, decimal EndPlaceCode, string Operation_Company_Code, string Sys_Company_Code) {

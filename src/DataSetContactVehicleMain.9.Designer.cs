@@ -2,21 +2,11 @@ namespace Services.MODEL {
     /// <summary>
     ///表示强类型 DataSet。
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("DataSetContactVehicleMain")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class DataSetContactVehicleMain : global::System.Data.DataSet {
         /// <summary>
         ///表示强类型 DataRow。
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class V_Traffic_RegisterVehicleInfoDetailsRow : global::System.Data.DataRow {
-            
-            private V_Traffic_RegisterVehicleInfoDetailsDataTable tableV_Traffic_RegisterVehicleInfoDetails;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string ShippingMark {

@@ -5,7 +5,335 @@ namespace Services.MODEL {
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
     public partial class DataSetContactVehicleMain : global::System.Data.DataSet {
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class trafficInstructionsDataTable : global::System.Data.TypedTableBase<trafficInstructionsRow> {
+            
+            private global::System.Data.DataColumn columnTrafficInstructionsCode;
+            
+            private global::System.Data.DataColumn columnOrderCode;
+            
+            private global::System.Data.DataColumn columnBusinessCode;
+            
+            private global::System.Data.DataColumn columnBalanceCustomerCode;
+            
+            private global::System.Data.DataColumn columnBalanceCustomerName;
+            
+            private global::System.Data.DataColumn columnStartPlaceCode;
+            
+            private global::System.Data.DataColumn columnStartPlaceName;
+            
+            private global::System.Data.DataColumn columnTransferPlaceCode;
+            
+            private global::System.Data.DataColumn columnTransferPlaceName;
+            
+            private global::System.Data.DataColumn columnEndPlaceCode;
+            
+            private global::System.Data.DataColumn columnEndPlaceName;
+            
+            private global::System.Data.DataColumn columnOperationType;
+            
+            private global::System.Data.DataColumn columnRecorder;
+            
+            private global::System.Data.DataColumn columnRecordDate;
+            
+            private global::System.Data.DataColumn columnOperation_Company_Code;
+            
+            private global::System.Data.DataColumn columnSys_Company_Code;
+            
+            private global::System.Data.DataColumn columnShipperCode;
+            
+            private global::System.Data.DataColumn columnShipperName;
+            
+            private global::System.Data.DataColumn columnShipperLinkman;
+            
+            private global::System.Data.DataColumn columnConsigneeCode;
+            
+            private global::System.Data.DataColumn columnConsigneeName;
+            
+            private global::System.Data.DataColumn columnConsigneeLinkman;
+            
+            private global::System.Data.DataColumn columnFirstBalanceCustomerCode;
+            
+            private global::System.Data.DataColumn columnFirstBalanceCustomerName;
+            
+            private global::System.Data.DataColumn columnPickupAddress;
+            
+            private global::System.Data.DataColumn columnAdmissibleRemark;
+            
+            private global::System.Data.DataColumn columnSideWorkRowID;
+            
+            private global::System.Data.DataColumn columnCheck;
+            
+            private global::System.Data.DataColumn columnbeginCityCode_;
+            
+            private global::System.Data.DataColumn columnbeginCity;
+            
+            private global::System.Data.DataColumn columntransferCityCode;
+            
+            private global::System.Data.DataColumn columntransferCity;
+            
+            private global::System.Data.DataColumn columnendcityCode;
+            
+            private global::System.Data.DataColumn columnendcity;
+            
+            private global::System.Data.DataColumn columnSumGrossWeight;
+            
+            private global::System.Data.DataColumn columnSumNetWeight;
+            
+            private global::System.Data.DataColumn columnSumGoodsValue;
+            
+            private global::System.Data.DataColumn columnSumVolume;
+            
+            private global::System.Data.DataColumn columnSumVolumeOfTimber;
+            
+            private global::System.Data.DataColumn columnSumPiece;
+            
+            private global::System.Data.DataColumn columnSumPlate;
+            
+            private global::System.Data.DataColumn columnSumCarton;
+            
+            private trafficInstructionsRowChangeEventHandler yd;
+            
+            private trafficInstructionsRowChangeEventHandler ye;
+            
+            private trafficInstructionsRowChangeEventHandler yf;
+            
+            private trafficInstructionsRowChangeEventHandler yg;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public trafficInstructionsDataTable() {
+                this.TableName = "trafficInstructions";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal trafficInstructionsDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected trafficInstructionsDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TrafficInstructionsCodeColumn {
+                get {
+                    return this.columnTrafficInstructionsCode;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OrderCodeColumn {
+                get {
+                    return this.columnOrderCode;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BusinessCodeColumn {
+                get {
+                    return this.columnBusinessCode;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BalanceCustomerCodeColumn {
+                get {
+                    return this.columnBalanceCustomerCode;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BalanceCustomerNameColumn {
+                get {
+                    return this.columnBalanceCustomerName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn StartPlaceCodeColumn {
+                get {
+                    return this.columnStartPlaceCode;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn StartPlaceNameColumn {
+                get {
+                    return this.columnStartPlaceName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TransferPlaceCodeColumn {
+                get {
+                    return this.columnTransferPlaceCode;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TransferPlaceNameColumn {
+                get {
+                    return this.columnTransferPlaceName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EndPlaceCodeColumn {
+                get {
+                    return this.columnEndPlaceCode;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EndPlaceNameColumn {
+                get {
+                    return this.columnEndPlaceName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OperationTypeColumn {
+                get {
+                    return this.columnOperationType;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RecorderColumn {
+                get {
+                    return this.columnRecorder;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RecordDateColumn {
+                get {
+                    return this.columnRecordDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Operation_Company_CodeColumn {
+                get {
+                    return this.columnOperation_Company_Code;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Sys_Company_CodeColumn {
+                get {
+                    return this.columnSys_Company_Code;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ShipperCodeColumn {
+                get {
+                    return this.columnShipperCode;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ShipperNameColumn {
+                get {
+                    return this.columnShipperName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ShipperLinkmanColumn {
+                get {
+                    return this.columnShipperLinkman;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ConsigneeCodeColumn {
+                get {
+                    return this.columnConsigneeCode;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ConsigneeNameColumn {
+                get {
+                    return this.columnConsigneeName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ConsigneeLinkmanColumn {
+                get {
+                    return this.columnConsigneeLinkman;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FirstBalanceCustomerCodeColumn {
+                get {
+                    return this.columnFirstBalanceCustomerCode;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FirstBalanceCustomerNameColumn {
+                get {
+                    return this.columnFirstBalanceCustomerName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PickupAddressColumn {
+                get {
+                    return this.columnPickupAddress;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AdmissibleRemarkColumn {
+                get {
+                    return this.columnAdmissibleRemark;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SideWorkRowIDColumn {
+                get {
+                    return this.columnSideWorkRowID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CheckColumn {
+                get {
+                    return this.columnCheck;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn beginCityCode_Column {
+                get {
+                    return this.columnbeginCityCode_;
+                }
+            }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn beginCityColumn {

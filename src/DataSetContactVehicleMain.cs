@@ -14,6 +14,419 @@ namespace Services.MODEL {
     [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class DataSetContactVehicleMain : global::System.Data.DataSet {
+        private trafficInstructionsDataTable tabletrafficInstructions;
+
+        private T_trafficRegisterVehicleInfoDataTable tableT_trafficRegisterVehicleInfo;
+
+        private T_trafficRegisterRelationDataTable tableT_trafficRegisterRelation;
+
+        private V_Traffic_RegisterVehicleInfoDetailsDataTable tableV_Traffic_RegisterVehicleInfoDetails;
+
+        private T_trafficRegisterAndWarehouseRelationDataTable tableT_trafficRegisterAndWarehouseRelation;
+
+        private V_Traffic_CanTranshipDetails_CityDataTable tableV_Traffic_CanTranshipDetails_City;
+
+        private global::System.Data.DataRelation relationT_trafficRegisterVehicleInfo_V_Traffic_CanTranshipDetails_City;
+
+        private global::System.Data.SchemaSerializationMode _schemaSerializationMode = global::System.Data.SchemaSerializationMode.IncludeSchema;
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public DataSetContactVehicleMain() {
+            this.BeginInit();
+            this.InitClass();
+            global::System.ComponentModel.CollectionChangeEventHandler schemaChangedHandler1 = new global::System.ComponentModel.CollectionChangeEventHandler(this.SchemaChanged);
+            base.Tables.CollectionChanged += schemaChangedHandler1;
+            base.Relations.CollectionChanged += schemaChangedHandler1;
+            this.EndInit();
+            this.InitExpressions();
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected DataSetContactVehicleMain(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                base(info, context, false) {
+            if ((this.IsBinarySerialized(info, context) == true)) {
+                this.InitVars(false);
+                global::System.ComponentModel.CollectionChangeEventHandler schemaChangedHandler1 = new global::System.ComponentModel.CollectionChangeEventHandler(this.SchemaChanged);
+                this.Tables.CollectionChanged += schemaChangedHandler1;
+                this.Relations.CollectionChanged += schemaChangedHandler1;
+                if ((this.DetermineSchemaSerializationMode(info, context) == global::System.Data.SchemaSerializationMode.ExcludeSchema)) {
+                    this.InitExpressions();
+                }
+                return;
+            }
+            string strSchema = ((string)(info.GetValue("XmlSchema", typeof(string))));
+            if ((this.DetermineSchemaSerializationMode(info, context) == global::System.Data.SchemaSerializationMode.IncludeSchema)) {
+                global::System.Data.DataSet ds = new global::System.Data.DataSet();
+                ds.ReadXmlSchema(new global::System.Xml.XmlTextReader(new global::System.IO.StringReader(strSchema)));
+                if ((ds.Tables["trafficInstructions"] != null)) {
+                    base.Tables.Add(new trafficInstructionsDataTable(ds.Tables["trafficInstructions"]));
+                }
+                if ((ds.Tables["T_trafficRegisterVehicleInfo"] != null)) {
+                    base.Tables.Add(new T_trafficRegisterVehicleInfoDataTable(ds.Tables["T_trafficRegisterVehicleInfo"]));
+                }
+                if ((ds.Tables["T_trafficRegisterRelation"] != null)) {
+                    base.Tables.Add(new T_trafficRegisterRelationDataTable(ds.Tables["T_trafficRegisterRelation"]));
+                }
+                if ((ds.Tables["V_Traffic_RegisterVehicleInfoDetails"] != null)) {
+                    base.Tables.Add(new V_Traffic_RegisterVehicleInfoDetailsDataTable(ds.Tables["V_Traffic_RegisterVehicleInfoDetails"]));
+                }
+                if ((ds.Tables["T_trafficRegisterAndWarehouseRelation"] != null)) {
+                    base.Tables.Add(new T_trafficRegisterAndWarehouseRelationDataTable(ds.Tables["T_trafficRegisterAndWarehouseRelation"]));
+                }
+                if ((ds.Tables["V_Traffic_CanTranshipDetails_City"] != null)) {
+                    base.Tables.Add(new V_Traffic_CanTranshipDetails_CityDataTable(ds.Tables["V_Traffic_CanTranshipDetails_City"]));
+                }
+                this.DataSetName = ds.DataSetName;
+                this.Prefix = ds.Prefix;
+                this.Namespace = ds.Namespace;
+                this.Locale = ds.Locale;
+                this.CaseSensitive = ds.CaseSensitive;
+                this.EnforceConstraints = ds.EnforceConstraints;
+                this.Merge(ds, false, global::System.Data.MissingSchemaAction.Add);
+                this.InitVars();
+            }
+            else {
+                this.ReadXmlSchema(new global::System.Xml.XmlTextReader(new global::System.IO.StringReader(strSchema)));
+            }
+            this.GetSerializationData(info, context);
+            global::System.ComponentModel.CollectionChangeEventHandler schemaChangedHandler = new global::System.ComponentModel.CollectionChangeEventHandler(this.SchemaChanged);
+            base.Tables.CollectionChanged += schemaChangedHandler;
+            this.Relations.CollectionChanged += schemaChangedHandler;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public trafficInstructionsDataTable trafficInstructions {
+            get {
+                return this.tabletrafficInstructions;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public T_trafficRegisterVehicleInfoDataTable T_trafficRegisterVehicleInfo {
+            get {
+                return this.tableT_trafficRegisterVehicleInfo;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public T_trafficRegisterRelationDataTable T_trafficRegisterRelation {
+            get {
+                return this.tableT_trafficRegisterRelation;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public V_Traffic_RegisterVehicleInfoDetailsDataTable V_Traffic_RegisterVehicleInfoDetails {
+            get {
+                return this.tableV_Traffic_RegisterVehicleInfoDetails;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public T_trafficRegisterAndWarehouseRelationDataTable T_trafficRegisterAndWarehouseRelation {
+            get {
+                return this.tableT_trafficRegisterAndWarehouseRelation;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public V_Traffic_CanTranshipDetails_CityDataTable V_Traffic_CanTranshipDetails_City {
+            get {
+                return this.tableV_Traffic_CanTranshipDetails_City;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.BrowsableAttribute(true)]
+        [global::System.ComponentModel.DesignerSerializationVisibilityAttribute(global::System.ComponentModel.DesignerSerializationVisibility.Visible)]
+        public override global::System.Data.SchemaSerializationMode SchemaSerializationMode {
+            get {
+                return this._schemaSerializationMode;
+            }
+            set {
+                this._schemaSerializationMode = value;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.DesignerSerializationVisibilityAttribute(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        public new global::System.Data.DataTableCollection Tables {
+            get {
+                return base.Tables;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.DesignerSerializationVisibilityAttribute(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        public new global::System.Data.DataRelationCollection Relations {
+            get {
+                return base.Relations;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override void InitializeDerivedDataSet() {
+            this.BeginInit();
+            this.InitClass();
+            this.EndInit();
+            this.InitExpressions();
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public override global::System.Data.DataSet Clone() {
+            DataSetContactVehicleMain cln = ((DataSetContactVehicleMain)(base.Clone()));
+            cln.InitVars();
+            cln.InitExpressions();
+            cln.SchemaSerializationMode = this.SchemaSerializationMode;
+            return cln;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override bool ShouldSerializeTables() {
+            return false;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override bool ShouldSerializeRelations() {
+            return false;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override void ReadXmlSerializable(global::System.Xml.XmlReader reader) {
+            if ((this.DetermineSchemaSerializationMode(reader) == global::System.Data.SchemaSerializationMode.IncludeSchema)) {
+                this.Reset();
+                global::System.Data.DataSet ds = new global::System.Data.DataSet();
+                ds.ReadXml(reader);
+                if ((ds.Tables["trafficInstructions"] != null)) {
+                    base.Tables.Add(new trafficInstructionsDataTable(ds.Tables["trafficInstructions"]));
+                }
+                if ((ds.Tables["T_trafficRegisterVehicleInfo"] != null)) {
+                    base.Tables.Add(new T_trafficRegisterVehicleInfoDataTable(ds.Tables["T_trafficRegisterVehicleInfo"]));
+                }
+                if ((ds.Tables["T_trafficRegisterRelation"] != null)) {
+                    base.Tables.Add(new T_trafficRegisterRelationDataTable(ds.Tables["T_trafficRegisterRelation"]));
+                }
+                if ((ds.Tables["V_Traffic_RegisterVehicleInfoDetails"] != null)) {
+                    base.Tables.Add(new V_Traffic_RegisterVehicleInfoDetailsDataTable(ds.Tables["V_Traffic_RegisterVehicleInfoDetails"]));
+                }
+                if ((ds.Tables["T_trafficRegisterAndWarehouseRelation"] != null)) {
+                    base.Tables.Add(new T_trafficRegisterAndWarehouseRelationDataTable(ds.Tables["T_trafficRegisterAndWarehouseRelation"]));
+                }
+                if ((ds.Tables["V_Traffic_CanTranshipDetails_City"] != null)) {
+                    base.Tables.Add(new V_Traffic_CanTranshipDetails_CityDataTable(ds.Tables["V_Traffic_CanTranshipDetails_City"]));
+                }
+                this.DataSetName = ds.DataSetName;
+                this.Prefix = ds.Prefix;
+                this.Namespace = ds.Namespace;
+                this.Locale = ds.Locale;
+                this.CaseSensitive = ds.CaseSensitive;
+                this.EnforceConstraints = ds.EnforceConstraints;
+                this.Merge(ds, false, global::System.Data.MissingSchemaAction.Add);
+                this.InitVars();
+            }
+            else {
+                this.ReadXml(reader);
+                this.InitVars();
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override global::System.Xml.Schema.XmlSchema GetSchemaSerializable() {
+            global::System.IO.MemoryStream stream = new global::System.IO.MemoryStream();
+            this.WriteXmlSchema(new global::System.Xml.XmlTextWriter(stream, null));
+            stream.Position = 0;
+            return global::System.Xml.Schema.XmlSchema.Read(new global::System.Xml.XmlTextReader(stream), null);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        internal void InitVars() {
+            this.InitVars(true);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        internal void InitVars(bool initTable) {
+            this.tabletrafficInstructions = ((trafficInstructionsDataTable)(base.Tables["trafficInstructions"]));
+            if ((initTable == true)) {
+                if ((this.tabletrafficInstructions != null)) {
+                    this.tabletrafficInstructions.InitVars();
+                }
+            }
+            this.tableT_trafficRegisterVehicleInfo = ((T_trafficRegisterVehicleInfoDataTable)(base.Tables["T_trafficRegisterVehicleInfo"]));
+            if ((initTable == true)) {
+                if ((this.tableT_trafficRegisterVehicleInfo != null)) {
+                    this.tableT_trafficRegisterVehicleInfo.InitVars();
+                }
+            }
+            this.tableT_trafficRegisterRelation = ((T_trafficRegisterRelationDataTable)(base.Tables["T_trafficRegisterRelation"]));
+            if ((initTable == true)) {
+                if ((this.tableT_trafficRegisterRelation != null)) {
+                    this.tableT_trafficRegisterRelation.InitVars();
+                }
+            }
+            this.tableV_Traffic_RegisterVehicleInfoDetails = ((V_Traffic_RegisterVehicleInfoDetailsDataTable)(base.Tables["V_Traffic_RegisterVehicleInfoDetails"]));
+            if ((initTable == true)) {
+                if ((this.tableV_Traffic_RegisterVehicleInfoDetails != null)) {
+                    this.tableV_Traffic_RegisterVehicleInfoDetails.InitVars();
+                }
+            }
+            this.tableT_trafficRegisterAndWarehouseRelation = ((T_trafficRegisterAndWarehouseRelationDataTable)(base.Tables["T_trafficRegisterAndWarehouseRelation"]));
+            if ((initTable == true)) {
+                if ((this.tableT_trafficRegisterAndWarehouseRelation != null)) {
+                    this.tableT_trafficRegisterAndWarehouseRelation.InitVars();
+                }
+            }
+            this.tableV_Traffic_CanTranshipDetails_City = ((V_Traffic_CanTranshipDetails_CityDataTable)(base.Tables["V_Traffic_CanTranshipDetails_City"]));
+            if ((initTable == true)) {
+                if ((this.tableV_Traffic_CanTranshipDetails_City != null)) {
+                    this.tableV_Traffic_CanTranshipDetails_City.InitVars();
+                }
+            }
+            this.relationT_trafficRegisterVehicleInfo_V_Traffic_CanTranshipDetails_City = this.Relations["T_trafficRegisterVehicleInfo_V_Traffic_CanTranshipDetails_City"];
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitClass() {
+            this.DataSetName = "DataSetContactVehicleMain";
+            this.Prefix = "";
+            this.Namespace = "http://tempuri.org/DataSetContactVehicleMain.xsd";
+            this.EnforceConstraints = true;
+            this.SchemaSerializationMode = global::System.Data.SchemaSerializationMode.IncludeSchema;
+            this.tabletrafficInstructions = new trafficInstructionsDataTable();
+            base.Tables.Add(this.tabletrafficInstructions);
+            this.tableT_trafficRegisterVehicleInfo = new T_trafficRegisterVehicleInfoDataTable(false);
+            base.Tables.Add(this.tableT_trafficRegisterVehicleInfo);
+            this.tableT_trafficRegisterRelation = new T_trafficRegisterRelationDataTable();
+            base.Tables.Add(this.tableT_trafficRegisterRelation);
+            this.tableV_Traffic_RegisterVehicleInfoDetails = new V_Traffic_RegisterVehicleInfoDetailsDataTable();
+            base.Tables.Add(this.tableV_Traffic_RegisterVehicleInfoDetails);
+            this.tableT_trafficRegisterAndWarehouseRelation = new T_trafficRegisterAndWarehouseRelationDataTable();
+            base.Tables.Add(this.tableT_trafficRegisterAndWarehouseRelation);
+            this.tableV_Traffic_CanTranshipDetails_City = new V_Traffic_CanTranshipDetails_CityDataTable();
+            base.Tables.Add(this.tableV_Traffic_CanTranshipDetails_City);
+            this.relationT_trafficRegisterVehicleInfo_V_Traffic_CanTranshipDetails_City = new global::System.Data.DataRelation("T_trafficRegisterVehicleInfo_V_Traffic_CanTranshipDetails_City", new global::System.Data.DataColumn[] {
+                        this.tableT_trafficRegisterVehicleInfo.DispatchingCodeColumn}, new global::System.Data.DataColumn[] {
+                        this.tableV_Traffic_CanTranshipDetails_City.DispatchingCodeColumn}, false);
+            this.Relations.Add(this.relationT_trafficRegisterVehicleInfo_V_Traffic_CanTranshipDetails_City);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private bool ShouldSerializetrafficInstructions() {
+            return false;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private bool ShouldSerializeT_trafficRegisterVehicleInfo() {
+            return false;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private bool ShouldSerializeT_trafficRegisterRelation() {
+            return false;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private bool ShouldSerializeV_Traffic_RegisterVehicleInfoDetails() {
+            return false;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private bool ShouldSerializeT_trafficRegisterAndWarehouseRelation() {
+            return false;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private bool ShouldSerializeV_Traffic_CanTranshipDetails_City() {
+            return false;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void SchemaChanged(object sender, global::System.ComponentModel.CollectionChangeEventArgs e) {
+            if ((e.Action == global::System.ComponentModel.CollectionChangeAction.Remove)) {
+                this.InitVars();
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedDataSetSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            DataSetContactVehicleMain ds = new DataSetContactVehicleMain();
+            global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+            global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+            global::System.Xml.Schema.XmlSchemaAny any = new global::System.Xml.Schema.XmlSchemaAny();
+            any.Namespace = ds.Namespace;
+            sequence.Items.Add(any);
+            type.Particle = sequence;
+            global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
+            if (xs.Contains(dsSchema.TargetNamespace)) {
+                global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
+                global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
+                try {
+                    global::System.Xml.Schema.XmlSchema schema = null;
+                    dsSchema.Write(s1);
+                    for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
+                        schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
+                        s2.SetLength(0);
+                        schema.Write(s2);
+                        if ((s1.Length == s2.Length)) {
+                            s1.Position = 0;
+                            s2.Position = 0;
+                            for (; ((s1.Position != s1.Length) 
+                                        && (s1.ReadByte() == s2.ReadByte())); ) {
+                                ;
+                            }
+                            if ((s1.Position == s1.Length)) {
+                                return type;
+                            }
+                        }
+                    }
+                }
+                finally {
+                    if ((s1 != null)) {
+                        s1.Close();
+                    }
+                    if ((s2 != null)) {
+                        s2.Close();
+                    }
+                }
+            }
+            xs.Add(dsSchema);
+            return type;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitExpressions() {
+            this.T_trafficRegisterVehicleInfo.CarNumberColumn.Expression = "ISNULL(FirstCarNumber,\'\') + \'/\' + ISNULL(SecondCarNumber,\'\')";
+        }
+        
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public delegate void trafficInstructionsRowChangeEventHandler(object sender, trafficInstructionsRowChangeEvent e);
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public delegate void T_trafficRegisterVehicleInfoRowChangeEventHandler(object sender, T_trafficRegisterVehicleInfoRowChangeEvent e);
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public delegate void T_trafficRegisterRelationRowChangeEventHandler(object sender, T_trafficRegisterRelationRowChangeEvent e);
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public delegate void V_Traffic_RegisterVehicleInfoDetailsRowChangeEventHandler(object sender, V_Traffic_RegisterVehicleInfoDetailsRowChangeEvent e);
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public delegate void T_trafficRegisterAndWarehouseRelationRowChangeEventHandler(object sender, T_trafficRegisterAndWarehouseRelationRowChangeEvent e);
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public delegate void V_Traffic_CanTranshipDetails_CityRowChangeEventHandler(object sender, V_Traffic_CanTranshipDetails_CityRowChangeEvent e);
+        
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
@@ -559,6 +972,186 @@ namespace Services.MODEL {
             public event T_trafficRegisterRelationRowChangeEventHandler T_trafficRegisterRelationRowDeleting;
             
             public event T_trafficRegisterRelationRowChangeEventHandler T_trafficRegisterRelationRowDeleted;
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class trafficInstructionsRowChangeEvent : global::System.EventArgs {
+            private trafficInstructionsRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public trafficInstructionsRowChangeEvent(trafficInstructionsRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public trafficInstructionsRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class T_trafficRegisterVehicleInfoRowChangeEvent : global::System.EventArgs {
+            private T_trafficRegisterVehicleInfoRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public T_trafficRegisterVehicleInfoRowChangeEvent(T_trafficRegisterVehicleInfoRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public T_trafficRegisterVehicleInfoRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class T_trafficRegisterRelationRowChangeEvent : global::System.EventArgs {
+            private T_trafficRegisterRelationRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public T_trafficRegisterRelationRowChangeEvent(T_trafficRegisterRelationRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public T_trafficRegisterRelationRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class V_Traffic_RegisterVehicleInfoDetailsRowChangeEvent : global::System.EventArgs {
+            private V_Traffic_RegisterVehicleInfoDetailsRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public V_Traffic_RegisterVehicleInfoDetailsRowChangeEvent(V_Traffic_RegisterVehicleInfoDetailsRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public V_Traffic_RegisterVehicleInfoDetailsRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class T_trafficRegisterAndWarehouseRelationRowChangeEvent : global::System.EventArgs {
+            private T_trafficRegisterAndWarehouseRelationRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public T_trafficRegisterAndWarehouseRelationRowChangeEvent(T_trafficRegisterAndWarehouseRelationRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public T_trafficRegisterAndWarehouseRelationRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class V_Traffic_CanTranshipDetails_CityRowChangeEvent : global::System.EventArgs {
+            private V_Traffic_CanTranshipDetails_CityRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public V_Traffic_CanTranshipDetails_CityRowChangeEvent(V_Traffic_CanTranshipDetails_CityRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public V_Traffic_CanTranshipDetails_CityRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
         }
     }
 }
