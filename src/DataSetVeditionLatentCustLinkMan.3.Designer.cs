@@ -4,7 +4,184 @@ namespace Services.MODEL {
     ///</summary>
     public partial class DataSetVeditionLatentCustLinkMan : global::System.Data.DataSet {
         
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class T_custExisting_Linkman_FamilyRow : global::System.Data.DataRow {
+
+            private T_custExisting_Linkman_FamilyDataTable tableT_custExisting_Linkman_Family;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal T_custExisting_Linkman_FamilyRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableT_custExisting_Linkman_Family = ((T_custExisting_Linkman_FamilyDataTable)(this.Table));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal RowID {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_custExisting_Linkman_Family.RowIDColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_custExisting_Linkman_Family”中列“RowID”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_custExisting_Linkman_Family.RowIDColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal LinkmanID {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_custExisting_Linkman_Family.LinkmanIDColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_custExisting_Linkman_Family”中列“LinkmanID”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_custExisting_Linkman_Family.LinkmanIDColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Family_Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_custExisting_Linkman_Family.Family_NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_custExisting_Linkman_Family”中列“Family_Name”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_custExisting_Linkman_Family.Family_NameColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Family_Raletion {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_custExisting_Linkman_Family.Family_RaletionColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_custExisting_Linkman_Family”中列“Family_Raletion”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_custExisting_Linkman_Family.Family_RaletionColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Family_Age {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_custExisting_Linkman_Family.Family_AgeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_custExisting_Linkman_Family”中列“Family_Age”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_custExisting_Linkman_Family.Family_AgeColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Family_Knowledge {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_custExisting_Linkman_Family.Family_KnowledgeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_custExisting_Linkman_Family”中列“Family_Knowledge”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_custExisting_Linkman_Family.Family_KnowledgeColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Family_Conncetion {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_custExisting_Linkman_Family.Family_ConncetionColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_custExisting_Linkman_Family”中列“Family_Conncetion”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_custExisting_Linkman_Family.Family_ConncetionColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Family_department {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_custExisting_Linkman_Family.Family_departmentColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_custExisting_Linkman_Family”中列“Family_department”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_custExisting_Linkman_Family.Family_departmentColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Family_Remark {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_custExisting_Linkman_Family.Family_RemarkColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_custExisting_Linkman_Family”中列“Family_Remark”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_custExisting_Linkman_Family.Family_RemarkColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Operation_Company_Code {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_custExisting_Linkman_Family.Operation_Company_CodeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_custExisting_Linkman_Family”中列“Operation_Company_Code”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_custExisting_Linkman_Family.Operation_Company_CodeColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Sys_Company_Code {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_custExisting_Linkman_Family.Sys_Company_CodeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_custExisting_Linkman_Family”中列“Sys_Company_Code”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_custExisting_Linkman_Family.Sys_Company_CodeColumn] = value;
+                }
+            }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Recorder {
@@ -794,6 +971,186 @@ namespace Services.MODEL {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetRecorderNull() {
                 this[this.tableT_custExisting_Linkman_Society.RecorderColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsRecordDateNull() {
+                return this.IsNull(this.tableT_custExisting_Linkman_Society.RecordDateColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetRecordDateNull() {
+                this[this.tableT_custExisting_Linkman_Society.RecordDateColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsModifierNull() {
+                return this.IsNull(this.tableT_custExisting_Linkman_Society.ModifierColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetModifierNull() {
+                this[this.tableT_custExisting_Linkman_Society.ModifierColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsModifyDateNull() {
+                return this.IsNull(this.tableT_custExisting_Linkman_Society.ModifyDateColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetModifyDateNull() {
+                this[this.tableT_custExisting_Linkman_Society.ModifyDateColumn] = global::System.Convert.DBNull;
+            }
+        }
+
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class V_Vedition_LatentCustLinkManRowChangeEvent : global::System.EventArgs {
+            private V_Vedition_LatentCustLinkManRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public V_Vedition_LatentCustLinkManRowChangeEvent(V_Vedition_LatentCustLinkManRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public V_Vedition_LatentCustLinkManRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class T_custExisting_Linkman_EducationRowChangeEvent : global::System.EventArgs {
+            private T_custExisting_Linkman_EducationRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public T_custExisting_Linkman_EducationRowChangeEvent(T_custExisting_Linkman_EducationRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public T_custExisting_Linkman_EducationRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class T_custExisting_Linkman_FamilyRowChangeEvent : global::System.EventArgs {
+            private T_custExisting_Linkman_FamilyRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public T_custExisting_Linkman_FamilyRowChangeEvent(T_custExisting_Linkman_FamilyRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public T_custExisting_Linkman_FamilyRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class T_custExisting_Linkman_InterestRowChangeEvent : global::System.EventArgs {
+            private T_custExisting_Linkman_InterestRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public T_custExisting_Linkman_InterestRowChangeEvent(T_custExisting_Linkman_InterestRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public T_custExisting_Linkman_InterestRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class T_custExisting_Linkman_SocietyRowChangeEvent : global::System.EventArgs {
+            private T_custExisting_Linkman_SocietyRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public T_custExisting_Linkman_SocietyRowChangeEvent(T_custExisting_Linkman_SocietyRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public T_custExisting_Linkman_SocietyRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
             }
         }
     }
