@@ -160,32 +160,32 @@ namespace Services.MODEL {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.V_Report_OverlandCargoTurnover_GoodsRowChanged != null)) {
-                    this.V_Report_OverlandCargoTurnover_GoodsRowChanged(this, new V_Report_OverlandCargoTurnover_GoodsRowChangeEvent(((V_Report_OverlandCargoTurnover_GoodsRow)(e.Row)), e.Action));
+                if ((this.acu != null)) {
+                    this.acu(this, new V_Report_OverlandCargoTurnover_GoodsRowChangeEvent(((V_Report_OverlandCargoTurnover_GoodsRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.V_Report_OverlandCargoTurnover_GoodsRowChanging != null)) {
-                    this.V_Report_OverlandCargoTurnover_GoodsRowChanging(this, new V_Report_OverlandCargoTurnover_GoodsRowChangeEvent(((V_Report_OverlandCargoTurnover_GoodsRow)(e.Row)), e.Action));
+                if ((this.act != null)) {
+                    this.act(this, new V_Report_OverlandCargoTurnover_GoodsRowChangeEvent(((V_Report_OverlandCargoTurnover_GoodsRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.V_Report_OverlandCargoTurnover_GoodsRowDeleted != null)) {
-                    this.V_Report_OverlandCargoTurnover_GoodsRowDeleted(this, new V_Report_OverlandCargoTurnover_GoodsRowChangeEvent(((V_Report_OverlandCargoTurnover_GoodsRow)(e.Row)), e.Action));
+                if ((this.acw != null)) {
+                    this.acw(this, new V_Report_OverlandCargoTurnover_GoodsRowChangeEvent(((V_Report_OverlandCargoTurnover_GoodsRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.V_Report_OverlandCargoTurnover_GoodsRowDeleting != null)) {
-                    this.V_Report_OverlandCargoTurnover_GoodsRowDeleting(this, new V_Report_OverlandCargoTurnover_GoodsRowChangeEvent(((V_Report_OverlandCargoTurnover_GoodsRow)(e.Row)), e.Action));
+                if ((this.acv != null)) {
+                    this.acv(this, new V_Report_OverlandCargoTurnover_GoodsRowChangeEvent(((V_Report_OverlandCargoTurnover_GoodsRow)(e.Row)), e.Action));
                 }
             }
             

@@ -4,32 +4,32 @@ namespace Services.MODEL {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.acy != null)) {
-                    this.acy(this, new V_Report_OverlandCargoTurnover_ContainerRowChangeEvent(((V_Report_OverlandCargoTurnover_ContainerRow)(e.Row)), e.Action));
+                if ((this.V_Report_OverlandCargoTurnover_ContainerRowChanged != null)) {
+                    this.V_Report_OverlandCargoTurnover_ContainerRowChanged(this, new V_Report_OverlandCargoTurnover_ContainerRowChangeEvent(((V_Report_OverlandCargoTurnover_ContainerRow)(e.Row)), e.Action));
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.acx != null)) {
-                    this.acx(this, new V_Report_OverlandCargoTurnover_ContainerRowChangeEvent(((V_Report_OverlandCargoTurnover_ContainerRow)(e.Row)), e.Action));
+                if ((this.V_Report_OverlandCargoTurnover_ContainerRowChanging != null)) {
+                    this.V_Report_OverlandCargoTurnover_ContainerRowChanging(this, new V_Report_OverlandCargoTurnover_ContainerRowChangeEvent(((V_Report_OverlandCargoTurnover_ContainerRow)(e.Row)), e.Action));
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.ada != null)) {
-                    this.ada(this, new V_Report_OverlandCargoTurnover_ContainerRowChangeEvent(((V_Report_OverlandCargoTurnover_ContainerRow)(e.Row)), e.Action));
+                if ((this.V_Report_OverlandCargoTurnover_ContainerRowDeleted != null)) {
+                    this.V_Report_OverlandCargoTurnover_ContainerRowDeleted(this, new V_Report_OverlandCargoTurnover_ContainerRowChangeEvent(((V_Report_OverlandCargoTurnover_ContainerRow)(e.Row)), e.Action));
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.acz != null)) {
-                    this.acz(this, new V_Report_OverlandCargoTurnover_ContainerRowChangeEvent(((V_Report_OverlandCargoTurnover_ContainerRow)(e.Row)), e.Action));
+                if ((this.V_Report_OverlandCargoTurnover_ContainerRowDeleting != null)) {
+                    this.V_Report_OverlandCargoTurnover_ContainerRowDeleting(this, new V_Report_OverlandCargoTurnover_ContainerRowChangeEvent(((V_Report_OverlandCargoTurnover_ContainerRow)(e.Row)), e.Action));
                 }
             }
 
