@@ -12,6 +12,352 @@ namespace Services.MODEL {
     [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class DataSetCsPortGoodsServiceCommand : global::System.Data.DataSet {
+        private T_CsPortGoodsServiceCommandDataTable tableT_CsPortGoodsServiceCommand;
+
+        private T_CsPortGoodsServiceTransDetailDataTable tableT_CsPortGoodsServiceTransDetail;
+
+        private T_housedetialsDataTable tableT_housedetials;
+
+        private T_ordercoderDataTable tableT_ordercoder;
+
+        private T_outhosestateDataTable tableT_outhosestate;
+
+        private global::System.Data.SchemaSerializationMode _schemaSerializationMode = global::System.Data.SchemaSerializationMode.IncludeSchema;
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public DataSetCsPortGoodsServiceCommand() {
+            this.BeginInit();
+            this.InitClass();
+            global::System.ComponentModel.CollectionChangeEventHandler schemaChangedHandler1 = new global::System.ComponentModel.CollectionChangeEventHandler(this.SchemaChanged);
+            base.Tables.CollectionChanged += schemaChangedHandler1;
+            base.Relations.CollectionChanged += schemaChangedHandler1;
+            this.EndInit();
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected DataSetCsPortGoodsServiceCommand(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                base(info, context, false) {
+            if ((this.IsBinarySerialized(info, context) == true)) {
+                this.InitVars(false);
+                global::System.ComponentModel.CollectionChangeEventHandler schemaChangedHandler1 = new global::System.ComponentModel.CollectionChangeEventHandler(this.SchemaChanged);
+                this.Tables.CollectionChanged += schemaChangedHandler1;
+                this.Relations.CollectionChanged += schemaChangedHandler1;
+                return;
+            }
+            string strSchema = ((string)(info.GetValue("XmlSchema", typeof(string))));
+            if ((this.DetermineSchemaSerializationMode(info, context) == global::System.Data.SchemaSerializationMode.IncludeSchema)) {
+                global::System.Data.DataSet ds = new global::System.Data.DataSet();
+                ds.ReadXmlSchema(new global::System.Xml.XmlTextReader(new global::System.IO.StringReader(strSchema)));
+                if ((ds.Tables["T_CsPortGoodsServiceCommand"] != null)) {
+                    base.Tables.Add(new T_CsPortGoodsServiceCommandDataTable(ds.Tables["T_CsPortGoodsServiceCommand"]));
+                }
+                if ((ds.Tables["T_CsPortGoodsServiceTransDetail"] != null)) {
+                    base.Tables.Add(new T_CsPortGoodsServiceTransDetailDataTable(ds.Tables["T_CsPortGoodsServiceTransDetail"]));
+                }
+                if ((ds.Tables["T_housedetials"] != null)) {
+                    base.Tables.Add(new T_housedetialsDataTable(ds.Tables["T_housedetials"]));
+                }
+                if ((ds.Tables["T_ordercoder"] != null)) {
+                    base.Tables.Add(new T_ordercoderDataTable(ds.Tables["T_ordercoder"]));
+                }
+                if ((ds.Tables["T_outhosestate"] != null)) {
+                    base.Tables.Add(new T_outhosestateDataTable(ds.Tables["T_outhosestate"]));
+                }
+                this.DataSetName = ds.DataSetName;
+                this.Prefix = ds.Prefix;
+                this.Namespace = ds.Namespace;
+                this.Locale = ds.Locale;
+                this.CaseSensitive = ds.CaseSensitive;
+                this.EnforceConstraints = ds.EnforceConstraints;
+                this.Merge(ds, false, global::System.Data.MissingSchemaAction.Add);
+                this.InitVars();
+            }
+            else {
+                this.ReadXmlSchema(new global::System.Xml.XmlTextReader(new global::System.IO.StringReader(strSchema)));
+            }
+            this.GetSerializationData(info, context);
+            global::System.ComponentModel.CollectionChangeEventHandler schemaChangedHandler = new global::System.ComponentModel.CollectionChangeEventHandler(this.SchemaChanged);
+            base.Tables.CollectionChanged += schemaChangedHandler;
+            this.Relations.CollectionChanged += schemaChangedHandler;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public T_CsPortGoodsServiceCommandDataTable T_CsPortGoodsServiceCommand {
+            get {
+                return this.tableT_CsPortGoodsServiceCommand;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public T_CsPortGoodsServiceTransDetailDataTable T_CsPortGoodsServiceTransDetail {
+            get {
+                return this.tableT_CsPortGoodsServiceTransDetail;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public T_housedetialsDataTable T_housedetials {
+            get {
+                return this.tableT_housedetials;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public T_ordercoderDataTable T_ordercoder {
+            get {
+                return this.tableT_ordercoder;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public T_outhosestateDataTable T_outhosestate {
+            get {
+                return this.tableT_outhosestate;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.BrowsableAttribute(true)]
+        [global::System.ComponentModel.DesignerSerializationVisibilityAttribute(global::System.ComponentModel.DesignerSerializationVisibility.Visible)]
+        public override global::System.Data.SchemaSerializationMode SchemaSerializationMode {
+            get {
+                return this._schemaSerializationMode;
+            }
+            set {
+                this._schemaSerializationMode = value;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.DesignerSerializationVisibilityAttribute(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        public new global::System.Data.DataTableCollection Tables {
+            get {
+                return base.Tables;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.DesignerSerializationVisibilityAttribute(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        public new global::System.Data.DataRelationCollection Relations {
+            get {
+                return base.Relations;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override void InitializeDerivedDataSet() {
+            this.BeginInit();
+            this.InitClass();
+            this.EndInit();
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public override global::System.Data.DataSet Clone() {
+            DataSetCsPortGoodsServiceCommand cln = ((DataSetCsPortGoodsServiceCommand)(base.Clone()));
+            cln.InitVars();
+            cln.SchemaSerializationMode = this.SchemaSerializationMode;
+            return cln;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override bool ShouldSerializeTables() {
+            return false;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override bool ShouldSerializeRelations() {
+            return false;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override void ReadXmlSerializable(global::System.Xml.XmlReader reader) {
+            if ((this.DetermineSchemaSerializationMode(reader) == global::System.Data.SchemaSerializationMode.IncludeSchema)) {
+                this.Reset();
+                global::System.Data.DataSet ds = new global::System.Data.DataSet();
+                ds.ReadXml(reader);
+                if ((ds.Tables["T_CsPortGoodsServiceCommand"] != null)) {
+                    base.Tables.Add(new T_CsPortGoodsServiceCommandDataTable(ds.Tables["T_CsPortGoodsServiceCommand"]));
+                }
+                if ((ds.Tables["T_CsPortGoodsServiceTransDetail"] != null)) {
+                    base.Tables.Add(new T_CsPortGoodsServiceTransDetailDataTable(ds.Tables["T_CsPortGoodsServiceTransDetail"]));
+                }
+                if ((ds.Tables["T_housedetials"] != null)) {
+                    base.Tables.Add(new T_housedetialsDataTable(ds.Tables["T_housedetials"]));
+                }
+                if ((ds.Tables["T_ordercoder"] != null)) {
+                    base.Tables.Add(new T_ordercoderDataTable(ds.Tables["T_ordercoder"]));
+                }
+                if ((ds.Tables["T_outhosestate"] != null)) {
+                    base.Tables.Add(new T_outhosestateDataTable(ds.Tables["T_outhosestate"]));
+                }
+                this.DataSetName = ds.DataSetName;
+                this.Prefix = ds.Prefix;
+                this.Namespace = ds.Namespace;
+                this.Locale = ds.Locale;
+                this.CaseSensitive = ds.CaseSensitive;
+                this.EnforceConstraints = ds.EnforceConstraints;
+                this.Merge(ds, false, global::System.Data.MissingSchemaAction.Add);
+                this.InitVars();
+            }
+            else {
+                this.ReadXml(reader);
+                this.InitVars();
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override global::System.Xml.Schema.XmlSchema GetSchemaSerializable() {
+            global::System.IO.MemoryStream stream = new global::System.IO.MemoryStream();
+            this.WriteXmlSchema(new global::System.Xml.XmlTextWriter(stream, null));
+            stream.Position = 0;
+            return global::System.Xml.Schema.XmlSchema.Read(new global::System.Xml.XmlTextReader(stream), null);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        internal void InitVars() {
+            this.InitVars(true);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        internal void InitVars(bool initTable) {
+            this.tableT_CsPortGoodsServiceCommand = ((T_CsPortGoodsServiceCommandDataTable)(base.Tables["T_CsPortGoodsServiceCommand"]));
+            if ((initTable == true)) {
+                if ((this.tableT_CsPortGoodsServiceCommand != null)) {
+                    this.tableT_CsPortGoodsServiceCommand.InitVars();
+                }
+            }
+            this.tableT_CsPortGoodsServiceTransDetail = ((T_CsPortGoodsServiceTransDetailDataTable)(base.Tables["T_CsPortGoodsServiceTransDetail"]));
+            if ((initTable == true)) {
+                if ((this.tableT_CsPortGoodsServiceTransDetail != null)) {
+                    this.tableT_CsPortGoodsServiceTransDetail.InitVars();
+                }
+            }
+            this.tableT_housedetials = ((T_housedetialsDataTable)(base.Tables["T_housedetials"]));
+            if ((initTable == true)) {
+                if ((this.tableT_housedetials != null)) {
+                    this.tableT_housedetials.InitVars();
+                }
+            }
+            this.tableT_ordercoder = ((T_ordercoderDataTable)(base.Tables["T_ordercoder"]));
+            if ((initTable == true)) {
+                if ((this.tableT_ordercoder != null)) {
+                    this.tableT_ordercoder.InitVars();
+                }
+            }
+            this.tableT_outhosestate = ((T_outhosestateDataTable)(base.Tables["T_outhosestate"]));
+            if ((initTable == true)) {
+                if ((this.tableT_outhosestate != null)) {
+                    this.tableT_outhosestate.InitVars();
+                }
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitClass() {
+            this.DataSetName = "DataSetCsPortGoodsServiceCommand";
+            this.Prefix = "";
+            this.Namespace = "http://tempuri.org/DataSetCsPortGoodsServiceCommand.xsd";
+            this.EnforceConstraints = true;
+            this.SchemaSerializationMode = global::System.Data.SchemaSerializationMode.IncludeSchema;
+            this.tableT_CsPortGoodsServiceCommand = new T_CsPortGoodsServiceCommandDataTable();
+            base.Tables.Add(this.tableT_CsPortGoodsServiceCommand);
+            this.tableT_CsPortGoodsServiceTransDetail = new T_CsPortGoodsServiceTransDetailDataTable();
+            base.Tables.Add(this.tableT_CsPortGoodsServiceTransDetail);
+            this.tableT_housedetials = new T_housedetialsDataTable();
+            base.Tables.Add(this.tableT_housedetials);
+            this.tableT_ordercoder = new T_ordercoderDataTable();
+            base.Tables.Add(this.tableT_ordercoder);
+            this.tableT_outhosestate = new T_outhosestateDataTable();
+            base.Tables.Add(this.tableT_outhosestate);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private bool ShouldSerializeT_CsPortGoodsServiceCommand() {
+            return false;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private bool ShouldSerializeT_CsPortGoodsServiceTransDetail() {
+            return false;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private bool ShouldSerializeT_housedetials() {
+            return false;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private bool ShouldSerializeT_ordercoder() {
+            return false;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private bool ShouldSerializeT_outhosestate() {
+            return false;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void SchemaChanged(object sender, global::System.ComponentModel.CollectionChangeEventArgs e) {
+            if ((e.Action == global::System.ComponentModel.CollectionChangeAction.Remove)) {
+                this.InitVars();
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedDataSetSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            DataSetCsPortGoodsServiceCommand ds = new DataSetCsPortGoodsServiceCommand();
+            global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+            global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+            global::System.Xml.Schema.XmlSchemaAny any = new global::System.Xml.Schema.XmlSchemaAny();
+            any.Namespace = ds.Namespace;
+            sequence.Items.Add(any);
+            type.Particle = sequence;
+            global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
+            if (xs.Contains(dsSchema.TargetNamespace)) {
+                global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
+                global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
+                try {
+                    global::System.Xml.Schema.XmlSchema schema = null;
+                    dsSchema.Write(s1);
+                    for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
+                        schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
+                        s2.SetLength(0);
+                        schema.Write(s2);
+                        if ((s1.Length == s2.Length)) {
+                            s1.Position = 0;
+                            s2.Position = 0;
+                            for (; ((s1.Position != s1.Length) 
+                                        && (s1.ReadByte() == s2.ReadByte())); ) {
+                                ;
+                            }
+                            if ((s1.Position == s1.Length)) {
+                                return type;
+                            }
+                        }
+                    }
+                }
+                finally {
+                    if ((s1 != null)) {
+                        s1.Close();
+                    }
+                    if ((s2 != null)) {
+                        s2.Close();
+                    }
+                }
+            }
+            xs.Add(dsSchema);
+            return type;
+        }
         
         /// <summary>
         ///Represents the strongly named DataTable class.
@@ -390,16 +736,16 @@ namespace Services.MODEL {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.T_CsPortGoodsServiceCommandRowChanged != null)) {
-                    this.T_CsPortGoodsServiceCommandRowChanged(this, new T_CsPortGoodsServiceCommandRowChangeEvent(((T_CsPortGoodsServiceCommandRow)(e.Row)), e.Action));
+                if ((this.gi != null)) {
+                    this.gi(this, new T_CsPortGoodsServiceCommandRowChangeEvent(((T_CsPortGoodsServiceCommandRow)(e.Row)), e.Action));
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.T_CsPortGoodsServiceCommandRowChanging != null)) {
-                    this.T_CsPortGoodsServiceCommandRowChanging(this, new T_CsPortGoodsServiceCommandRowChangeEvent(((T_CsPortGoodsServiceCommandRow)(e.Row)), e.Action));
+                if ((this.gh != null)) {
+                    this.gh(this, new T_CsPortGoodsServiceCommandRowChangeEvent(((T_CsPortGoodsServiceCommandRow)(e.Row)), e.Action));
                 }
             }
         }

@@ -6,8 +6,91 @@ namespace Services.MODEL {
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class T_outhosestateDataTable : global::System.Data.TypedTableBase<T_outhosestateRow> {
             
+            private global::System.Data.DataColumn columnLocked;
+
+            private T_outhosestateRowChangeEventHandler gd;
+
+            private T_outhosestateRowChangeEventHandler ge;
+
+            private T_outhosestateRowChangeEventHandler gf;
+
+            private T_outhosestateRowChangeEventHandler gg;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public T_outhosestateDataTable() {
+                this.TableName = "T_outhosestate";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal T_outhosestateDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected T_outhosestateDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LockedColumn {
+                get {
+                    return this.columnLocked;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public T_outhosestateRow this[int index] {
+                get {
+                    return ((T_outhosestateRow)(this.Rows[index]));
+                }
+            }
+
+            public event T_outhosestateRowChangeEventHandler T_outhosestateRowChanging {
+                add {
+                    this.gd += value;
+                }
+                remove {
+                    this.gd -= value;
+                }
+            }
+
+            public event T_outhosestateRowChangeEventHandler T_outhosestateRowChanged {
+                add {
+                    this.ge += value;
+                }
+                remove {
+                    this.ge -= value;
+                }
+            }
+
             public event T_outhosestateRowChangeEventHandler T_outhosestateRowDeleting {
                 add {
                     this.gf += value;
@@ -182,9 +265,6 @@ namespace Services.MODEL {
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
-        [global::System.Serializable()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class T_CsPortGoodsServiceCommandDataTable : global::System.Data.TypedTableBase<T_CsPortGoodsServiceCommandRow> {
             
             private global::System.Data.DataColumn columnSelect;

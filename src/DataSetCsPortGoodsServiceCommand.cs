@@ -9,7 +9,400 @@ namespace Services.MODEL {
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class T_CsPortGoodsServiceTransDetailDataTable : global::System.Data.TypedTableBase<T_CsPortGoodsServiceTransDetailRow> {
+            private global::System.Data.DataColumn columnWayB_Code;
+
+            private global::System.Data.DataColumn columnWayB_ChildCode;
+
+            private global::System.Data.DataColumn columnWayB_Seq;
+
+            private global::System.Data.DataColumn columnWayb_StockID;
+
+            private global::System.Data.DataColumn columnWayB_MaterialsIssue;
+
+            private global::System.Data.DataColumn columnWayB_HSCode;
+
+            private global::System.Data.DataColumn columnWayB_HSNo;
+
+            private global::System.Data.DataColumn columnWayB_HSGoodsName;
+
+            private global::System.Data.DataColumn columnBooksNumeber;
+
+            private global::System.Data.DataColumn columnWayB_HSGoodsUnit;
+
+            private global::System.Data.DataColumn columnWayB_HSGoodsCount;
+
+            private global::System.Data.DataColumn columnWayB_MaterialWeight;
+
+            private global::System.Data.DataColumn columnWayB_Plt;
+
+            private global::System.Data.DataColumn columnWayB_Carton;
+
+            private global::System.Data.DataColumn columnWayB_Cout;
+
+            private global::System.Data.DataColumn columnWayB_PackUnit;
+
+            private global::System.Data.DataColumn columnWayB_Volume;
+
+            private global::System.Data.DataColumn columnWayB_Weight;
+
+            private global::System.Data.DataColumn columnWayB_NetWeight;
+
+            private global::System.Data.DataColumn columnWayB_Value;
+
+            private global::System.Data.DataColumn columnWayB_ValueCurrency;
+
+            private global::System.Data.DataColumn columnWayB_OrgCountry;
+
+            private global::System.Data.DataColumn columnWayB_OptCompany_Code;
+
+            private global::System.Data.DataColumn columnWayB_OptCompany_Name;
+
+            private global::System.Data.DataColumn columnWayB_DestCountry;
+
+            private global::System.Data.DataColumn columnWayB_Remk;
+
+            private global::System.Data.DataColumn columnWayB_Code_Old;
+
+            private global::System.Data.DataColumn columnWayB_OrderCode_Old;
+
+            private global::System.Data.DataColumn columnWayb_GoodsRowID;
+
+            private global::System.Data.DataColumn columnBrand;
+
+            private global::System.Data.DataColumn columnPrices;
+
+            private global::System.Data.DataColumn columnPosition_Code;
+
+            private global::System.Data.DataColumn columnFatherOrderDetailsRowID;
+
+            private T_CsPortGoodsServiceTransDetailRowChangeEventHandler fr;
+
+            private T_CsPortGoodsServiceTransDetailRowChangeEventHandler fs;
+
+            private T_CsPortGoodsServiceTransDetailRowChangeEventHandler ft;
+
+            private T_CsPortGoodsServiceTransDetailRowChangeEventHandler fu;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public T_CsPortGoodsServiceTransDetailDataTable() {
+                this.TableName = "T_CsPortGoodsServiceTransDetail";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal T_CsPortGoodsServiceTransDetailDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected T_CsPortGoodsServiceTransDetailDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WayB_CodeColumn {
+                get {
+                    return this.columnWayB_Code;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WayB_ChildCodeColumn {
+                get {
+                    return this.columnWayB_ChildCode;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WayB_SeqColumn {
+                get {
+                    return this.columnWayB_Seq;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Wayb_StockIDColumn {
+                get {
+                    return this.columnWayb_StockID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WayB_MaterialsIssueColumn {
+                get {
+                    return this.columnWayB_MaterialsIssue;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WayB_HSCodeColumn {
+                get {
+                    return this.columnWayB_HSCode;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WayB_HSNoColumn {
+                get {
+                    return this.columnWayB_HSNo;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WayB_HSGoodsNameColumn {
+                get {
+                    return this.columnWayB_HSGoodsName;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BooksNumeberColumn {
+                get {
+                    return this.columnBooksNumeber;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WayB_HSGoodsUnitColumn {
+                get {
+                    return this.columnWayB_HSGoodsUnit;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WayB_HSGoodsCountColumn {
+                get {
+                    return this.columnWayB_HSGoodsCount;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WayB_MaterialWeightColumn {
+                get {
+                    return this.columnWayB_MaterialWeight;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WayB_PltColumn {
+                get {
+                    return this.columnWayB_Plt;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WayB_CartonColumn {
+                get {
+                    return this.columnWayB_Carton;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WayB_CoutColumn {
+                get {
+                    return this.columnWayB_Cout;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WayB_PackUnitColumn {
+                get {
+                    return this.columnWayB_PackUnit;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WayB_VolumeColumn {
+                get {
+                    return this.columnWayB_Volume;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WayB_WeightColumn {
+                get {
+                    return this.columnWayB_Weight;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WayB_NetWeightColumn {
+                get {
+                    return this.columnWayB_NetWeight;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WayB_ValueColumn {
+                get {
+                    return this.columnWayB_Value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WayB_ValueCurrencyColumn {
+                get {
+                    return this.columnWayB_ValueCurrency;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WayB_OrgCountryColumn {
+                get {
+                    return this.columnWayB_OrgCountry;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WayB_OptCompany_CodeColumn {
+                get {
+                    return this.columnWayB_OptCompany_Code;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WayB_OptCompany_NameColumn {
+                get {
+                    return this.columnWayB_OptCompany_Name;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WayB_DestCountryColumn {
+                get {
+                    return this.columnWayB_DestCountry;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WayB_RemkColumn {
+                get {
+                    return this.columnWayB_Remk;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WayB_Code_OldColumn {
+                get {
+                    return this.columnWayB_Code_Old;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WayB_OrderCode_OldColumn {
+                get {
+                    return this.columnWayB_OrderCode_Old;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Wayb_GoodsRowIDColumn {
+                get {
+                    return this.columnWayb_GoodsRowID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BrandColumn {
+                get {
+                    return this.columnBrand;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PricesColumn {
+                get {
+                    return this.columnPrices;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Position_CodeColumn {
+                get {
+                    return this.columnPosition_Code;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FatherOrderDetailsRowIDColumn {
+                get {
+                    return this.columnFatherOrderDetailsRowID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public T_CsPortGoodsServiceTransDetailRow this[int index] {
+                get {
+                    return ((T_CsPortGoodsServiceTransDetailRow)(this.Rows[index]));
+                }
+            }
+
+            public event T_CsPortGoodsServiceTransDetailRowChangeEventHandler T_CsPortGoodsServiceTransDetailRowChanging {
+                add {
+                    this.fr += value;
+                }
+                remove {
+                    this.fr -= value;
+                }
+            }
+
+            public event T_CsPortGoodsServiceTransDetailRowChangeEventHandler T_CsPortGoodsServiceTransDetailRowChanged {
+                add {
+                    this.fs += value;
+                }
+                remove {
+                    this.fs -= value;
+                }
+            }
+
+            public event T_CsPortGoodsServiceTransDetailRowChangeEventHandler T_CsPortGoodsServiceTransDetailRowDeleting {
+                add {
+                    this.ft += value;
+                }
+                remove {
+                    this.ft -= value;
+                }
+            }
+
+            public event T_CsPortGoodsServiceTransDetailRowChangeEventHandler T_CsPortGoodsServiceTransDetailRowDeleted {
+                add {
+                    this.fu += value;
+                }
+                remove {
+                    this.fu -= value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddT_CsPortGoodsServiceTransDetailRow(T_CsPortGoodsServiceTransDetailRow row) {
+                this.Rows.Add(row);
+            }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public T_CsPortGoodsServiceTransDetailRow AddT_CsPortGoodsServiceTransDetailRow(string WayB_Code, int WayB_ChildCode, int WayB_Seq, decimal Wayb_StockID, string WayB_MaterialsIssue, string WayB_HSCode, string WayB_HSNo, string WayB_HSGoodsName, string BooksNumeber, string WayB_HSGoodsUnit, decimal WayB_HSGoodsCount, decimal WayB_MaterialWeight, decimal WayB_Plt, decimal WayB_Carton, decimal WayB_Cout, string WayB_PackUnit, decimal WayB_Volume, decimal WayB_Weight, decimal WayB_NetWeight, decimal WayB_Value, string WayB_ValueCurrency, string WayB_OrgCountry, string WayB_OptCompany_Code, string WayB_OptCompany_Name, string WayB_DestCountry, string WayB_Remk, string WayB_Code_Old, string WayB_OrderCode_Old, decimal Wayb_GoodsRowID, string Brand, decimal Prices, string Position_Code, decimal FatherOrderDetailsRowID) {
@@ -635,6 +1028,237 @@ namespace Services.MODEL {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddT_housedetialsRow(T_housedetialsRow row) {
                 this.Rows.Add(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public T_housedetialsRow AddT_housedetialsRow(string ShipperName, string Goods_Name, string Goods_Code, string InvoiceCode, decimal GoodsValue, string Currency_Type_Name, decimal GrossWeight, decimal NetWeight, decimal Volume, string PieceUnit, decimal Carton, decimal Plate, string OriginCountry, string Destination, string DeclarationName, string HSCode, string CIQGoodsNumber, string BooksNumeber, decimal Piece, decimal OrderDetailsRowID, global::System.DateTime InWarehouseDate, bool Checked) {
+                T_housedetialsRow rowT_housedetialsRow = ((T_housedetialsRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        ShipperName,
+                        Goods_Name,
+                        Goods_Code,
+                        InvoiceCode,
+                        GoodsValue,
+                        Currency_Type_Name,
+                        GrossWeight,
+                        NetWeight,
+                        Volume,
+                        PieceUnit,
+                        Carton,
+                        Plate,
+                        OriginCountry,
+                        Destination,
+                        DeclarationName,
+                        HSCode,
+                        CIQGoodsNumber,
+                        BooksNumeber,
+                        Piece,
+                        OrderDetailsRowID,
+                        InWarehouseDate,
+                        Checked};
+                rowT_housedetialsRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowT_housedetialsRow);
+                return rowT_housedetialsRow;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                T_housedetialsDataTable cln = ((T_housedetialsDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new T_housedetialsDataTable();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnShipperName = base.Columns["ShipperName"];
+                this.columnGoods_Name = base.Columns["Goods_Name"];
+                this.columnGoods_Code = base.Columns["Goods_Code"];
+                this.columnInvoiceCode = base.Columns["InvoiceCode"];
+                this.columnGoodsValue = base.Columns["GoodsValue"];
+                this.columnCurrency_Type_Name = base.Columns["Currency_Type_Name"];
+                this.columnGrossWeight = base.Columns["GrossWeight"];
+                this.columnNetWeight = base.Columns["NetWeight"];
+                this.columnVolume = base.Columns["Volume"];
+                this.columnPieceUnit = base.Columns["PieceUnit"];
+                this.columnCarton = base.Columns["Carton"];
+                this.columnPlate = base.Columns["Plate"];
+                this.columnOriginCountry = base.Columns["OriginCountry"];
+                this.columnDestination = base.Columns["Destination"];
+                this.columnDeclarationName = base.Columns["DeclarationName"];
+                this.columnHSCode = base.Columns["HSCode"];
+                this.columnCIQGoodsNumber = base.Columns["CIQGoodsNumber"];
+                this.columnBooksNumeber = base.Columns["BooksNumeber"];
+                this.columnPiece = base.Columns["Piece"];
+                this.columnOrderDetailsRowID = base.Columns["OrderDetailsRowID"];
+                this.columnInWarehouseDate = base.Columns["InWarehouseDate"];
+                this.columnChecked = base.Columns["Checked"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnShipperName = new global::System.Data.DataColumn("ShipperName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnShipperName);
+                this.columnGoods_Name = new global::System.Data.DataColumn("Goods_Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnGoods_Name);
+                this.columnGoods_Code = new global::System.Data.DataColumn("Goods_Code", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnGoods_Code);
+                this.columnInvoiceCode = new global::System.Data.DataColumn("InvoiceCode", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnInvoiceCode);
+                this.columnGoodsValue = new global::System.Data.DataColumn("GoodsValue", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnGoodsValue);
+                this.columnCurrency_Type_Name = new global::System.Data.DataColumn("Currency_Type_Name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCurrency_Type_Name);
+                this.columnGrossWeight = new global::System.Data.DataColumn("GrossWeight", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnGrossWeight);
+                this.columnNetWeight = new global::System.Data.DataColumn("NetWeight", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNetWeight);
+                this.columnVolume = new global::System.Data.DataColumn("Volume", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVolume);
+                this.columnPieceUnit = new global::System.Data.DataColumn("PieceUnit", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPieceUnit);
+                this.columnCarton = new global::System.Data.DataColumn("Carton", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCarton);
+                this.columnPlate = new global::System.Data.DataColumn("Plate", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPlate);
+                this.columnOriginCountry = new global::System.Data.DataColumn("OriginCountry", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOriginCountry);
+                this.columnDestination = new global::System.Data.DataColumn("Destination", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDestination);
+                this.columnDeclarationName = new global::System.Data.DataColumn("DeclarationName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDeclarationName);
+                this.columnHSCode = new global::System.Data.DataColumn("HSCode", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHSCode);
+                this.columnCIQGoodsNumber = new global::System.Data.DataColumn("CIQGoodsNumber", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCIQGoodsNumber);
+                this.columnBooksNumeber = new global::System.Data.DataColumn("BooksNumeber", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBooksNumeber);
+                this.columnPiece = new global::System.Data.DataColumn("Piece", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPiece);
+                this.columnOrderDetailsRowID = new global::System.Data.DataColumn("OrderDetailsRowID", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOrderDetailsRowID);
+                this.columnInWarehouseDate = new global::System.Data.DataColumn("InWarehouseDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnInWarehouseDate);
+                this.columnChecked = new global::System.Data.DataColumn("Checked", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnChecked);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public T_housedetialsRow NewT_housedetialsRow() {
+                return ((T_housedetialsRow)(this.NewRow()));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new T_housedetialsRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(T_housedetialsRow);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.T_housedetialsRowChanged != null)) {
+                    this.T_housedetialsRowChanged(this, new T_housedetialsRowChangeEvent(((T_housedetialsRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.T_housedetialsRowChanging != null)) {
+                    this.T_housedetialsRowChanging(this, new T_housedetialsRowChangeEvent(((T_housedetialsRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.T_housedetialsRowDeleted != null)) {
+                    this.T_housedetialsRowDeleted(this, new T_housedetialsRowChangeEvent(((T_housedetialsRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.T_housedetialsRowDeleting != null)) {
+                    this.T_housedetialsRowDeleting(this, new T_housedetialsRowChangeEvent(((T_housedetialsRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveT_housedetialsRow(T_housedetialsRow row) {
+                this.Rows.Remove(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+                DataSetCsPortGoodsServiceCommand ds = new DataSetCsPortGoodsServiceCommand();
+                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
+                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
+                any1.MinOccurs = new decimal(0);
+                any1.MaxOccurs = decimal.MaxValue;
+                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any1);
+                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
+                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
+                any2.MinOccurs = new decimal(1);
+                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any2);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute1.Name = "namespace";
+                attribute1.FixedValue = ds.Namespace;
+                type.Attributes.Add(attribute1);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute2.Name = "tableTypeName";
+                attribute2.FixedValue = "T_housedetialsDataTable";
+                type.Attributes.Add(attribute2);
+                type.Particle = sequence;
+                global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
+                if (xs.Contains(dsSchema.TargetNamespace)) {
+                    global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
+                    global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
+                    try {
+                        global::System.Xml.Schema.XmlSchema schema = null;
+                        dsSchema.Write(s1);
+                        for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
+                            schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
+                            s2.SetLength(0);
+                            schema.Write(s2);
+                            if ((s1.Length == s2.Length)) {
+                                s1.Position = 0;
+                                s2.Position = 0;
+                                for (; ((s1.Position != s1.Length) 
+                                            && (s1.ReadByte() == s2.ReadByte())); ) {
+                                    ;
+                                }
+                                if ((s1.Position == s1.Length)) {
+                                    return type;
+                                }
+                            }
+                        }
+                    }
+                    finally {
+                        if ((s1 != null)) {
+                            s1.Close();
+                        }
+                        if ((s2 != null)) {
+                            s2.Close();
+                        }
+                    }
+                }
+                xs.Add(dsSchema);
+                return type;
             }
         }
     }
