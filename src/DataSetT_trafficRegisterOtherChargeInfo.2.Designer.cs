@@ -7,6 +7,54 @@ namespace Services.MODEL {
         ///Represents strongly named DataRow class.
         ///</summary>
         public partial class T_CsPortGoodsAddValuePriceRow : global::System.Data.DataRow {
+            
+            private T_CsPortGoodsAddValuePriceDataTable tableT_CsPortGoodsAddValuePrice;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal T_CsPortGoodsAddValuePriceRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableT_CsPortGoodsAddValuePrice = ((T_CsPortGoodsAddValuePriceDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string RP_NO {
+                get {
+                    return ((string)(this[this.tableT_CsPortGoodsAddValuePrice.RP_NOColumn]));
+                }
+                set {
+                    this[this.tableT_CsPortGoodsAddValuePrice.RP_NOColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string RP_Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_CsPortGoodsAddValuePrice.RP_NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_CsPortGoodsAddValuePrice”中列“RP_Name”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_CsPortGoodsAddValuePrice.RP_NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string RPCustCode {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_CsPortGoodsAddValuePrice.RPCustCodeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_CsPortGoodsAddValuePrice”中列“RPCustCode”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_CsPortGoodsAddValuePrice.RPCustCodeColumn] = value;
+                }
+            }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string RPCustName {

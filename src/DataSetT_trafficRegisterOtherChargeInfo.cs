@@ -11,8 +11,174 @@ namespace Services.MODEL
 {
     public partial class DataSetT_trafficRegisterOtherChargeInfo : System.Data.DataSet
     {
+        [Serializable()]
+        [XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        [System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class T_baseReceivableAndCostBalanceItemOKDataTable : TypedTableBase<T_baseReceivableAndCostBalanceItemOKRow>
         {
+            private DataColumn columnRowID;
+
+            private DataColumn columnItmCode;
+
+            private DataColumn columnItmName;
+
+            private DataColumn columnItmClass;
+
+            private DataColumn columnItemBY;
+
+            private DataColumn columnItmUnit;
+
+            private DataColumn columnItmSource;
+
+            private DataColumn columnItmSale;
+
+            private DataColumn columnItmRemk;
+
+            private DataColumn columnSubjectCode;
+
+            private DataColumn columnSubjectName;
+
+            private DataColumn columnItmDay;
+
+            private DataColumn columnSubjectClass;
+
+            private DataColumn columnisUse;
+
+            private DataColumn columnArank;
+
+            private T_baseReceivableAndCostBalanceItemOKRowChangeEventHandler vy;
+
+            private T_baseReceivableAndCostBalanceItemOKRowChangeEventHandler vz;
+
+            private T_baseReceivableAndCostBalanceItemOKRowChangeEventHandler wa;
+
+            private T_baseReceivableAndCostBalanceItemOKRowChangeEventHandler wb;
+
+            [DebuggerNonUserCodeAttribute()]
+            public T_baseReceivableAndCostBalanceItemOKDataTable()
+            {
+                this.TableName = "T_baseReceivableAndCostBalanceItemOK";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [DebuggerNonUserCodeAttribute()]
+            internal T_baseReceivableAndCostBalanceItemOKDataTable(DataTable table)
+            {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive))
+                {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString()))
+                {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace))
+                {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            [DebuggerNonUserCodeAttribute()]
+            protected T_baseReceivableAndCostBalanceItemOKDataTable(SerializationInfo info, StreamingContext context) : 
+                    base(info, context)
+            {
+                this.InitVars();
+            }
+
+            [DebuggerNonUserCodeAttribute()]
+            public DataColumn RowIDColumn
+            {
+                get
+                {
+                    return this.columnRowID;
+                }
+            }
+
+            [DebuggerNonUserCodeAttribute()]
+            public DataColumn ItmCodeColumn
+            {
+                get
+                {
+                    return this.columnItmCode;
+                }
+            }
+
+            [DebuggerNonUserCodeAttribute()]
+            public DataColumn ItmNameColumn
+            {
+                get
+                {
+                    return this.columnItmName;
+                }
+            }
+
+            [DebuggerNonUserCodeAttribute()]
+            public DataColumn ItmClassColumn
+            {
+                get
+                {
+                    return this.columnItmClass;
+                }
+            }
+
+            [DebuggerNonUserCodeAttribute()]
+            public DataColumn ItemBYColumn
+            {
+                get
+                {
+                    return this.columnItemBY;
+                }
+            }
+
+            [DebuggerNonUserCodeAttribute()]
+            public DataColumn ItmUnitColumn
+            {
+                get
+                {
+                    return this.columnItmUnit;
+                }
+            }
+
+            [DebuggerNonUserCodeAttribute()]
+            public DataColumn ItmSourceColumn
+            {
+                get
+                {
+                    return this.columnItmSource;
+                }
+            }
+
+            [DebuggerNonUserCodeAttribute()]
+            public DataColumn ItmSaleColumn
+            {
+                get
+                {
+                    return this.columnItmSale;
+                }
+            }
+
+            [DebuggerNonUserCodeAttribute()]
+            public DataColumn ItmRemkColumn
+            {
+                get
+                {
+                    return this.columnItmRemk;
+                }
+            }
+
+            [DebuggerNonUserCodeAttribute()]
+            public DataColumn SubjectCodeColumn
+            {
+                get
+                {
+                    return this.columnSubjectCode;
+                }
+            }
 
             [DebuggerNonUserCodeAttribute()]
             public DataColumn SubjectNameColumn
