@@ -10,7 +10,212 @@ namespace Services.MODEL {
         ///<summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class V_CIQBillStateAtomDataTable : global::System.Data.TypedTableBase<V_CIQBillStateAtomRow> {
+            private global::System.Data.DataColumn columnRowID;
+
+            private global::System.Data.DataColumn columnKeyID;
+
+            private global::System.Data.DataColumn columnBillKeyID;
+
+            private global::System.Data.DataColumn columnStateCode;
+
+            private global::System.Data.DataColumn columnStateName;
+
+            private global::System.Data.DataColumn columnDescription;
+
+            private global::System.Data.DataColumn columnServiceHandle;
+
+            private global::System.Data.DataColumn columnOperateType;
+
+            private global::System.Data.DataColumn columnSearchDate;
+
+            private global::System.Data.DataColumn columnSendDate;
+
+            private global::System.Data.DataColumn columnRecorder;
+
+            private global::System.Data.DataColumn columnRecordDate;
+
+            private global::System.Data.DataColumn columnModifier;
+
+            private global::System.Data.DataColumn columnModifyDate;
+
+            private global::System.Data.DataColumn columnOwnerWarehouse;
+
+            private global::System.Data.DataColumn columnOwnerCompanyCode;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public V_CIQBillStateAtomDataTable() {
+                this.TableName = "V_CIQBillStateAtom";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal V_CIQBillStateAtomDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected V_CIQBillStateAtomDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RowIDColumn {
+                get {
+                    return this.columnRowID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn KeyIDColumn {
+                get {
+                    return this.columnKeyID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BillKeyIDColumn {
+                get {
+                    return this.columnBillKeyID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn StateCodeColumn {
+                get {
+                    return this.columnStateCode;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn StateNameColumn {
+                get {
+                    return this.columnStateName;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DescriptionColumn {
+                get {
+                    return this.columnDescription;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ServiceHandleColumn {
+                get {
+                    return this.columnServiceHandle;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OperateTypeColumn {
+                get {
+                    return this.columnOperateType;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SearchDateColumn {
+                get {
+                    return this.columnSearchDate;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SendDateColumn {
+                get {
+                    return this.columnSendDate;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RecorderColumn {
+                get {
+                    return this.columnRecorder;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RecordDateColumn {
+                get {
+                    return this.columnRecordDate;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ModifierColumn {
+                get {
+                    return this.columnModifier;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ModifyDateColumn {
+                get {
+                    return this.columnModifyDate;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OwnerWarehouseColumn {
+                get {
+                    return this.columnOwnerWarehouse;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OwnerCompanyCodeColumn {
+                get {
+                    return this.columnOwnerCompanyCode;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public V_CIQBillStateAtomRow this[int index] {
+                get {
+                    return ((V_CIQBillStateAtomRow)(this.Rows[index]));
+                }
+            }
+
+            public event V_CIQBillStateAtomRowChangeEventHandler V_CIQBillStateAtomRowChanging;
+
+            public event V_CIQBillStateAtomRowChangeEventHandler V_CIQBillStateAtomRowChanged;
+
+            public event V_CIQBillStateAtomRowChangeEventHandler V_CIQBillStateAtomRowDeleting;
+
+            public event V_CIQBillStateAtomRowChangeEventHandler V_CIQBillStateAtomRowDeleted;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddV_CIQBillStateAtomRow(V_CIQBillStateAtomRow row) {
+                this.Rows.Add(row);
+            }
+
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public V_CIQBillStateAtomRow AddV_CIQBillStateAtomRow(string KeyID, V_CIQBillAtomRow parentV_CIQBillAtomRowByV_CIQBillAtom_V_CIQBillStateAtom, string StateCode, string StateName, string Description, string ServiceHandle, string OperateType, System.DateTime SearchDate, System.DateTime SendDate, string Recorder, System.DateTime RecordDate, string Modifier, System.DateTime ModifyDate, string OwnerWarehouse, string OwnerCompanyCode) {
