@@ -10,7 +10,181 @@ namespace Services.MODEL {
         /// <summary>
         ///表示“表”的强类型行。
         ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class T_CIQApplyFeeRow : global::System.Data.DataRow {
+            private T_CIQApplyFeeDataTable tableT_CIQApplyFee;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal T_CIQApplyFeeRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableT_CIQApplyFee = ((T_CIQApplyFeeDataTable)(this.Table));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal RowID {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_CIQApplyFee.RowIDColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_CIQApplyFee”中列“RowID”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_CIQApplyFee.RowIDColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string VirtualApplyCode {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_CIQApplyFee.VirtualApplyCodeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_CIQApplyFee”中列“VirtualApplyCode”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_CIQApplyFee.VirtualApplyCodeColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string CIQFeeName {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_CIQApplyFee.CIQFeeNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_CIQApplyFee”中列“CIQFeeName”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_CIQApplyFee.CIQFeeNameColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal CIQPrice {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_CIQApplyFee.CIQPriceColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_CIQApplyFee”中列“CIQPrice”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_CIQApplyFee.CIQPriceColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Currency_Type_Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_CIQApplyFee.Currency_Type_NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_CIQApplyFee”中列“Currency_Type_Name”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_CIQApplyFee.Currency_Type_NameColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Subject_Type {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_CIQApplyFee.Subject_TypeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_CIQApplyFee”中列“Subject_Type”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_CIQApplyFee.Subject_TypeColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string CheckState {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_CIQApplyFee.CheckStateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_CIQApplyFee”中列“CheckState”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_CIQApplyFee.CheckStateColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Auditor {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_CIQApplyFee.AuditorColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_CIQApplyFee”中列“Auditor”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_CIQApplyFee.AuditorColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal SubjectCode {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_CIQApplyFee.SubjectCodeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_CIQApplyFee”中列“SubjectCode”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_CIQApplyFee.SubjectCodeColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Remark {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_CIQApplyFee.RemarkColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_CIQApplyFee”中列“Remark”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_CIQApplyFee.RemarkColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsRowIDNull() {
+                return this.IsNull(this.tableT_CIQApplyFee.RowIDColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetRowIDNull() {
+                this[this.tableT_CIQApplyFee.RowIDColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsVirtualApplyCodeNull() {
+                return this.IsNull(this.tableT_CIQApplyFee.VirtualApplyCodeColumn);
+            }
+
             /// <summary>
             ///将列“VirtualApplyCode”设置为 Null。
             ///</summary>
