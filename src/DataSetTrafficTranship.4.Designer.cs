@@ -477,7 +477,6 @@ namespace Services.MODEL {
         /// <summary>
         ///表示类型化的 DataRow。
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class V_traffic_TranshipDetailsRow : global::System.Data.DataRow {
             
             private V_traffic_TranshipDetailsDataTable tableV_traffic_TranshipDetails;

@@ -15,6 +15,328 @@ namespace Services.MODEL {
     [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class DataSetTrafficTranship : global::System.Data.DataSet {
 
+        private V_Attemper_PlantVehicleMainDataTable tableV_Attemper_PlantVehicleMain;
+
+        private V_traffic_TranshipDataTable tableV_traffic_Tranship;
+
+        private V_traffic_TranshipDetailsDataTable tableV_traffic_TranshipDetails;
+
+        private global::System.Data.DataRelation relationV_traffic_Tranship_V_Attemper_PlantVehicleMain;
+
+        private global::System.Data.DataRelation relation配载货物明细;
+
+        private global::System.Data.SchemaSerializationMode _schemaSerializationMode = global::System.Data.SchemaSerializationMode.IncludeSchema;
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public DataSetTrafficTranship() {
+            this.BeginInit();
+            this.InitClass();
+            global::System.ComponentModel.CollectionChangeEventHandler schemaChangedHandler1 = new global::System.ComponentModel.CollectionChangeEventHandler(this.SchemaChanged);
+            base.Tables.CollectionChanged += schemaChangedHandler1;
+            base.Relations.CollectionChanged += schemaChangedHandler1;
+            this.EndInit();
+            this.InitExpressions();
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected DataSetTrafficTranship(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                base(info, context, false) {
+            if ((this.IsBinarySerialized(info, context) == true)) {
+                this.InitVars(false);
+                global::System.ComponentModel.CollectionChangeEventHandler schemaChangedHandler1 = new global::System.ComponentModel.CollectionChangeEventHandler(this.SchemaChanged);
+                this.Tables.CollectionChanged += schemaChangedHandler1;
+                this.Relations.CollectionChanged += schemaChangedHandler1;
+                if ((this.DetermineSchemaSerializationMode(info, context) == global::System.Data.SchemaSerializationMode.ExcludeSchema)) {
+                    this.InitExpressions();
+                }
+                return;
+            }
+            string strSchema = ((string)(info.GetValue("XmlSchema", typeof(string))));
+            if ((this.DetermineSchemaSerializationMode(info, context) == global::System.Data.SchemaSerializationMode.IncludeSchema)) {
+                global::System.Data.DataSet ds = new global::System.Data.DataSet();
+                ds.ReadXmlSchema(new global::System.Xml.XmlTextReader(new global::System.IO.StringReader(strSchema)));
+                if ((ds.Tables["V_Attemper_PlantVehicleMain"] != null)) {
+                    base.Tables.Add(new V_Attemper_PlantVehicleMainDataTable(ds.Tables["V_Attemper_PlantVehicleMain"]));
+                }
+                if ((ds.Tables["V_traffic_Tranship"] != null)) {
+                    base.Tables.Add(new V_traffic_TranshipDataTable(ds.Tables["V_traffic_Tranship"]));
+                }
+                if ((ds.Tables["V_traffic_TranshipDetails"] != null)) {
+                    base.Tables.Add(new V_traffic_TranshipDetailsDataTable(ds.Tables["V_traffic_TranshipDetails"]));
+                }
+                this.DataSetName = ds.DataSetName;
+                this.Prefix = ds.Prefix;
+                this.Namespace = ds.Namespace;
+                this.Locale = ds.Locale;
+                this.CaseSensitive = ds.CaseSensitive;
+                this.EnforceConstraints = ds.EnforceConstraints;
+                this.Merge(ds, false, global::System.Data.MissingSchemaAction.Add);
+                this.InitVars();
+            }
+            else {
+                this.ReadXmlSchema(new global::System.Xml.XmlTextReader(new global::System.IO.StringReader(strSchema)));
+            }
+            this.GetSerializationData(info, context);
+            global::System.ComponentModel.CollectionChangeEventHandler schemaChangedHandler = new global::System.ComponentModel.CollectionChangeEventHandler(this.SchemaChanged);
+            base.Tables.CollectionChanged += schemaChangedHandler;
+            this.Relations.CollectionChanged += schemaChangedHandler;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public V_Attemper_PlantVehicleMainDataTable V_Attemper_PlantVehicleMain {
+            get {
+                return this.tableV_Attemper_PlantVehicleMain;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public V_traffic_TranshipDataTable V_traffic_Tranship {
+            get {
+                return this.tableV_traffic_Tranship;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public V_traffic_TranshipDetailsDataTable V_traffic_TranshipDetails {
+            get {
+                return this.tableV_traffic_TranshipDetails;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.BrowsableAttribute(true)]
+        [global::System.ComponentModel.DesignerSerializationVisibilityAttribute(global::System.ComponentModel.DesignerSerializationVisibility.Visible)]
+        public override global::System.Data.SchemaSerializationMode SchemaSerializationMode {
+            get {
+                return this._schemaSerializationMode;
+            }
+            set {
+                this._schemaSerializationMode = value;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.DesignerSerializationVisibilityAttribute(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        public new global::System.Data.DataTableCollection Tables {
+            get {
+                return base.Tables;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.DesignerSerializationVisibilityAttribute(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        public new global::System.Data.DataRelationCollection Relations {
+            get {
+                return base.Relations;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override void InitializeDerivedDataSet() {
+            this.BeginInit();
+            this.InitClass();
+            this.EndInit();
+            this.InitExpressions();
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public override global::System.Data.DataSet Clone() {
+            DataSetTrafficTranship cln = ((DataSetTrafficTranship)(base.Clone()));
+            cln.InitVars();
+            cln.InitExpressions();
+            cln.SchemaSerializationMode = this.SchemaSerializationMode;
+            return cln;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override bool ShouldSerializeTables() {
+            return false;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override bool ShouldSerializeRelations() {
+            return false;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override void ReadXmlSerializable(global::System.Xml.XmlReader reader) {
+            if ((this.DetermineSchemaSerializationMode(reader) == global::System.Data.SchemaSerializationMode.IncludeSchema)) {
+                this.Reset();
+                global::System.Data.DataSet ds = new global::System.Data.DataSet();
+                ds.ReadXml(reader);
+                if ((ds.Tables["V_Attemper_PlantVehicleMain"] != null)) {
+                    base.Tables.Add(new V_Attemper_PlantVehicleMainDataTable(ds.Tables["V_Attemper_PlantVehicleMain"]));
+                }
+                if ((ds.Tables["V_traffic_Tranship"] != null)) {
+                    base.Tables.Add(new V_traffic_TranshipDataTable(ds.Tables["V_traffic_Tranship"]));
+                }
+                if ((ds.Tables["V_traffic_TranshipDetails"] != null)) {
+                    base.Tables.Add(new V_traffic_TranshipDetailsDataTable(ds.Tables["V_traffic_TranshipDetails"]));
+                }
+                this.DataSetName = ds.DataSetName;
+                this.Prefix = ds.Prefix;
+                this.Namespace = ds.Namespace;
+                this.Locale = ds.Locale;
+                this.CaseSensitive = ds.CaseSensitive;
+                this.EnforceConstraints = ds.EnforceConstraints;
+                this.Merge(ds, false, global::System.Data.MissingSchemaAction.Add);
+                this.InitVars();
+            }
+            else {
+                this.ReadXml(reader);
+                this.InitVars();
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override global::System.Xml.Schema.XmlSchema GetSchemaSerializable() {
+            global::System.IO.MemoryStream stream = new global::System.IO.MemoryStream();
+            this.WriteXmlSchema(new global::System.Xml.XmlTextWriter(stream, null));
+            stream.Position = 0;
+            return global::System.Xml.Schema.XmlSchema.Read(new global::System.Xml.XmlTextReader(stream), null);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        internal void InitVars() {
+            this.InitVars(true);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        internal void InitVars(bool initTable) {
+            this.tableV_Attemper_PlantVehicleMain = ((V_Attemper_PlantVehicleMainDataTable)(base.Tables["V_Attemper_PlantVehicleMain"]));
+            if ((initTable == true)) {
+                if ((this.tableV_Attemper_PlantVehicleMain != null)) {
+                    this.tableV_Attemper_PlantVehicleMain.InitVars();
+                }
+            }
+            this.tableV_traffic_Tranship = ((V_traffic_TranshipDataTable)(base.Tables["V_traffic_Tranship"]));
+            if ((initTable == true)) {
+                if ((this.tableV_traffic_Tranship != null)) {
+                    this.tableV_traffic_Tranship.InitVars();
+                }
+            }
+            this.tableV_traffic_TranshipDetails = ((V_traffic_TranshipDetailsDataTable)(base.Tables["V_traffic_TranshipDetails"]));
+            if ((initTable == true)) {
+                if ((this.tableV_traffic_TranshipDetails != null)) {
+                    this.tableV_traffic_TranshipDetails.InitVars();
+                }
+            }
+            this.relationV_traffic_Tranship_V_Attemper_PlantVehicleMain = this.Relations["V_traffic_Tranship_V_Attemper_PlantVehicleMain"];
+            this.relation配载货物明细 = this.Relations["配载货物明细"];
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitClass() {
+            this.DataSetName = "DataSetTrafficTranship";
+            this.Prefix = "";
+            this.Namespace = "http://tempuri.org/DataSetTrafficTranship.xsd";
+            this.EnforceConstraints = true;
+            this.SchemaSerializationMode = global::System.Data.SchemaSerializationMode.IncludeSchema;
+            this.tableV_Attemper_PlantVehicleMain = new V_Attemper_PlantVehicleMainDataTable(false);
+            base.Tables.Add(this.tableV_Attemper_PlantVehicleMain);
+            this.tableV_traffic_Tranship = new V_traffic_TranshipDataTable();
+            base.Tables.Add(this.tableV_traffic_Tranship);
+            this.tableV_traffic_TranshipDetails = new V_traffic_TranshipDetailsDataTable();
+            base.Tables.Add(this.tableV_traffic_TranshipDetails);
+            this.relationV_traffic_Tranship_V_Attemper_PlantVehicleMain = new global::System.Data.DataRelation("V_traffic_Tranship_V_Attemper_PlantVehicleMain", new global::System.Data.DataColumn[] {
+                        this.tableV_traffic_Tranship.TranshipIDColumn}, new global::System.Data.DataColumn[] {
+                        this.tableV_Attemper_PlantVehicleMain.TranshipIDColumn}, false);
+            this.Relations.Add(this.relationV_traffic_Tranship_V_Attemper_PlantVehicleMain);
+            this.relation配载货物明细 = new global::System.Data.DataRelation("配载货物明细", new global::System.Data.DataColumn[] {
+                        this.tableV_traffic_Tranship.TranshipRowIDColumn}, new global::System.Data.DataColumn[] {
+                        this.tableV_traffic_TranshipDetails.FatherRowIDColumn}, false);
+            this.Relations.Add(this.relation配载货物明细);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private bool ShouldSerializeV_Attemper_PlantVehicleMain() {
+            return false;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private bool ShouldSerializeV_traffic_Tranship() {
+            return false;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private bool ShouldSerializeV_traffic_TranshipDetails() {
+            return false;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void SchemaChanged(object sender, global::System.ComponentModel.CollectionChangeEventArgs e) {
+            if ((e.Action == global::System.ComponentModel.CollectionChangeAction.Remove)) {
+                this.InitVars();
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedDataSetSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            DataSetTrafficTranship ds = new DataSetTrafficTranship();
+            global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+            global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+            global::System.Xml.Schema.XmlSchemaAny any = new global::System.Xml.Schema.XmlSchemaAny();
+            any.Namespace = ds.Namespace;
+            sequence.Items.Add(any);
+            type.Particle = sequence;
+            global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
+            if (xs.Contains(dsSchema.TargetNamespace)) {
+                global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
+                global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
+                try {
+                    global::System.Xml.Schema.XmlSchema schema = null;
+                    dsSchema.Write(s1);
+                    for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
+                        schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
+                        s2.SetLength(0);
+                        schema.Write(s2);
+                        if ((s1.Length == s2.Length)) {
+                            s1.Position = 0;
+                            s2.Position = 0;
+                            for (; ((s1.Position != s1.Length) 
+                                        && (s1.ReadByte() == s2.ReadByte())); ) {
+                                ;
+                            }
+                            if ((s1.Position == s1.Length)) {
+                                return type;
+                            }
+                        }
+                    }
+                }
+                finally {
+                    if ((s1 != null)) {
+                        s1.Close();
+                    }
+                    if ((s2 != null)) {
+                        s2.Close();
+                    }
+                }
+            }
+            xs.Add(dsSchema);
+            return type;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitExpressions() {
+            this.V_Attemper_PlantVehicleMain.CarIDColumn.Expression = "ISNULL(FirstCarNumber,\'\') +\'/\'+ ISNULL(SecondCarNumber,\'\')";
+        }
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public delegate void V_Attemper_PlantVehicleMainRowChangeEventHandler(object sender, V_Attemper_PlantVehicleMainRowChangeEvent e);
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public delegate void V_traffic_TranshipRowChangeEventHandler(object sender, V_traffic_TranshipRowChangeEvent e);
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public delegate void V_traffic_TranshipDetailsRowChangeEventHandler(object sender, V_traffic_TranshipDetailsRowChangeEvent e);
+
+
         /// <summary>
         ///表示类型化 DataRow。
         ///</summary>
@@ -853,6 +1175,96 @@ namespace Services.MODEL {
                     this[this.tableV_Attemper_PlantVehicleMain.GradeColumn] = value;
                 }
             }            
+        }
+
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class V_Attemper_PlantVehicleMainRowChangeEvent : global::System.EventArgs {
+            private V_Attemper_PlantVehicleMainRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public V_Attemper_PlantVehicleMainRowChangeEvent(V_Attemper_PlantVehicleMainRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public V_Attemper_PlantVehicleMainRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class V_traffic_TranshipRowChangeEvent : global::System.EventArgs {
+            private V_traffic_TranshipRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public V_traffic_TranshipRowChangeEvent(V_traffic_TranshipRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public V_traffic_TranshipRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class V_traffic_TranshipDetailsRowChangeEvent : global::System.EventArgs {
+            private V_traffic_TranshipDetailsRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public V_traffic_TranshipDetailsRowChangeEvent(V_traffic_TranshipDetailsRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public V_traffic_TranshipDetailsRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
         }
     }
 }

@@ -969,6 +969,126 @@ namespace Services.MODEL {
             public void SetTakeAddressNull() {
                 this[this.tableV_Attemper_PlantVehicleMain.TakeAddressColumn] = global::System.Convert.DBNull;
             }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPlanComputeVehicleDateNull() {
+                return this.IsNull(this.tableV_Attemper_PlantVehicleMain.PlanComputeVehicleDateColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPlanComputeVehicleDateNull() {
+                this[this.tableV_Attemper_PlantVehicleMain.PlanComputeVehicleDateColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPlanComputeFinishDateNull() {
+                return this.IsNull(this.tableV_Attemper_PlantVehicleMain.PlanComputeFinishDateColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPlanComputeFinishDateNull() {
+                this[this.tableV_Attemper_PlantVehicleMain.PlanComputeFinishDateColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIsGoFreewayNull() {
+                return this.IsNull(this.tableV_Attemper_PlantVehicleMain.IsGoFreewayColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIsGoFreewayNull() {
+                this[this.tableV_Attemper_PlantVehicleMain.IsGoFreewayColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsRegIsAuditingNull() {
+                return this.IsNull(this.tableV_Attemper_PlantVehicleMain.RegIsAuditingColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetRegIsAuditingNull() {
+                this[this.tableV_Attemper_PlantVehicleMain.RegIsAuditingColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIsAttemperingNull() {
+                return this.IsNull(this.tableV_Attemper_PlantVehicleMain.IsAttemperingColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIsAttemperingNull() {
+                this[this.tableV_Attemper_PlantVehicleMain.IsAttemperingColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTranshipIDNull() {
+                return this.IsNull(this.tableV_Attemper_PlantVehicleMain.TranshipIDColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTranshipIDNull() {
+                this[this.tableV_Attemper_PlantVehicleMain.TranshipIDColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIsTranshipNull() {
+                return this.IsNull(this.tableV_Attemper_PlantVehicleMain.IsTranshipColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIsTranshipNull() {
+                this[this.tableV_Attemper_PlantVehicleMain.IsTranshipColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsRegRemarkNull() {
+                return this.IsNull(this.tableV_Attemper_PlantVehicleMain.RegRemarkColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetRegRemarkNull() {
+                this[this.tableV_Attemper_PlantVehicleMain.RegRemarkColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCarIDNull() {
+                return this.IsNull(this.tableV_Attemper_PlantVehicleMain.CarIDColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCarIDNull() {
+                this[this.tableV_Attemper_PlantVehicleMain.CarIDColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCarNumberNull() {
+                return this.IsNull(this.tableV_Attemper_PlantVehicleMain.CarNumberColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCarNumberNull() {
+                this[this.tableV_Attemper_PlantVehicleMain.CarNumberColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIsDelayedNull() {
+                return this.IsNull(this.tableV_Attemper_PlantVehicleMain.IsDelayedColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIsDelayedNull() {
+                this[this.tableV_Attemper_PlantVehicleMain.IsDelayedColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCarNumberChangedTimesNull() {
+                return this.IsNull(this.tableV_Attemper_PlantVehicleMain.CarNumberChangedTimesColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCarNumberChangedTimesNull() {
+                this[this.tableV_Attemper_PlantVehicleMain.CarNumberChangedTimesColumn] = global::System.Convert.DBNull;
+            }
         }
     }
 }

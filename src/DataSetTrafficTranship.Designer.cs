@@ -2,7 +2,272 @@ namespace Services.MODEL {
     
     
     public partial class DataSetTrafficTranship : global::System.Data.DataSet {
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class V_traffic_TranshipDetailsDataTable : global::System.Data.TypedTableBase<V_traffic_TranshipDetailsRow> {
+            private global::System.Data.DataColumn columnRowID;
+
+            private global::System.Data.DataColumn columnFatherRowID;
+
+            private global::System.Data.DataColumn columnPlate;
+
+            private global::System.Data.DataColumn columnCarton;
+
+            private global::System.Data.DataColumn columnPiece;
+
+            private global::System.Data.DataColumn columnVolume;
+
+            private global::System.Data.DataColumn columnNetWeight;
+
+            private global::System.Data.DataColumn columnGrossWeight;
+
+            private global::System.Data.DataColumn columnVolumeOfTimber;
+
+            private global::System.Data.DataColumn columnExpensesWeight;
+
+            private global::System.Data.DataColumn columnOrderCode;
+
+            private global::System.Data.DataColumn columnBusinessCode;
+
+            private global::System.Data.DataColumn columnShipperCode;
+
+            private global::System.Data.DataColumn columnShipperName;
+
+            private global::System.Data.DataColumn columnShipperLinkman;
+
+            private global::System.Data.DataColumn columnShipperPhone;
+
+            private global::System.Data.DataColumn columnConsigneeName;
+
+            private global::System.Data.DataColumn columnGoodsValue;
+
+            private global::System.Data.DataColumn columnGoods_Name;
+
+            private global::System.Data.DataColumn columnInvoiceCode;
+
+            private global::System.Data.DataColumn columnShipper_Name_Short_Eng;
+
+            private global::System.Data.DataColumn columnConsignee_Name_Short_Eng;
+
+            private global::System.Data.DataColumn columnCurrency_Sign;
+
+            private global::System.Data.DataColumn columnEnd_Area_Code;
+
+            private global::System.Data.DataColumn columnTransFirstBalanceCustomerName;
+
+            private V_traffic_TranshipDetailsRowChangeEventHandler bcw;
+
+            private V_traffic_TranshipDetailsRowChangeEventHandler bcx;
+
+            private V_traffic_TranshipDetailsRowChangeEventHandler bcy;
+
+            private V_traffic_TranshipDetailsRowChangeEventHandler bcz;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public V_traffic_TranshipDetailsDataTable() {
+                this.TableName = "V_traffic_TranshipDetails";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal V_traffic_TranshipDetailsDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected V_traffic_TranshipDetailsDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RowIDColumn {
+                get {
+                    return this.columnRowID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FatherRowIDColumn {
+                get {
+                    return this.columnFatherRowID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PlateColumn {
+                get {
+                    return this.columnPlate;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CartonColumn {
+                get {
+                    return this.columnCarton;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PieceColumn {
+                get {
+                    return this.columnPiece;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VolumeColumn {
+                get {
+                    return this.columnVolume;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NetWeightColumn {
+                get {
+                    return this.columnNetWeight;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GrossWeightColumn {
+                get {
+                    return this.columnGrossWeight;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VolumeOfTimberColumn {
+                get {
+                    return this.columnVolumeOfTimber;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ExpensesWeightColumn {
+                get {
+                    return this.columnExpensesWeight;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OrderCodeColumn {
+                get {
+                    return this.columnOrderCode;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BusinessCodeColumn {
+                get {
+                    return this.columnBusinessCode;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ShipperCodeColumn {
+                get {
+                    return this.columnShipperCode;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ShipperNameColumn {
+                get {
+                    return this.columnShipperName;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ShipperLinkmanColumn {
+                get {
+                    return this.columnShipperLinkman;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ShipperPhoneColumn {
+                get {
+                    return this.columnShipperPhone;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ConsigneeNameColumn {
+                get {
+                    return this.columnConsigneeName;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GoodsValueColumn {
+                get {
+                    return this.columnGoodsValue;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Goods_NameColumn {
+                get {
+                    return this.columnGoods_Name;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn InvoiceCodeColumn {
+                get {
+                    return this.columnInvoiceCode;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Shipper_Name_Short_EngColumn {
+                get {
+                    return this.columnShipper_Name_Short_Eng;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Consignee_Name_Short_EngColumn {
+                get {
+                    return this.columnConsignee_Name_Short_Eng;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Currency_SignColumn {
+                get {
+                    return this.columnCurrency_Sign;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn End_Area_CodeColumn {
+                get {
+                    return this.columnEnd_Area_Code;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TransFirstBalanceCustomerNameColumn {
+                get {
+                    return this.columnTransFirstBalanceCustomerName;
+                }
+            }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
@@ -319,9 +584,6 @@ namespace Services.MODEL {
             }
         }
         
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class V_Attemper_PlantVehicleMainDataTable : global::System.Data.TypedTableBase<V_Attemper_PlantVehicleMainRow> {
             
             private global::System.Data.DataColumn columnAttemperVehicleCode;
