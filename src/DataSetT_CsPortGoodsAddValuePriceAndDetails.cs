@@ -4,7 +4,384 @@ namespace Services.MODEL {
     using System.Xml.Serialization;
 
     public partial class DataSetT_CsPortGoodsAddValuePriceAndDetails : DataSet {
+        [Serializable()]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        [System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class T_CsPortGoodsAddValueDetailDataTable : TypedTableBase<T_CsPortGoodsAddValueDetailRow> {
+            private DataColumn columnRowID;
+            private DataColumn columnRP_NO;
+            private DataColumn columnItemBY;
+            private DataColumn columnItmCode;
+            private DataColumn columnItmName;
+            private DataColumn columnbeginCityCode;
+            private DataColumn columnbeginCity;
+            private DataColumn columnStartAreaCode;
+            private DataColumn columnStartPlaceName;
+            private DataColumn columnendcityCode;
+            private DataColumn columnendcity;
+            private DataColumn columnEndAreaCode;
+            private DataColumn columnEndPlaceName;
+            private DataColumn columnHappenAreaCode;
+            private DataColumn columnHappenPlaceName;
+            private DataColumn columnUnit;
+            private DataColumn columnRPCurrency;
+            private DataColumn columnUnitPrice;
+            private DataColumn columnItmSource;
+            private DataColumn columnIsCost;
+            private DataColumn columnItmDay;
+            private DataColumn columnItemBYName;
+            private DataColumn columnMinPrice;
+            private DataColumn columnAddPrice;
+            private DataColumn columnItmClass;
+            private T_CsPortGoodsAddValueDetailRowChangeEventHandler auc;
+            private T_CsPortGoodsAddValueDetailRowChangeEventHandler aud;
+            private T_CsPortGoodsAddValueDetailRowChangeEventHandler aue;
+            private T_CsPortGoodsAddValueDetailRowChangeEventHandler auf;
+
+            [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public T_CsPortGoodsAddValueDetailDataTable() {
+                this.TableName = "T_CsPortGoodsAddValueDetail";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal T_CsPortGoodsAddValueDetailDataTable(DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected T_CsPortGoodsAddValueDetailDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+
+            [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn RowIDColumn {
+                get {
+                    return this.columnRowID;
+                }
+            }
+
+            [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn RP_NOColumn {
+                get {
+                    return this.columnRP_NO;
+                }
+            }
+
+            [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn ItemBYColumn {
+                get {
+                    return this.columnItemBY;
+                }
+            }
+
+            [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn ItmCodeColumn {
+                get {
+                    return this.columnItmCode;
+                }
+            }
+
+            [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn ItmNameColumn {
+                get {
+                    return this.columnItmName;
+                }
+            }
+
+            [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn beginCityCodeColumn {
+                get {
+                    return this.columnbeginCityCode;
+                }
+            }
+
+            [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn beginCityColumn {
+                get {
+                    return this.columnbeginCity;
+                }
+            }
+
+            [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn StartAreaCodeColumn {
+                get {
+                    return this.columnStartAreaCode;
+                }
+            }
+
+            [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn StartPlaceNameColumn {
+                get {
+                    return this.columnStartPlaceName;
+                }
+            }
+
+            [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn endcityCodeColumn {
+                get {
+                    return this.columnendcityCode;
+                }
+            }
+
+            [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn endcityColumn {
+                get {
+                    return this.columnendcity;
+                }
+            }
+
+            [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn EndAreaCodeColumn {
+                get {
+                    return this.columnEndAreaCode;
+                }
+            }
+
+            [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn EndPlaceNameColumn {
+                get {
+                    return this.columnEndPlaceName;
+                }
+            }
+
+            [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn HappenAreaCodeColumn {
+                get {
+                    return this.columnHappenAreaCode;
+                }
+            }
+
+            [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn HappenPlaceNameColumn {
+                get {
+                    return this.columnHappenPlaceName;
+                }
+            }
+
+            [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn UnitColumn {
+                get {
+                    return this.columnUnit;
+                }
+            }
+
+            [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn RPCurrencyColumn {
+                get {
+                    return this.columnRPCurrency;
+                }
+            }
+
+            [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn UnitPriceColumn {
+                get {
+                    return this.columnUnitPrice;
+                }
+            }
+
+            [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn ItmSourceColumn {
+                get {
+                    return this.columnItmSource;
+                }
+            }
+
+            [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn IsCostColumn {
+                get {
+                    return this.columnIsCost;
+                }
+            }
+
+            [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn ItmDayColumn {
+                get {
+                    return this.columnItmDay;
+                }
+            }
+
+            [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn ItemBYNameColumn {
+                get {
+                    return this.columnItemBYName;
+                }
+            }
+
+            [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn MinPriceColumn {
+                get {
+                    return this.columnMinPrice;
+                }
+            }
+
+            [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn AddPriceColumn {
+                get {
+                    return this.columnAddPrice;
+                }
+            }
+
+            [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataColumn ItmClassColumn {
+                get {
+                    return this.columnItmClass;
+                }
+            }
+
+            [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public T_CsPortGoodsAddValueDetailRow this[int index] {
+                get {
+                    return ((T_CsPortGoodsAddValueDetailRow)(this.Rows[index]));
+                }
+            }
+
+            public event T_CsPortGoodsAddValueDetailRowChangeEventHandler T_CsPortGoodsAddValueDetailRowChanging {
+                [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add {
+                    this.auc += value;
+                }
+                [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove {
+                    this.auc -= value;
+                }
+            }
+
+            public event T_CsPortGoodsAddValueDetailRowChangeEventHandler T_CsPortGoodsAddValueDetailRowChanged {
+                [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add {
+                    this.aud += value;
+                }
+                [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove {
+                    this.aud -= value;
+                }
+            }
+
+            public event T_CsPortGoodsAddValueDetailRowChangeEventHandler T_CsPortGoodsAddValueDetailRowDeleting {
+                [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add {
+                    this.aue += value;
+                }
+                [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove {
+                    this.aue -= value;
+                }
+            }
+
+            public event T_CsPortGoodsAddValueDetailRowChangeEventHandler T_CsPortGoodsAddValueDetailRowDeleted {
+                [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add {
+                    this.auf += value;
+                }
+                [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove {
+                    this.auf -= value;
+                }
+            }
+
+            [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddT_CsPortGoodsAddValueDetailRow(T_CsPortGoodsAddValueDetailRow row) {
+                this.Rows.Add(row);
+            }
+
+            [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public T_CsPortGoodsAddValueDetailRow AddT_CsPortGoodsAddValueDetailRow(string RP_NO, string ItemBY, string ItmCode, string ItmName, string beginCityCode, string beginCity, string StartAreaCode, string StartPlaceName, string endcityCode, string endcity, string EndAreaCode, string EndPlaceName, string HappenAreaCode, string HappenPlaceName, string Unit, string RPCurrency, decimal UnitPrice, string ItmSource, string IsCost, string ItmDay, string ItemBYName, decimal MinPrice, decimal AddPrice, string ItmClass) {
+                T_CsPortGoodsAddValueDetailRow rowT_CsPortGoodsAddValueDetailRow = ((T_CsPortGoodsAddValueDetailRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        null,
+                        RP_NO,
+                        ItemBY,
+                        ItmCode,
+                        ItmName,
+                        beginCityCode,
+                        beginCity,
+                        StartAreaCode,
+                        StartPlaceName,
+                        endcityCode,
+                        endcity,
+                        EndAreaCode,
+                        EndPlaceName,
+                        HappenAreaCode,
+                        HappenPlaceName,
+                        Unit,
+                        RPCurrency,
+                        UnitPrice,
+                        ItmSource,
+                        IsCost,
+                        ItmDay,
+                        ItemBYName,
+                        MinPrice,
+                        AddPrice,
+                        ItmClass};
+                rowT_CsPortGoodsAddValueDetailRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowT_CsPortGoodsAddValueDetailRow);
+                return rowT_CsPortGoodsAddValueDetailRow;
+            }
+
+            [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override DataTable Clone() {
+                T_CsPortGoodsAddValueDetailDataTable cln = ((T_CsPortGoodsAddValueDetailDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override DataTable CreateInstance() {
+                return new T_CsPortGoodsAddValueDetailDataTable();
+            }
+
+            [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnRowID = base.Columns["RowID"];
+                this.columnRP_NO = base.Columns["RP_NO"];
+                this.columnItemBY = base.Columns["ItemBY"];
+                this.columnItmCode = base.Columns["ItmCode"];
+                this.columnItmName = base.Columns["ItmName"];
+                this.columnbeginCityCode = base.Columns["beginCityCode"];
+                this.columnbeginCity = base.Columns["beginCity"];
+                this.columnStartAreaCode = base.Columns["StartAreaCode"];
+                this.columnStartPlaceName = base.Columns["StartPlaceName"];
+                this.columnendcityCode = base.Columns["endcityCode"];
+                this.columnendcity = base.Columns["endcity"];
+                this.columnEndAreaCode = base.Columns["EndAreaCode"];
+                this.columnEndPlaceName = base.Columns["EndPlaceName"];
+                this.columnHappenAreaCode = base.Columns["HappenAreaCode"];
+                this.columnHappenPlaceName = base.Columns["HappenPlaceName"];
+                this.columnUnit = base.Columns["Unit"];
+                this.columnRPCurrency = base.Columns["RPCurrency"];
+                this.columnUnitPrice = base.Columns["UnitPrice"];
+                this.columnItmSource = base.Columns["ItmSource"];
+                this.columnIsCost = base.Columns["IsCost"];
+                this.columnItmDay = base.Columns["ItmDay"];
+                this.columnItemBYName = base.Columns["ItemBYName"];
+                this.columnMinPrice = base.Columns["MinPrice"];
+                this.columnAddPrice = base.Columns["AddPrice"];
+                this.columnItmClass = base.Columns["ItmClass"];
+            }
+
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnRowID = new DataColumn("RowID", typeof(decimal), null, System.Data.MappingType.Element);
@@ -480,6 +857,68 @@ namespace Services.MODEL {
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveT_baseReceivableAndCostBalanceItemRow(T_baseReceivableAndCostBalanceItemRow row) {
                 this.Rows.Remove(row);
+            }
+
+            [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public static System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(System.Xml.Schema.XmlSchemaSet xs) {
+                System.Xml.Schema.XmlSchemaComplexType type = new System.Xml.Schema.XmlSchemaComplexType();
+                System.Xml.Schema.XmlSchemaSequence sequence = new System.Xml.Schema.XmlSchemaSequence();
+                DataSetT_CsPortGoodsAddValuePriceAndDetails ds = new DataSetT_CsPortGoodsAddValuePriceAndDetails();
+                System.Xml.Schema.XmlSchemaAny any1 = new System.Xml.Schema.XmlSchemaAny();
+                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
+                any1.MinOccurs = new decimal(0);
+                any1.MaxOccurs = decimal.MaxValue;
+                any1.ProcessContents = System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any1);
+                System.Xml.Schema.XmlSchemaAny any2 = new System.Xml.Schema.XmlSchemaAny();
+                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
+                any2.MinOccurs = new decimal(1);
+                any2.ProcessContents = System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any2);
+                System.Xml.Schema.XmlSchemaAttribute attribute1 = new System.Xml.Schema.XmlSchemaAttribute();
+                attribute1.Name = "namespace";
+                attribute1.FixedValue = ds.Namespace;
+                type.Attributes.Add(attribute1);
+                System.Xml.Schema.XmlSchemaAttribute attribute2 = new System.Xml.Schema.XmlSchemaAttribute();
+                attribute2.Name = "tableTypeName";
+                attribute2.FixedValue = "T_baseReceivableAndCostBalanceItemDataTable";
+                type.Attributes.Add(attribute2);
+                type.Particle = sequence;
+                System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
+                if (xs.Contains(dsSchema.TargetNamespace)) {
+                    System.IO.MemoryStream s1 = new System.IO.MemoryStream();
+                    System.IO.MemoryStream s2 = new System.IO.MemoryStream();
+                    try {
+                        System.Xml.Schema.XmlSchema schema = null;
+                        dsSchema.Write(s1);
+                        for (System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
+                            schema = ((System.Xml.Schema.XmlSchema)(schemas.Current));
+                            s2.SetLength(0);
+                            schema.Write(s2);
+                            if ((s1.Length == s2.Length)) {
+                                s1.Position = 0;
+                                s2.Position = 0;
+                                for (; ((s1.Position != s1.Length) 
+                                            && (s1.ReadByte() == s2.ReadByte())); ) {
+                                    ;
+                                }
+                                if ((s1.Position == s1.Length)) {
+                                    return type;
+                                }
+                            }
+                        }
+                    }
+                    finally {
+                        if ((s1 != null)) {
+                            s1.Close();
+                        }
+                        if ((s2 != null)) {
+                            s2.Close();
+                        }
+                    }
+                }
+                xs.Add(dsSchema);
+                return type;
             }
         }
     }
