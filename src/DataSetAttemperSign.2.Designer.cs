@@ -5,7 +5,171 @@ namespace Services.MODEL {
     
     public partial class DataSetAttemperSign : global::System.Data.DataSet {
         
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class T_attemperSign_Details1DataTable : global::System.Data.TypedTableBase<T_attemperSign_Details1Row> {
+            private global::System.Data.DataColumn columnID;
+
+            private global::System.Data.DataColumn columnCustBillType;
+
+            private T_attemperSign_Details1RowChangeEventHandler bnq;
+
+            private T_attemperSign_Details1RowChangeEventHandler bnr;
+
+            private T_attemperSign_Details1RowChangeEventHandler bns;
+
+            private T_attemperSign_Details1RowChangeEventHandler bnt;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public T_attemperSign_Details1DataTable() {
+                this.TableName = "T_attemperSign_Details1";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal T_attemperSign_Details1DataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected T_attemperSign_Details1DataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IDColumn {
+                get {
+                    return this.columnID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CustBillTypeColumn {
+                get {
+                    return this.columnCustBillType;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public T_attemperSign_Details1Row this[int index] {
+                get {
+                    return ((T_attemperSign_Details1Row)(this.Rows[index]));
+                }
+            }
+
+            public event T_attemperSign_Details1RowChangeEventHandler T_attemperSign_Details1RowChanging {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add {
+                    this.bnq += value;
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove {
+                    this.bnq -= value;
+                }
+            }
+
+            public event T_attemperSign_Details1RowChangeEventHandler T_attemperSign_Details1RowChanged {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add {
+                    this.bnr += value;
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove {
+                    this.bnr -= value;
+                }
+            }
+
+            public event T_attemperSign_Details1RowChangeEventHandler T_attemperSign_Details1RowDeleting {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add {
+                    this.bns += value;
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove {
+                    this.bns -= value;
+                }
+            }
+
+            public event T_attemperSign_Details1RowChangeEventHandler T_attemperSign_Details1RowDeleted {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add {
+                    this.bnt += value;
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove {
+                    this.bnt -= value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddT_attemperSign_Details1Row(T_attemperSign_Details1Row row) {
+                this.Rows.Add(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public T_attemperSign_Details1Row AddT_attemperSign_Details1Row(global::System.Guid ID, string CustBillType) {
+                T_attemperSign_Details1Row rowT_attemperSign_Details1Row = ((T_attemperSign_Details1Row)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        ID,
+                        CustBillType};
+                rowT_attemperSign_Details1Row.ItemArray = columnValuesArray;
+                this.Rows.Add(rowT_attemperSign_Details1Row);
+                return rowT_attemperSign_Details1Row;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                T_attemperSign_Details1DataTable cln = ((T_attemperSign_Details1DataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new T_attemperSign_Details1DataTable();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnID = base.Columns["ID"];
+                this.columnCustBillType = base.Columns["CustBillType"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnID = new global::System.Data.DataColumn("ID", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnID);
+                this.columnCustBillType = new global::System.Data.DataColumn("CustBillType", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCustBillType);
+                this.columnCustBillType.AllowDBNull = false;
+            }
+
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public T_attemperSign_Details1Row NewT_attemperSign_Details1Row() {
