@@ -3,7 +3,308 @@ namespace Services.MODEL {
     
     public partial class DataSetT_CsPortGoodsPODMainAndT_CsPortGoodsPODDetail : global::System.Data.DataSet {
         
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class v_T_CsPortGoodsPODDetailApplyCodeDataTable : global::System.Data.TypedTableBase<v_T_CsPortGoodsPODDetailApplyCodeRow> {
+            private global::System.Data.DataColumn columnRowID;
+
+            private global::System.Data.DataColumn columnPODCode;
+
+            private global::System.Data.DataColumn columnSeq;
+
+            private global::System.Data.DataColumn columnCount;
+
+            private global::System.Data.DataColumn columnWeight;
+
+            private global::System.Data.DataColumn columnNetWeight;
+
+            private global::System.Data.DataColumn columnMoney;
+
+            private global::System.Data.DataColumn columnInStockApplyCode;
+
+            private global::System.Data.DataColumn columnMaterialsIssue;
+
+            private global::System.Data.DataColumn columnT_CsPortGoodsPODDetail_Weight;
+
+            private global::System.Data.DataColumn columnT_CsPortGoodsPODDetail_NetWeight;
+
+            private global::System.Data.DataColumn columnT_CsPortGoodsPODDetail_Money;
+
+            private global::System.Data.DataColumn columnT_CsPortGoodsPODDetail_InStockApplyCode;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public v_T_CsPortGoodsPODDetailApplyCodeDataTable() {
+                this.TableName = "v_T_CsPortGoodsPODDetailApplyCode";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal v_T_CsPortGoodsPODDetailApplyCodeDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected v_T_CsPortGoodsPODDetailApplyCodeDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RowIDColumn {
+                get {
+                    return this.columnRowID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PODCodeColumn {
+                get {
+                    return this.columnPODCode;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SeqColumn {
+                get {
+                    return this.columnSeq;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CountColumn {
+                get {
+                    return this.columnCount;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WeightColumn {
+                get {
+                    return this.columnWeight;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NetWeightColumn {
+                get {
+                    return this.columnNetWeight;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MoneyColumn {
+                get {
+                    return this.columnMoney;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn InStockApplyCodeColumn {
+                get {
+                    return this.columnInStockApplyCode;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MaterialsIssueColumn {
+                get {
+                    return this.columnMaterialsIssue;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn T_CsPortGoodsPODDetail_WeightColumn {
+                get {
+                    return this.columnT_CsPortGoodsPODDetail_Weight;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn T_CsPortGoodsPODDetail_NetWeightColumn {
+                get {
+                    return this.columnT_CsPortGoodsPODDetail_NetWeight;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn T_CsPortGoodsPODDetail_MoneyColumn {
+                get {
+                    return this.columnT_CsPortGoodsPODDetail_Money;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn T_CsPortGoodsPODDetail_InStockApplyCodeColumn {
+                get {
+                    return this.columnT_CsPortGoodsPODDetail_InStockApplyCode;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public v_T_CsPortGoodsPODDetailApplyCodeRow this[int index] {
+                get {
+                    return ((v_T_CsPortGoodsPODDetailApplyCodeRow)(this.Rows[index]));
+                }
+            }
+
+            public event v_T_CsPortGoodsPODDetailApplyCodeRowChangeEventHandler v_T_CsPortGoodsPODDetailApplyCodeRowChanging;
+
+            public event v_T_CsPortGoodsPODDetailApplyCodeRowChangeEventHandler v_T_CsPortGoodsPODDetailApplyCodeRowChanged;
+
+            public event v_T_CsPortGoodsPODDetailApplyCodeRowChangeEventHandler v_T_CsPortGoodsPODDetailApplyCodeRowDeleting;
+
+            public event v_T_CsPortGoodsPODDetailApplyCodeRowChangeEventHandler v_T_CsPortGoodsPODDetailApplyCodeRowDeleted;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Addv_T_CsPortGoodsPODDetailApplyCodeRow(v_T_CsPortGoodsPODDetailApplyCodeRow row) {
+                this.Rows.Add(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public v_T_CsPortGoodsPODDetailApplyCodeRow Addv_T_CsPortGoodsPODDetailApplyCodeRow(decimal RowID, string PODCode, int Seq, decimal Count, decimal Weight, decimal NetWeight, decimal Money, string InStockApplyCode, string MaterialsIssue, decimal T_CsPortGoodsPODDetail_Weight, decimal T_CsPortGoodsPODDetail_NetWeight, decimal T_CsPortGoodsPODDetail_Money, string T_CsPortGoodsPODDetail_InStockApplyCode) {
+                v_T_CsPortGoodsPODDetailApplyCodeRow rowv_T_CsPortGoodsPODDetailApplyCodeRow = ((v_T_CsPortGoodsPODDetailApplyCodeRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        RowID,
+                        PODCode,
+                        Seq,
+                        Count,
+                        Weight,
+                        NetWeight,
+                        Money,
+                        InStockApplyCode,
+                        MaterialsIssue,
+                        T_CsPortGoodsPODDetail_Weight,
+                        T_CsPortGoodsPODDetail_NetWeight,
+                        T_CsPortGoodsPODDetail_Money,
+                        T_CsPortGoodsPODDetail_InStockApplyCode};
+                rowv_T_CsPortGoodsPODDetailApplyCodeRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowv_T_CsPortGoodsPODDetailApplyCodeRow);
+                return rowv_T_CsPortGoodsPODDetailApplyCodeRow;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                v_T_CsPortGoodsPODDetailApplyCodeDataTable cln = ((v_T_CsPortGoodsPODDetailApplyCodeDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new v_T_CsPortGoodsPODDetailApplyCodeDataTable();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnRowID = base.Columns["RowID"];
+                this.columnPODCode = base.Columns["PODCode"];
+                this.columnSeq = base.Columns["Seq"];
+                this.columnCount = base.Columns["Count"];
+                this.columnWeight = base.Columns["Weight"];
+                this.columnNetWeight = base.Columns["NetWeight"];
+                this.columnMoney = base.Columns["Money"];
+                this.columnInStockApplyCode = base.Columns["InStockApplyCode"];
+                this.columnMaterialsIssue = base.Columns["MaterialsIssue"];
+                this.columnT_CsPortGoodsPODDetail_Weight = base.Columns["T_CsPortGoodsPODDetail_Weight"];
+                this.columnT_CsPortGoodsPODDetail_NetWeight = base.Columns["T_CsPortGoodsPODDetail_NetWeight"];
+                this.columnT_CsPortGoodsPODDetail_Money = base.Columns["T_CsPortGoodsPODDetail_Money"];
+                this.columnT_CsPortGoodsPODDetail_InStockApplyCode = base.Columns["T_CsPortGoodsPODDetail_InStockApplyCode"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnRowID = new global::System.Data.DataColumn("RowID", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRowID);
+                this.columnPODCode = new global::System.Data.DataColumn("PODCode", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPODCode);
+                this.columnSeq = new global::System.Data.DataColumn("Seq", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSeq);
+                this.columnCount = new global::System.Data.DataColumn("Count", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCount);
+                this.columnWeight = new global::System.Data.DataColumn("Weight", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWeight);
+                this.columnNetWeight = new global::System.Data.DataColumn("NetWeight", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNetWeight);
+                this.columnMoney = new global::System.Data.DataColumn("Money", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMoney);
+                this.columnInStockApplyCode = new global::System.Data.DataColumn("InStockApplyCode", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnInStockApplyCode);
+                this.columnMaterialsIssue = new global::System.Data.DataColumn("MaterialsIssue", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMaterialsIssue);
+                this.columnT_CsPortGoodsPODDetail_Weight = new global::System.Data.DataColumn("T_CsPortGoodsPODDetail_Weight", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnT_CsPortGoodsPODDetail_Weight);
+                this.columnT_CsPortGoodsPODDetail_NetWeight = new global::System.Data.DataColumn("T_CsPortGoodsPODDetail_NetWeight", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnT_CsPortGoodsPODDetail_NetWeight);
+                this.columnT_CsPortGoodsPODDetail_Money = new global::System.Data.DataColumn("T_CsPortGoodsPODDetail_Money", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnT_CsPortGoodsPODDetail_Money);
+                this.columnT_CsPortGoodsPODDetail_InStockApplyCode = new global::System.Data.DataColumn("T_CsPortGoodsPODDetail_InStockApplyCode", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnT_CsPortGoodsPODDetail_InStockApplyCode);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public v_T_CsPortGoodsPODDetailApplyCodeRow Newv_T_CsPortGoodsPODDetailApplyCodeRow() {
+                return ((v_T_CsPortGoodsPODDetailApplyCodeRow)(this.NewRow()));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new v_T_CsPortGoodsPODDetailApplyCodeRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(v_T_CsPortGoodsPODDetailApplyCodeRow);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.v_T_CsPortGoodsPODDetailApplyCodeRowChanged != null)) {
+                    this.v_T_CsPortGoodsPODDetailApplyCodeRowChanged(this, new v_T_CsPortGoodsPODDetailApplyCodeRowChangeEvent(((v_T_CsPortGoodsPODDetailApplyCodeRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.v_T_CsPortGoodsPODDetailApplyCodeRowChanging != null)) {
+                    this.v_T_CsPortGoodsPODDetailApplyCodeRowChanging(this, new v_T_CsPortGoodsPODDetailApplyCodeRowChangeEvent(((v_T_CsPortGoodsPODDetailApplyCodeRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.v_T_CsPortGoodsPODDetailApplyCodeRowDeleted != null)) {
+                    this.v_T_CsPortGoodsPODDetailApplyCodeRowDeleted(this, new v_T_CsPortGoodsPODDetailApplyCodeRowChangeEvent(((v_T_CsPortGoodsPODDetailApplyCodeRow)(e.Row)), e.Action));
+                }
+            }
+
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
