@@ -4,6 +4,13 @@ namespace Services.MODEL {
     /// <summary>
     ///表示强类型 DataSet 的类。
     ///</summary>
+    [global::System.Serializable()]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
+    [global::System.Xml.Serialization.XmlRootAttribute("DataSetReportHandoverMain_Order")]
+    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class DataSetReportHandoverMain_Order : global::System.Data.DataSet {
         
         public partial class Table3Row : global::System.Data.DataRow {
