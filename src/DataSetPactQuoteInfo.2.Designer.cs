@@ -791,6 +791,294 @@ namespace Services.MODEL {
         public partial class V_pactQuoteTrafficDetailsScrapRow : global::System.Data.DataRow {
             
             private V_pactQuoteTrafficDetailsScrapDataTable tableV_pactQuoteTrafficDetailsScrap;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal V_pactQuoteTrafficDetailsScrapRow(global::System.Data.DataRowBuilder rb) :
+                    base(rb) {
+                this.tableV_pactQuoteTrafficDetailsScrap = ((V_pactQuoteTrafficDetailsScrapDataTable)(this.Table));
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class V_pactQuoteWarehouseFullRow : global::System.Data.DataRow {
+            private V_pactQuoteWarehouseFullDataTable tableV_pactQuoteWarehouseFull;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal V_pactQuoteWarehouseFullRow(global::System.Data.DataRowBuilder rb) :
+                    base(rb) {
+                this.tableV_pactQuoteWarehouseFull = ((V_pactQuoteWarehouseFullDataTable)(this.Table));
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class V_pactQuoteWarehouseScrapRow : global::System.Data.DataRow {
+            private V_pactQuoteWarehouseScrapDataTable tableV_pactQuoteWarehouseScrap;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal V_pactQuoteWarehouseScrapRow(global::System.Data.DataRowBuilder rb) :
+                    base(rb) {
+                this.tableV_pactQuoteWarehouseScrap = ((V_pactQuoteWarehouseScrapDataTable)(this.Table));
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class V_pactWarehouseServiceRow : global::System.Data.DataRow {
+            private V_pactWarehouseServiceDataTable tableV_pactWarehouseService;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal V_pactWarehouseServiceRow(global::System.Data.DataRowBuilder rb) :
+                    base(rb) {
+                this.tableV_pactWarehouseService = ((V_pactWarehouseServiceDataTable)(this.Table));
+            }
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class T_pactQuoteRowChangeEvent : global::System.EventArgs {
+            private T_pactQuoteRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public T_pactQuoteRowChangeEvent(T_pactQuoteRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public T_pactQuoteRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class V_pactQuoteDispatchingDetailsAllRowChangeEvent : global::System.EventArgs {
+            private V_pactQuoteDispatchingDetailsAllRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public V_pactQuoteDispatchingDetailsAllRowChangeEvent(V_pactQuoteDispatchingDetailsAllRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public V_pactQuoteDispatchingDetailsAllRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class V_pactQuoteDispatchingDetailsScrapRowChangeEvent : global::System.EventArgs {
+            private V_pactQuoteDispatchingDetailsScrapRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public V_pactQuoteDispatchingDetailsScrapRowChangeEvent(V_pactQuoteDispatchingDetailsScrapRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public V_pactQuoteDispatchingDetailsScrapRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class V_pactQuoteTrafficAllRowChangeEvent : global::System.EventArgs {
+            private V_pactQuoteTrafficAllRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public V_pactQuoteTrafficAllRowChangeEvent(V_pactQuoteTrafficAllRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public V_pactQuoteTrafficAllRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class V_pactQuoteTrafficDetailsScrapRowChangeEvent : global::System.EventArgs {
+            private V_pactQuoteTrafficDetailsScrapRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public V_pactQuoteTrafficDetailsScrapRowChangeEvent(V_pactQuoteTrafficDetailsScrapRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public V_pactQuoteTrafficDetailsScrapRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class V_pactQuoteWarehouseFullRowChangeEvent : global::System.EventArgs {
+            private V_pactQuoteWarehouseFullRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public V_pactQuoteWarehouseFullRowChangeEvent(V_pactQuoteWarehouseFullRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public V_pactQuoteWarehouseFullRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class V_pactQuoteWarehouseScrapRowChangeEvent : global::System.EventArgs {
+            private V_pactQuoteWarehouseScrapRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public V_pactQuoteWarehouseScrapRowChangeEvent(V_pactQuoteWarehouseScrapRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public V_pactQuoteWarehouseScrapRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class V_pactWarehouseServiceRowChangeEvent : global::System.EventArgs {
+            private V_pactWarehouseServiceRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public V_pactWarehouseServiceRowChangeEvent(V_pactWarehouseServiceRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public V_pactWarehouseServiceRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
         }
     }
 }
