@@ -931,6 +931,509 @@ namespace Services.MODEL {
                     this[this.tableT_HandoverMain.LeaveTimeSZColumn] = value;
                 }
             }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOrderCarTypeNull() {
+                return this.IsNull(this.tableT_HandoverMain.OrderCarTypeColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOrderCarTypeNull() {
+                this[this.tableT_HandoverMain.OrderCarTypeColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSendCarTimeNull() {
+                return this.IsNull(this.tableT_HandoverMain.SendCarTimeColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSendCarTimeNull() {
+                this[this.tableT_HandoverMain.SendCarTimeColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsMakeOrderTimeNull() {
+                return this.IsNull(this.tableT_HandoverMain.MakeOrderTimeColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetMakeOrderTimeNull() {
+                this[this.tableT_HandoverMain.MakeOrderTimeColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDeliverTimeNull() {
+                return this.IsNull(this.tableT_HandoverMain.DeliverTimeColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDeliverTimeNull() {
+                this[this.tableT_HandoverMain.DeliverTimeColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOrderCarNoSZNull() {
+                return this.IsNull(this.tableT_HandoverMain.OrderCarNoSZColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOrderCarNoSZNull() {
+                this[this.tableT_HandoverMain.OrderCarNoSZColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCarNoSZNull() {
+                return this.IsNull(this.tableT_HandoverMain.CarNoSZColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCarNoSZNull() {
+                this[this.tableT_HandoverMain.CarNoSZColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDriverSZNull() {
+                return this.IsNull(this.tableT_HandoverMain.DriverSZColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDriverSZNull() {
+                this[this.tableT_HandoverMain.DriverSZColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTelephoneSZNull() {
+                return this.IsNull(this.tableT_HandoverMain.TelephoneSZColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTelephoneSZNull() {
+                this[this.tableT_HandoverMain.TelephoneSZColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOrderCarNoHKNull() {
+                return this.IsNull(this.tableT_HandoverMain.OrderCarNoHKColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOrderCarNoHKNull() {
+                this[this.tableT_HandoverMain.OrderCarNoHKColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCarNoHKNull() {
+                return this.IsNull(this.tableT_HandoverMain.CarNoHKColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCarNoHKNull() {
+                this[this.tableT_HandoverMain.CarNoHKColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDriverHkNull() {
+                return this.IsNull(this.tableT_HandoverMain.DriverHkColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDriverHkNull() {
+                this[this.tableT_HandoverMain.DriverHkColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTelephoneHkNull() {
+                return this.IsNull(this.tableT_HandoverMain.TelephoneHkColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTelephoneHkNull() {
+                this[this.tableT_HandoverMain.TelephoneHkColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCargoPathNull() {
+                return this.IsNull(this.tableT_HandoverMain.CargoPathColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCargoPathNull() {
+                this[this.tableT_HandoverMain.CargoPathColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsManifestNoNull() {
+                return this.IsNull(this.tableT_HandoverMain.ManifestNoColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetManifestNoNull() {
+                this[this.tableT_HandoverMain.ManifestNoColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCustomsNoNull() {
+                return this.IsNull(this.tableT_HandoverMain.CustomsNoColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCustomsNoNull() {
+                this[this.tableT_HandoverMain.CustomsNoColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFreightTypeNull() {
+                return this.IsNull(this.tableT_HandoverMain.FreightTypeColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFreightTypeNull() {
+                this[this.tableT_HandoverMain.FreightTypeColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsInvoiceAndPackingListNull() {
+                return this.IsNull(this.tableT_HandoverMain.InvoiceAndPackingListColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetInvoiceAndPackingListNull() {
+                this[this.tableT_HandoverMain.InvoiceAndPackingListColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTradePatternsNull() {
+                return this.IsNull(this.tableT_HandoverMain.TradePatternsColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTradePatternsNull() {
+                this[this.tableT_HandoverMain.TradePatternsColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsHKCustomsUnitNull() {
+                return this.IsNull(this.tableT_HandoverMain.HKCustomsUnitColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetHKCustomsUnitNull() {
+                this[this.tableT_HandoverMain.HKCustomsUnitColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsrecorderNull() {
+                return this.IsNull(this.tableT_HandoverMain.recorderColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetrecorderNull() {
+                this[this.tableT_HandoverMain.recorderColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsrecordTimeNull() {
+                return this.IsNull(this.tableT_HandoverMain.recordTimeColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetrecordTimeNull() {
+                this[this.tableT_HandoverMain.recordTimeColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsmodiferNull() {
+                return this.IsNull(this.tableT_HandoverMain.modiferColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetmodiferNull() {
+                this[this.tableT_HandoverMain.modiferColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsmodifyTimeNull() {
+                return this.IsNull(this.tableT_HandoverMain.modifyTimeColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetmodifyTimeNull() {
+                this[this.tableT_HandoverMain.modifyTimeColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IssubmiterNull() {
+                return this.IsNull(this.tableT_HandoverMain.submiterColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetsubmiterNull() {
+                this[this.tableT_HandoverMain.submiterColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IssubmitTimeNull() {
+                return this.IsNull(this.tableT_HandoverMain.submitTimeColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetsubmitTimeNull() {
+                this[this.tableT_HandoverMain.submitTimeColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOperationCompanyNull() {
+                return this.IsNull(this.tableT_HandoverMain.OperationCompanyColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOperationCompanyNull() {
+                this[this.tableT_HandoverMain.OperationCompanyColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOPSNull() {
+                return this.IsNull(this.tableT_HandoverMain.OPSColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOPSNull() {
+                this[this.tableT_HandoverMain.OPSColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCustomsPaperNull() {
+                return this.IsNull(this.tableT_HandoverMain.CustomsPaperColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCustomsPaperNull() {
+                this[this.tableT_HandoverMain.CustomsPaperColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTonnageHKNull() {
+                return this.IsNull(this.tableT_HandoverMain.TonnageHKColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTonnageHKNull() {
+                this[this.tableT_HandoverMain.TonnageHKColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTonnageSZNull() {
+                return this.IsNull(this.tableT_HandoverMain.TonnageSZColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTonnageSZNull() {
+                this[this.tableT_HandoverMain.TonnageSZColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IssubmitLogoNull() {
+                return this.IsNull(this.tableT_HandoverMain.submitLogoColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetsubmitLogoNull() {
+                this[this.tableT_HandoverMain.submitLogoColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPaperNull() {
+                return this.IsNull(this.tableT_HandoverMain.PaperColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPaperNull() {
+                this[this.tableT_HandoverMain.PaperColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTransTypeNull() {
+                return this.IsNull(this.tableT_HandoverMain.TransTypeColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTransTypeNull() {
+                this[this.tableT_HandoverMain.TransTypeColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPayTongNull() {
+                return this.IsNull(this.tableT_HandoverMain.PayTongColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPayTongNull() {
+                this[this.tableT_HandoverMain.PayTongColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDemo1Null() {
+                return this.IsNull(this.tableT_HandoverMain.Demo1Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDemo1Null() {
+                this[this.tableT_HandoverMain.Demo1Column] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDemo2Null() {
+                return this.IsNull(this.tableT_HandoverMain.Demo2Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDemo2Null() {
+                this[this.tableT_HandoverMain.Demo2Column] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsArriveTimeSZNull() {
+                return this.IsNull(this.tableT_HandoverMain.ArriveTimeSZColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetArriveTimeSZNull() {
+                this[this.tableT_HandoverMain.ArriveTimeSZColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsArriveTimeHKNull() {
+                return this.IsNull(this.tableT_HandoverMain.ArriveTimeHKColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetArriveTimeHKNull() {
+                this[this.tableT_HandoverMain.ArriveTimeHKColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsLeaveTimeSZNull() {
+                return this.IsNull(this.tableT_HandoverMain.LeaveTimeSZColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetLeaveTimeSZNull() {
+                this[this.tableT_HandoverMain.LeaveTimeSZColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public T_CargoInfoChildRow[] GetT_CargoInfoChildRows() {
+                if ((this.Table.ChildRelations["T_HandoverMain_T_CargoInfoChild"] == null)) {
+                    return new T_CargoInfoChildRow[0];
+                }
+                else {
+                    return ((T_CargoInfoChildRow[])(base.GetChildRows(this.Table.ChildRelations["T_HandoverMain_T_CargoInfoChild"])));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public T_DeliveryInfoChildRow[] GetT_DeliveryInfoChildRows() {
+                if ((this.Table.ChildRelations["T_HandoverMain_T_DeliveryInfoChild"] == null)) {
+                    return new T_DeliveryInfoChildRow[0];
+                }
+                else {
+                    return ((T_DeliveryInfoChildRow[])(base.GetChildRows(this.Table.ChildRelations["T_HandoverMain_T_DeliveryInfoChild"])));
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class T_CargoInfoChildRowChangeEvent : global::System.EventArgs {
+            
+            private T_CargoInfoChildRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public T_CargoInfoChildRowChangeEvent(T_CargoInfoChildRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public T_CargoInfoChildRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class T_DeliveryInfoChildRowChangeEvent : global::System.EventArgs {
+            
+            private T_DeliveryInfoChildRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public T_DeliveryInfoChildRowChangeEvent(T_DeliveryInfoChildRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public T_DeliveryInfoChildRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class T_HandoverMainRowChangeEvent : global::System.EventArgs {
+            
+            private T_HandoverMainRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public T_HandoverMainRowChangeEvent(T_HandoverMainRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public T_HandoverMainRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
         }
     }
 }
