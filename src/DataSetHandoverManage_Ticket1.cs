@@ -16,6 +16,57 @@ namespace Services.MODEL {
             /// null helper is used.
             /// </summary>
             private V_WorkHandover_TicketDataTable tableV_WorkHandover_Ticket;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal V_WorkHandover_TicketRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableV_WorkHandover_Ticket = ((V_WorkHandover_TicketDataTable)(this.Table));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string OrderCode {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_WorkHandover_Ticket.OrderCodeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_WorkHandover_Ticket”中列“OrderCode”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_WorkHandover_Ticket.OrderCodeColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ShipperCode {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_WorkHandover_Ticket.ShipperCodeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_WorkHandover_Ticket”中列“ShipperCode”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_WorkHandover_Ticket.ShipperCodeColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ShipperName {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_WorkHandover_Ticket.ShipperNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_WorkHandover_Ticket”中列“ShipperName”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_WorkHandover_Ticket.ShipperNameColumn] = value;
+                }
+            }
             
             /// <summary>
             ///Gets or sets the value of the ' ConsigneeCode' column.
