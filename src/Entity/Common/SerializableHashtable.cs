@@ -33,9 +33,12 @@ namespace Entity.Common
                     writer.WriteEndElement();
                     object val = this[key];
                     writer.WriteStartElement("Value");
+                    if (val != null)
+                    {
                         writer.WriteAttributeString("Type", val.GetType().FullName);
                         XmlSerializer valueTypeSerializer = new XmlSerializer(val.GetType());
                         valueTypeSerializer.Serialize(writer, val);
+                    }
                     writer.WriteEndElement();
                 writer.WriteEndElement();
             }
@@ -83,11 +86,15 @@ namespace Entity.Common
             reader.Read();
 
             ensureExpectedNode(reader, "Value");
-            type = getTypeFromCurrentNode(reader);
+            object value = null;
+            if (reader.GetAttribute("Type") != null)
+            {
+                type = getTypeFromCurrentNode(reader);
 
-            XmlSerializer valueSerializer = new XmlSerializer(type);
-            reader.Read();
-            object value = valueSerializer.Deserialize(reader);
+                XmlSerializer valueSerializer = new XmlSerializer(type);
+                reader.Read();
+                value = valueSerializer.Deserialize(reader);
+            }
 
             this.Add(key, value);
         }
