@@ -77,11 +77,14 @@ namespace Services.MODEL.Tests
             holder.Table.Add("name", "波纹管");
             holder.Table.Add(7, 12.5m);
             holder.Table.Add(2.5m, 42);
+            holder.Table.Add("none", null);
             var back = Deserialize<Holder>(Serialize(holder));
-            Assert.Equal(3, back.Table.Count);
+            Assert.Equal(4, back.Table.Count);
             Assert.Equal("波纹管", back.Table["name"]);
             Assert.Equal(12.5m, back.Table[7]);
             Assert.Equal(42, back.Table[2.5m]);
+            Assert.True(back.Table.ContainsKey("none"));
+            Assert.Null(back.Table["none"]);
             Assert.Equal("next", back.After);
 
             var alone = Deserialize<SerializableHashtable>(Serialize(holder.Table));
