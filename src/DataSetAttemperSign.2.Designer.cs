@@ -16,13 +16,13 @@ namespace Services.MODEL {
 
             private global::System.Data.DataColumn columnCustBillType;
 
-            private T_attemperSign_Details1RowChangeEventHandler bnq;
+            private T_attemperSign_Details1RowChangeEventHandler rowChangingHandler;
 
-            private T_attemperSign_Details1RowChangeEventHandler bnr;
+            private T_attemperSign_Details1RowChangeEventHandler rowChangedHandler;
 
-            private T_attemperSign_Details1RowChangeEventHandler bns;
+            private T_attemperSign_Details1RowChangeEventHandler rowDeletingHandler;
 
-            private T_attemperSign_Details1RowChangeEventHandler bnt;
+            private T_attemperSign_Details1RowChangeEventHandler rowDeletedHandler;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public T_attemperSign_Details1DataTable() {
@@ -86,44 +86,44 @@ namespace Services.MODEL {
             public event T_attemperSign_Details1RowChangeEventHandler T_attemperSign_Details1RowChanging {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.bnq += value;
+                    this.rowChangingHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.bnq -= value;
+                    this.rowChangingHandler -= value;
                 }
             }
 
             public event T_attemperSign_Details1RowChangeEventHandler T_attemperSign_Details1RowChanged {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.bnr += value;
+                    this.rowChangedHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.bnr -= value;
+                    this.rowChangedHandler -= value;
                 }
             }
 
             public event T_attemperSign_Details1RowChangeEventHandler T_attemperSign_Details1RowDeleting {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.bns += value;
+                    this.rowDeletingHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.bns -= value;
+                    this.rowDeletingHandler -= value;
                 }
             }
 
             public event T_attemperSign_Details1RowChangeEventHandler T_attemperSign_Details1RowDeleted {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.bnt += value;
+                    this.rowDeletedHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.bnt -= value;
+                    this.rowDeletedHandler -= value;
                 }
             }
 
@@ -189,32 +189,32 @@ namespace Services.MODEL {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.bnr != null)) {
-                    this.bnr(this, new T_attemperSign_Details1RowChangeEvent(((T_attemperSign_Details1Row)(e.Row)), e.Action));
+                if ((this.rowChangedHandler != null)) {
+                    this.rowChangedHandler(this, new T_attemperSign_Details1RowChangeEvent(((T_attemperSign_Details1Row)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.bnq != null)) {
-                    this.bnq(this, new T_attemperSign_Details1RowChangeEvent(((T_attemperSign_Details1Row)(e.Row)), e.Action));
+                if ((this.rowChangingHandler != null)) {
+                    this.rowChangingHandler(this, new T_attemperSign_Details1RowChangeEvent(((T_attemperSign_Details1Row)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.bnt != null)) {
-                    this.bnt(this, new T_attemperSign_Details1RowChangeEvent(((T_attemperSign_Details1Row)(e.Row)), e.Action));
+                if ((this.rowDeletedHandler != null)) {
+                    this.rowDeletedHandler(this, new T_attemperSign_Details1RowChangeEvent(((T_attemperSign_Details1Row)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.bns != null)) {
-                    this.bns(this, new T_attemperSign_Details1RowChangeEvent(((T_attemperSign_Details1Row)(e.Row)), e.Action));
+                if ((this.rowDeletingHandler != null)) {
+                    this.rowDeletingHandler(this, new T_attemperSign_Details1RowChangeEvent(((T_attemperSign_Details1Row)(e.Row)), e.Action));
                 }
             }
             

@@ -1063,13 +1063,13 @@ namespace Services.MODEL {
 
             private global::System.Data.DataColumn columnTrafficCompanyName;
 
-            private V_Attemper_Sign_PlantVehicleRowChangeEventHandler bmg;
+            private V_Attemper_Sign_PlantVehicleRowChangeEventHandler rowChangingHandler;
 
-            private V_Attemper_Sign_PlantVehicleRowChangeEventHandler bmh;
+            private V_Attemper_Sign_PlantVehicleRowChangeEventHandler rowChangedHandler;
 
-            private V_Attemper_Sign_PlantVehicleRowChangeEventHandler bmi;
+            private V_Attemper_Sign_PlantVehicleRowChangeEventHandler rowDeletingHandler;
 
-            private V_Attemper_Sign_PlantVehicleRowChangeEventHandler bmj;
+            private V_Attemper_Sign_PlantVehicleRowChangeEventHandler rowDeletedHandler;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public V_Attemper_Sign_PlantVehicleDataTable() {
@@ -1224,44 +1224,44 @@ namespace Services.MODEL {
             public event V_Attemper_Sign_PlantVehicleRowChangeEventHandler V_Attemper_Sign_PlantVehicleRowChanging {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.bmg += value;
+                    this.rowChangingHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.bmg -= value;
+                    this.rowChangingHandler -= value;
                 }
             }
 
             public event V_Attemper_Sign_PlantVehicleRowChangeEventHandler V_Attemper_Sign_PlantVehicleRowChanged {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.bmh += value;
+                    this.rowChangedHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.bmh -= value;
+                    this.rowChangedHandler -= value;
                 }
             }
 
             public event V_Attemper_Sign_PlantVehicleRowChangeEventHandler V_Attemper_Sign_PlantVehicleRowDeleting {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.bmi += value;
+                    this.rowDeletingHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.bmi -= value;
+                    this.rowDeletingHandler -= value;
                 }
             }
 
             public event V_Attemper_Sign_PlantVehicleRowChangeEventHandler V_Attemper_Sign_PlantVehicleRowDeleted {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.bmj += value;
+                    this.rowDeletedHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.bmj -= value;
+                    this.rowDeletedHandler -= value;
                 }
             }
 
@@ -1389,32 +1389,32 @@ namespace Services.MODEL {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.bmh != null)) {
-                    this.bmh(this, new V_Attemper_Sign_PlantVehicleRowChangeEvent(((V_Attemper_Sign_PlantVehicleRow)(e.Row)), e.Action));
+                if ((this.rowChangedHandler != null)) {
+                    this.rowChangedHandler(this, new V_Attemper_Sign_PlantVehicleRowChangeEvent(((V_Attemper_Sign_PlantVehicleRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.bmg != null)) {
-                    this.bmg(this, new V_Attemper_Sign_PlantVehicleRowChangeEvent(((V_Attemper_Sign_PlantVehicleRow)(e.Row)), e.Action));
+                if ((this.rowChangingHandler != null)) {
+                    this.rowChangingHandler(this, new V_Attemper_Sign_PlantVehicleRowChangeEvent(((V_Attemper_Sign_PlantVehicleRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.bmj != null)) {
-                    this.bmj(this, new V_Attemper_Sign_PlantVehicleRowChangeEvent(((V_Attemper_Sign_PlantVehicleRow)(e.Row)), e.Action));
+                if ((this.rowDeletedHandler != null)) {
+                    this.rowDeletedHandler(this, new V_Attemper_Sign_PlantVehicleRowChangeEvent(((V_Attemper_Sign_PlantVehicleRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.bmi != null)) {
-                    this.bmi(this, new V_Attemper_Sign_PlantVehicleRowChangeEvent(((V_Attemper_Sign_PlantVehicleRow)(e.Row)), e.Action));
+                if ((this.rowDeletingHandler != null)) {
+                    this.rowDeletingHandler(this, new V_Attemper_Sign_PlantVehicleRowChangeEvent(((V_Attemper_Sign_PlantVehicleRow)(e.Row)), e.Action));
                 }
             }
             

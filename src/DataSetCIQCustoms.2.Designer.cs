@@ -190,13 +190,13 @@ namespace Services.MODEL {
 
             private global::System.Data.DataColumn columnGoodsCode;
 
-            private V_CIQCustomsGoodsInfoAtomRowChangeEventHandler aki;
+            private V_CIQCustomsGoodsInfoAtomRowChangeEventHandler rowChangingHandler;
 
-            private V_CIQCustomsGoodsInfoAtomRowChangeEventHandler akj;
+            private V_CIQCustomsGoodsInfoAtomRowChangeEventHandler rowChangedHandler;
 
-            private V_CIQCustomsGoodsInfoAtomRowChangeEventHandler akk;
+            private V_CIQCustomsGoodsInfoAtomRowChangeEventHandler rowDeletingHandler;
 
-            private V_CIQCustomsGoodsInfoAtomRowChangeEventHandler akl;
+            private V_CIQCustomsGoodsInfoAtomRowChangeEventHandler rowDeletedHandler;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public V_CIQCustomsGoodsInfoAtomDataTable() {
@@ -855,44 +855,44 @@ namespace Services.MODEL {
             public event V_CIQCustomsGoodsInfoAtomRowChangeEventHandler V_CIQCustomsGoodsInfoAtomRowChanging {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.aki += value;
+                    this.rowChangingHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.aki -= value;
+                    this.rowChangingHandler -= value;
                 }
             }
 
             public event V_CIQCustomsGoodsInfoAtomRowChangeEventHandler V_CIQCustomsGoodsInfoAtomRowChanged {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.akj += value;
+                    this.rowChangedHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.akj -= value;
+                    this.rowChangedHandler -= value;
                 }
             }
 
             public event V_CIQCustomsGoodsInfoAtomRowChangeEventHandler V_CIQCustomsGoodsInfoAtomRowDeleting {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.akk += value;
+                    this.rowDeletingHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.akk -= value;
+                    this.rowDeletingHandler -= value;
                 }
             }
 
             public event V_CIQCustomsGoodsInfoAtomRowChangeEventHandler V_CIQCustomsGoodsInfoAtomRowDeleted {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.akl += value;
+                    this.rowDeletedHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.akl -= value;
+                    this.rowDeletedHandler -= value;
                 }
             }
 

@@ -432,13 +432,13 @@ namespace Services.MODEL {
             /// These four handler fields back the typed row events. Each stays null until a handler
             /// is added, so code that raises an event must check it first.
             /// </summary>
-            private V_CIQCustomsGoodsInfoRowChangeEventHandler akm;
+            private V_CIQCustomsGoodsInfoRowChangeEventHandler rowChangingHandler;
             
-            private V_CIQCustomsGoodsInfoRowChangeEventHandler akn;
+            private V_CIQCustomsGoodsInfoRowChangeEventHandler rowChangedHandler;
             
-            private V_CIQCustomsGoodsInfoRowChangeEventHandler ako;
+            private V_CIQCustomsGoodsInfoRowChangeEventHandler rowDeletingHandler;
             
-            private V_CIQCustomsGoodsInfoRowChangeEventHandler akp;
+            private V_CIQCustomsGoodsInfoRowChangeEventHandler rowDeletedHandler;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public V_CIQCustomsGoodsInfoDataTable() : 

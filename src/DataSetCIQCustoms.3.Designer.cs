@@ -209,32 +209,32 @@ namespace Services.MODEL {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.akj != null)) {
-                    this.akj(this, new V_CIQCustomsGoodsInfoAtomRowChangeEvent(((V_CIQCustomsGoodsInfoAtomRow)(e.Row)), e.Action));
+                if ((this.rowChangedHandler != null)) {
+                    this.rowChangedHandler(this, new V_CIQCustomsGoodsInfoAtomRowChangeEvent(((V_CIQCustomsGoodsInfoAtomRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.aki != null)) {
-                    this.aki(this, new V_CIQCustomsGoodsInfoAtomRowChangeEvent(((V_CIQCustomsGoodsInfoAtomRow)(e.Row)), e.Action));
+                if ((this.rowChangingHandler != null)) {
+                    this.rowChangingHandler(this, new V_CIQCustomsGoodsInfoAtomRowChangeEvent(((V_CIQCustomsGoodsInfoAtomRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.akl != null)) {
-                    this.akl(this, new V_CIQCustomsGoodsInfoAtomRowChangeEvent(((V_CIQCustomsGoodsInfoAtomRow)(e.Row)), e.Action));
+                if ((this.rowDeletedHandler != null)) {
+                    this.rowDeletedHandler(this, new V_CIQCustomsGoodsInfoAtomRowChangeEvent(((V_CIQCustomsGoodsInfoAtomRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.akk != null)) {
-                    this.akk(this, new V_CIQCustomsGoodsInfoAtomRowChangeEvent(((V_CIQCustomsGoodsInfoAtomRow)(e.Row)), e.Action));
+                if ((this.rowDeletingHandler != null)) {
+                    this.rowDeletingHandler(this, new V_CIQCustomsGoodsInfoAtomRowChangeEvent(((V_CIQCustomsGoodsInfoAtomRow)(e.Row)), e.Action));
                 }
             }
             

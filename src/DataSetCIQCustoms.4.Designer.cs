@@ -798,44 +798,44 @@ namespace Services.MODEL {
             public event V_CIQCustomsGoodsInfoRowChangeEventHandler V_CIQCustomsGoodsInfoRowChanging {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.akm += value;
+                    this.rowChangingHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.akm -= value;
+                    this.rowChangingHandler -= value;
                 }
             }
             
             public event V_CIQCustomsGoodsInfoRowChangeEventHandler V_CIQCustomsGoodsInfoRowChanged {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.akn += value;
+                    this.rowChangedHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.akn -= value;
+                    this.rowChangedHandler -= value;
                 }
             }
             
             public event V_CIQCustomsGoodsInfoRowChangeEventHandler V_CIQCustomsGoodsInfoRowDeleting {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.ako += value;
+                    this.rowDeletingHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.ako -= value;
+                    this.rowDeletingHandler -= value;
                 }
             }
             
             public event V_CIQCustomsGoodsInfoRowChangeEventHandler V_CIQCustomsGoodsInfoRowDeleted {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.akp += value;
+                    this.rowDeletedHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.akp -= value;
+                    this.rowDeletedHandler -= value;
                 }
             }
             

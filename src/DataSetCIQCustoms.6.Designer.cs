@@ -462,8 +462,8 @@ namespace Services.MODEL {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.akn != null)) {
-                    this.akn(this, new V_CIQCustomsGoodsInfoRowChangeEvent(((V_CIQCustomsGoodsInfoRow)(e.Row)), e.Action));
+                if ((this.rowChangedHandler != null)) {
+                    this.rowChangedHandler(this, new V_CIQCustomsGoodsInfoRowChangeEvent(((V_CIQCustomsGoodsInfoRow)(e.Row)), e.Action));
                 }
             }
 
@@ -471,8 +471,8 @@ namespace Services.MODEL {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.akm != null)) {
-                    this.akm(this, new V_CIQCustomsGoodsInfoRowChangeEvent(((V_CIQCustomsGoodsInfoRow)(e.Row)), e.Action));
+                if ((this.rowChangingHandler != null)) {
+                    this.rowChangingHandler(this, new V_CIQCustomsGoodsInfoRowChangeEvent(((V_CIQCustomsGoodsInfoRow)(e.Row)), e.Action));
                 }
             }
 
@@ -480,8 +480,8 @@ namespace Services.MODEL {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.akp != null)) {
-                    this.akp(this, new V_CIQCustomsGoodsInfoRowChangeEvent(((V_CIQCustomsGoodsInfoRow)(e.Row)), e.Action));
+                if ((this.rowDeletedHandler != null)) {
+                    this.rowDeletedHandler(this, new V_CIQCustomsGoodsInfoRowChangeEvent(((V_CIQCustomsGoodsInfoRow)(e.Row)), e.Action));
                 }
             }
 
@@ -489,8 +489,8 @@ namespace Services.MODEL {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.ako != null)) {
-                    this.ako(this, new V_CIQCustomsGoodsInfoRowChangeEvent(((V_CIQCustomsGoodsInfoRow)(e.Row)), e.Action));
+                if ((this.rowDeletingHandler != null)) {
+                    this.rowDeletingHandler(this, new V_CIQCustomsGoodsInfoRowChangeEvent(((V_CIQCustomsGoodsInfoRow)(e.Row)), e.Action));
                 }
             }
 

@@ -218,13 +218,13 @@ namespace Services.MODEL {
 
             private global::System.Data.DataColumn columnResGoodsNum;
 
-            private V_CIQCustomsRowChangeEventHandler akq;
+            private V_CIQCustomsRowChangeEventHandler rowChangingHandler;
 
-            private V_CIQCustomsRowChangeEventHandler akr;
+            private V_CIQCustomsRowChangeEventHandler rowChangedHandler;
 
-            private V_CIQCustomsRowChangeEventHandler aks;
+            private V_CIQCustomsRowChangeEventHandler rowDeletingHandler;
 
-            private V_CIQCustomsRowChangeEventHandler akt;
+            private V_CIQCustomsRowChangeEventHandler rowDeletedHandler;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
@@ -1096,11 +1096,11 @@ namespace Services.MODEL {
             public event V_CIQCustomsRowChangeEventHandler V_CIQCustomsRowChanging {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.akq += value;
+                    this.rowChangingHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.akq -= value;
+                    this.rowChangingHandler -= value;
                 }
             }
             
@@ -1108,11 +1108,11 @@ namespace Services.MODEL {
             public event V_CIQCustomsRowChangeEventHandler V_CIQCustomsRowChanged {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.akr += value;
+                    this.rowChangedHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.akr -= value;
+                    this.rowChangedHandler -= value;
                 }
             }
             
@@ -1120,11 +1120,11 @@ namespace Services.MODEL {
             public event V_CIQCustomsRowChangeEventHandler V_CIQCustomsRowDeleting {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.aks += value;
+                    this.rowDeletingHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.aks -= value;
+                    this.rowDeletingHandler -= value;
                 }
             }
             
@@ -1132,11 +1132,11 @@ namespace Services.MODEL {
             public event V_CIQCustomsRowChangeEventHandler V_CIQCustomsRowDeleted {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.akt += value;
+                    this.rowDeletedHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.akt -= value;
+                    this.rowDeletedHandler -= value;
                 }
             }
             

@@ -239,32 +239,32 @@ namespace Services.MODEL {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.akr != null)) {
-                    this.akr(this, new V_CIQCustomsRowChangeEvent(((V_CIQCustomsRow)(e.Row)), e.Action));
+                if ((this.rowChangedHandler != null)) {
+                    this.rowChangedHandler(this, new V_CIQCustomsRowChangeEvent(((V_CIQCustomsRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.akq != null)) {
-                    this.akq(this, new V_CIQCustomsRowChangeEvent(((V_CIQCustomsRow)(e.Row)), e.Action));
+                if ((this.rowChangingHandler != null)) {
+                    this.rowChangingHandler(this, new V_CIQCustomsRowChangeEvent(((V_CIQCustomsRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.akt != null)) {
-                    this.akt(this, new V_CIQCustomsRowChangeEvent(((V_CIQCustomsRow)(e.Row)), e.Action));
+                if ((this.rowDeletedHandler != null)) {
+                    this.rowDeletedHandler(this, new V_CIQCustomsRowChangeEvent(((V_CIQCustomsRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.aks != null)) {
-                    this.aks(this, new V_CIQCustomsRowChangeEvent(((V_CIQCustomsRow)(e.Row)), e.Action));
+                if ((this.rowDeletingHandler != null)) {
+                    this.rowDeletingHandler(this, new V_CIQCustomsRowChangeEvent(((V_CIQCustomsRow)(e.Row)), e.Action));
                 }
             }
             

@@ -4,13 +4,13 @@ namespace Services.MODEL {
     public partial class DataSetContactVehicleMain : global::System.Data.DataSet {
         public partial class V_Traffic_RegisterVehicleInfoDetailsDataTable : global::System.Data.TypedTableBase<V_Traffic_RegisterVehicleInfoDetailsRow> {
             
-            private V_Traffic_RegisterVehicleInfoDetailsRowChangeEventHandler V_RegisterVehicleInfoDetailsRowChanging;
+            private V_Traffic_RegisterVehicleInfoDetailsRowChangeEventHandler rowChangingHandler;
             
-            private V_Traffic_RegisterVehicleInfoDetailsRowChangeEventHandler V_RegisterVehicleInfoDetailsRowChanged;
+            private V_Traffic_RegisterVehicleInfoDetailsRowChangeEventHandler rowChangedHandler;
             
-            private V_Traffic_RegisterVehicleInfoDetailsRowChangeEventHandler V_RegisterVehicleInfoDetailsRowDeleting;
+            private V_Traffic_RegisterVehicleInfoDetailsRowChangeEventHandler rowDeletingHandler;
             
-            private V_Traffic_RegisterVehicleInfoDetailsRowChangeEventHandler V_RegisterVehicleInfoDetailsRowDeleted;
+            private V_Traffic_RegisterVehicleInfoDetailsRowChangeEventHandler rowDeletedHandler;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CarTpyeColumn {
@@ -58,44 +58,44 @@ namespace Services.MODEL {
             public event V_Traffic_RegisterVehicleInfoDetailsRowChangeEventHandler V_Traffic_RegisterVehicleInfoDetailsRowChanging {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.V_RegisterVehicleInfoDetailsRowChanging += value;
+                    this.rowChangingHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.V_RegisterVehicleInfoDetailsRowChanging -= value;
+                    this.rowChangingHandler -= value;
                 }
             }
             
             public event V_Traffic_RegisterVehicleInfoDetailsRowChangeEventHandler V_Traffic_RegisterVehicleInfoDetailsRowChanged {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.V_RegisterVehicleInfoDetailsRowChanged += value;
+                    this.rowChangedHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.V_RegisterVehicleInfoDetailsRowChanged -= value;
+                    this.rowChangedHandler -= value;
                 }
             }
             
             public event V_Traffic_RegisterVehicleInfoDetailsRowChangeEventHandler V_Traffic_RegisterVehicleInfoDetailsRowDeleting {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.V_RegisterVehicleInfoDetailsRowDeleting += value;
+                    this.rowDeletingHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.V_RegisterVehicleInfoDetailsRowDeleting -= value;
+                    this.rowDeletingHandler -= value;
                 }
             }
             
             public event V_Traffic_RegisterVehicleInfoDetailsRowChangeEventHandler V_Traffic_RegisterVehicleInfoDetailsRowDeleted {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.V_RegisterVehicleInfoDetailsRowDeleted += value;
+                    this.rowDeletedHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.V_RegisterVehicleInfoDetailsRowDeleted -= value;
+                    this.rowDeletedHandler -= value;
                 }
             }
             

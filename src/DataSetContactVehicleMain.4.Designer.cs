@@ -214,32 +214,32 @@ namespace Services.MODEL {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.V_RegisterVehicleInfoDetailsRowChanged != null)) {
-                    this.V_RegisterVehicleInfoDetailsRowChanged(this, new V_Traffic_RegisterVehicleInfoDetailsRowChangeEvent(((V_Traffic_RegisterVehicleInfoDetailsRow)(e.Row)), e.Action));
+                if ((this.rowChangedHandler != null)) {
+                    this.rowChangedHandler(this, new V_Traffic_RegisterVehicleInfoDetailsRowChangeEvent(((V_Traffic_RegisterVehicleInfoDetailsRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.V_RegisterVehicleInfoDetailsRowChanging != null)) {
-                    this.V_RegisterVehicleInfoDetailsRowChanging(this, new V_Traffic_RegisterVehicleInfoDetailsRowChangeEvent(((V_Traffic_RegisterVehicleInfoDetailsRow)(e.Row)), e.Action));
+                if ((this.rowChangingHandler != null)) {
+                    this.rowChangingHandler(this, new V_Traffic_RegisterVehicleInfoDetailsRowChangeEvent(((V_Traffic_RegisterVehicleInfoDetailsRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.V_RegisterVehicleInfoDetailsRowDeleted != null)) {
-                    this.V_RegisterVehicleInfoDetailsRowDeleted(this, new V_Traffic_RegisterVehicleInfoDetailsRowChangeEvent(((V_Traffic_RegisterVehicleInfoDetailsRow)(e.Row)), e.Action));
+                if ((this.rowDeletedHandler != null)) {
+                    this.rowDeletedHandler(this, new V_Traffic_RegisterVehicleInfoDetailsRowChangeEvent(((V_Traffic_RegisterVehicleInfoDetailsRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.V_RegisterVehicleInfoDetailsRowDeleting != null)) {
-                    this.V_RegisterVehicleInfoDetailsRowDeleting(this, new V_Traffic_RegisterVehicleInfoDetailsRowChangeEvent(((V_Traffic_RegisterVehicleInfoDetailsRow)(e.Row)), e.Action));
+                if ((this.rowDeletingHandler != null)) {
+                    this.rowDeletingHandler(this, new V_Traffic_RegisterVehicleInfoDetailsRowChangeEvent(((V_Traffic_RegisterVehicleInfoDetailsRow)(e.Row)), e.Action));
                 }
             }
             

@@ -94,13 +94,13 @@ namespace Services.MODEL {
             
             private global::System.Data.DataColumn columnSumCarton;
             
-            private trafficInstructionsRowChangeEventHandler yd;
+            private trafficInstructionsRowChangeEventHandler rowChangingHandler;
             
-            private trafficInstructionsRowChangeEventHandler ye;
+            private trafficInstructionsRowChangeEventHandler rowChangedHandler;
             
-            private trafficInstructionsRowChangeEventHandler yf;
+            private trafficInstructionsRowChangeEventHandler rowDeletingHandler;
             
-            private trafficInstructionsRowChangeEventHandler yg;
+            private trafficInstructionsRowChangeEventHandler rowDeletedHandler;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public trafficInstructionsDataTable() {
@@ -444,44 +444,44 @@ namespace Services.MODEL {
             public event trafficInstructionsRowChangeEventHandler trafficInstructionsRowChanging {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.yd += value;
+                    this.rowChangingHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.yd -= value;
+                    this.rowChangingHandler -= value;
                 }
             }
             
             public event trafficInstructionsRowChangeEventHandler trafficInstructionsRowChanged {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.ye += value;
+                    this.rowChangedHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.ye -= value;
+                    this.rowChangedHandler -= value;
                 }
             }
             
             public event trafficInstructionsRowChangeEventHandler trafficInstructionsRowDeleting {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.yf += value;
+                    this.rowDeletingHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.yf -= value;
+                    this.rowDeletingHandler -= value;
                 }
             }
             
             public event trafficInstructionsRowChangeEventHandler trafficInstructionsRowDeleted {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.yg += value;
+                    this.rowDeletedHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.yg -= value;
+                    this.rowDeletedHandler -= value;
                 }
             }
             
@@ -779,32 +779,32 @@ namespace Services.MODEL {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.ye != null)) {
-                    this.ye(this, new trafficInstructionsRowChangeEvent(((trafficInstructionsRow)(e.Row)), e.Action));
+                if ((this.rowChangedHandler != null)) {
+                    this.rowChangedHandler(this, new trafficInstructionsRowChangeEvent(((trafficInstructionsRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.yd != null)) {
-                    this.yd(this, new trafficInstructionsRowChangeEvent(((trafficInstructionsRow)(e.Row)), e.Action));
+                if ((this.rowChangingHandler != null)) {
+                    this.rowChangingHandler(this, new trafficInstructionsRowChangeEvent(((trafficInstructionsRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.yg != null)) {
-                    this.yg(this, new trafficInstructionsRowChangeEvent(((trafficInstructionsRow)(e.Row)), e.Action));
+                if ((this.rowDeletedHandler != null)) {
+                    this.rowDeletedHandler(this, new trafficInstructionsRowChangeEvent(((trafficInstructionsRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.yf != null)) {
-                    this.yf(this, new trafficInstructionsRowChangeEvent(((trafficInstructionsRow)(e.Row)), e.Action));
+                if ((this.rowDeletingHandler != null)) {
+                    this.rowDeletingHandler(this, new trafficInstructionsRowChangeEvent(((trafficInstructionsRow)(e.Row)), e.Action));
                 }
             }
             

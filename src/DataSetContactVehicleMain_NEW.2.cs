@@ -402,13 +402,13 @@ namespace Services.MODEL {
             /// Each slot holds the subscribers for one typed row event. A null slot means no one is
             /// subscribed.
             /// </summary>
-            private V_Traffic_RegisterVehicleInfoDetailsRowChangeEventHandler app;
+            private V_Traffic_RegisterVehicleInfoDetailsRowChangeEventHandler rowChangingHandler;
 
-            private V_Traffic_RegisterVehicleInfoDetailsRowChangeEventHandler apq;
+            private V_Traffic_RegisterVehicleInfoDetailsRowChangeEventHandler rowChangedHandler;
 
-            private V_Traffic_RegisterVehicleInfoDetailsRowChangeEventHandler apr;
+            private V_Traffic_RegisterVehicleInfoDetailsRowChangeEventHandler rowDeletingHandler;
 
-            private V_Traffic_RegisterVehicleInfoDetailsRowChangeEventHandler aps;
+            private V_Traffic_RegisterVehicleInfoDetailsRowChangeEventHandler rowDeletedHandler;
 
             /// <summary>
             /// The table name is set first. BeginInit and EndInit bracket the column setup, so the

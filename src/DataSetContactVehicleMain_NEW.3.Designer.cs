@@ -8,44 +8,44 @@ namespace Services.MODEL {
             public event V_Traffic_RegisterVehicleInfoDetailsRowChangeEventHandler V_Traffic_RegisterVehicleInfoDetailsRowChanging {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.app = ((V_Traffic_RegisterVehicleInfoDetailsRowChangeEventHandler)(global::System.Delegate.Combine(this.app, value)));
+                    this.rowChangingHandler = ((V_Traffic_RegisterVehicleInfoDetailsRowChangeEventHandler)(global::System.Delegate.Combine(this.rowChangingHandler, value)));
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.app = ((V_Traffic_RegisterVehicleInfoDetailsRowChangeEventHandler)(global::System.Delegate.Remove(this.app, value)));
+                    this.rowChangingHandler = ((V_Traffic_RegisterVehicleInfoDetailsRowChangeEventHandler)(global::System.Delegate.Remove(this.rowChangingHandler, value)));
                 }
             }
 
             public event V_Traffic_RegisterVehicleInfoDetailsRowChangeEventHandler V_Traffic_RegisterVehicleInfoDetailsRowChanged {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.apq = ((V_Traffic_RegisterVehicleInfoDetailsRowChangeEventHandler)(global::System.Delegate.Combine(this.apq, value)));
+                    this.rowChangedHandler = ((V_Traffic_RegisterVehicleInfoDetailsRowChangeEventHandler)(global::System.Delegate.Combine(this.rowChangedHandler, value)));
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.apq = ((V_Traffic_RegisterVehicleInfoDetailsRowChangeEventHandler)(global::System.Delegate.Remove(this.apq, value)));
+                    this.rowChangedHandler = ((V_Traffic_RegisterVehicleInfoDetailsRowChangeEventHandler)(global::System.Delegate.Remove(this.rowChangedHandler, value)));
                 }
             }
 
             public event V_Traffic_RegisterVehicleInfoDetailsRowChangeEventHandler V_Traffic_RegisterVehicleInfoDetailsRowDeleting {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.apr = ((V_Traffic_RegisterVehicleInfoDetailsRowChangeEventHandler)(global::System.Delegate.Combine(this.apr, value)));
+                    this.rowDeletingHandler = ((V_Traffic_RegisterVehicleInfoDetailsRowChangeEventHandler)(global::System.Delegate.Combine(this.rowDeletingHandler, value)));
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.apr = ((V_Traffic_RegisterVehicleInfoDetailsRowChangeEventHandler)(global::System.Delegate.Remove(this.apr, value)));
+                    this.rowDeletingHandler = ((V_Traffic_RegisterVehicleInfoDetailsRowChangeEventHandler)(global::System.Delegate.Remove(this.rowDeletingHandler, value)));
                 }
             }
 
             public event V_Traffic_RegisterVehicleInfoDetailsRowChangeEventHandler V_Traffic_RegisterVehicleInfoDetailsRowDeleted {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.aps = ((V_Traffic_RegisterVehicleInfoDetailsRowChangeEventHandler)(global::System.Delegate.Combine(this.aps, value)));
+                    this.rowDeletedHandler = ((V_Traffic_RegisterVehicleInfoDetailsRowChangeEventHandler)(global::System.Delegate.Combine(this.rowDeletedHandler, value)));
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.aps = ((V_Traffic_RegisterVehicleInfoDetailsRowChangeEventHandler)(global::System.Delegate.Remove(this.aps, value)));
+                    this.rowDeletedHandler = ((V_Traffic_RegisterVehicleInfoDetailsRowChangeEventHandler)(global::System.Delegate.Remove(this.rowDeletedHandler, value)));
                 }
             }
 

@@ -94,13 +94,13 @@ namespace Services.MODEL {
             
             private global::System.Data.DataColumn columnSumCarton;
             
-            private trafficInstructionsRowChangeEventHandler apd;
+            private trafficInstructionsRowChangeEventHandler rowChangingHandler;
             
-            private trafficInstructionsRowChangeEventHandler ape;
+            private trafficInstructionsRowChangeEventHandler rowChangedHandler;
             
-            private trafficInstructionsRowChangeEventHandler apf;
+            private trafficInstructionsRowChangeEventHandler rowDeletingHandler;
             
-            private trafficInstructionsRowChangeEventHandler apg;
+            private trafficInstructionsRowChangeEventHandler rowDeletedHandler;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public trafficInstructionsDataTable() {
@@ -454,44 +454,44 @@ namespace Services.MODEL {
                 // unsubscribe calls do not lose handlers.
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.apd += value;
+                    this.rowChangingHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.apd -= value;
+                    this.rowChangingHandler -= value;
                 }
             }
             
             public event trafficInstructionsRowChangeEventHandler trafficInstructionsRowChanged {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.ape += value;
+                    this.rowChangedHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.ape -= value;
+                    this.rowChangedHandler -= value;
                 }
             }
             
             public event trafficInstructionsRowChangeEventHandler trafficInstructionsRowDeleting {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.apf += value;
+                    this.rowDeletingHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.apf -= value;
+                    this.rowDeletingHandler -= value;
                 }
             }
             
             public event trafficInstructionsRowChangeEventHandler trafficInstructionsRowDeleted {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.apg += value;
+                    this.rowDeletedHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.apg -= value;
+                    this.rowDeletedHandler -= value;
                 }
             }
             
@@ -803,8 +803,8 @@ namespace Services.MODEL {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.ape != null)) {
-                    this.ape(this, new trafficInstructionsRowChangeEvent(((trafficInstructionsRow)(e.Row)), e.Action));
+                if ((this.rowChangedHandler != null)) {
+                    this.rowChangedHandler(this, new trafficInstructionsRowChangeEvent(((trafficInstructionsRow)(e.Row)), e.Action));
                 }
             }
             
@@ -815,8 +815,8 @@ namespace Services.MODEL {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.apd != null)) {
-                    this.apd(this, new trafficInstructionsRowChangeEvent(((trafficInstructionsRow)(e.Row)), e.Action));
+                if ((this.rowChangingHandler != null)) {
+                    this.rowChangingHandler(this, new trafficInstructionsRowChangeEvent(((trafficInstructionsRow)(e.Row)), e.Action));
                 }
             }
             
@@ -827,8 +827,8 @@ namespace Services.MODEL {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.apg != null)) {
-                    this.apg(this, new trafficInstructionsRowChangeEvent(((trafficInstructionsRow)(e.Row)), e.Action));
+                if ((this.rowDeletedHandler != null)) {
+                    this.rowDeletedHandler(this, new trafficInstructionsRowChangeEvent(((trafficInstructionsRow)(e.Row)), e.Action));
                 }
             }
             
@@ -838,8 +838,8 @@ namespace Services.MODEL {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.apf != null)) {
-                    this.apf(this, new trafficInstructionsRowChangeEvent(((trafficInstructionsRow)(e.Row)), e.Action));
+                if ((this.rowDeletingHandler != null)) {
+                    this.rowDeletingHandler(this, new trafficInstructionsRowChangeEvent(((trafficInstructionsRow)(e.Row)), e.Action));
                 }
             }
             

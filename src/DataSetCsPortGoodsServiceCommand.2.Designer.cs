@@ -736,16 +736,16 @@ namespace Services.MODEL {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.gi != null)) {
-                    this.gi(this, new T_CsPortGoodsServiceCommandRowChangeEvent(((T_CsPortGoodsServiceCommandRow)(e.Row)), e.Action));
+                if ((this.rowChangedHandler != null)) {
+                    this.rowChangedHandler(this, new T_CsPortGoodsServiceCommandRowChangeEvent(((T_CsPortGoodsServiceCommandRow)(e.Row)), e.Action));
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.gh != null)) {
-                    this.gh(this, new T_CsPortGoodsServiceCommandRowChangeEvent(((T_CsPortGoodsServiceCommandRow)(e.Row)), e.Action));
+                if ((this.rowChangingHandler != null)) {
+                    this.rowChangingHandler(this, new T_CsPortGoodsServiceCommandRowChangeEvent(((T_CsPortGoodsServiceCommandRow)(e.Row)), e.Action));
                 }
             }
         }

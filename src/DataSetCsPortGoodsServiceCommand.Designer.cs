@@ -13,13 +13,13 @@ namespace Services.MODEL {
             
             private global::System.Data.DataColumn columnLocked;
 
-            private T_outhosestateRowChangeEventHandler gd;
+            private T_outhosestateRowChangeEventHandler rowChangingHandler;
 
-            private T_outhosestateRowChangeEventHandler ge;
+            private T_outhosestateRowChangeEventHandler rowChangedHandler;
 
-            private T_outhosestateRowChangeEventHandler gf;
+            private T_outhosestateRowChangeEventHandler rowDeletingHandler;
 
-            private T_outhosestateRowChangeEventHandler gg;
+            private T_outhosestateRowChangeEventHandler rowDeletedHandler;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public T_outhosestateDataTable() {
@@ -75,37 +75,37 @@ namespace Services.MODEL {
 
             public event T_outhosestateRowChangeEventHandler T_outhosestateRowChanging {
                 add {
-                    this.gd += value;
+                    this.rowChangingHandler += value;
                 }
                 remove {
-                    this.gd -= value;
+                    this.rowChangingHandler -= value;
                 }
             }
 
             public event T_outhosestateRowChangeEventHandler T_outhosestateRowChanged {
                 add {
-                    this.ge += value;
+                    this.rowChangedHandler += value;
                 }
                 remove {
-                    this.ge -= value;
+                    this.rowChangedHandler -= value;
                 }
             }
 
             public event T_outhosestateRowChangeEventHandler T_outhosestateRowDeleting {
                 add {
-                    this.gf += value;
+                    this.rowDeletingHandler += value;
                 }
                 remove {
-                    this.gf -= value;
+                    this.rowDeletingHandler -= value;
                 }
             }
             
             public event T_outhosestateRowChangeEventHandler T_outhosestateRowDeleted {
                 add {
-                    this.gg += value;
+                    this.rowDeletedHandler += value;
                 }
                 remove {
-                    this.gg -= value;
+                    this.rowDeletedHandler -= value;
                 }
             }
 
@@ -165,32 +165,32 @@ namespace Services.MODEL {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.ge != null)) {
-                    this.ge(this, new T_outhosestateRowChangeEvent(((T_outhosestateRow)(e.Row)), e.Action));
+                if ((this.rowChangedHandler != null)) {
+                    this.rowChangedHandler(this, new T_outhosestateRowChangeEvent(((T_outhosestateRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.gd != null)) {
-                    this.gd(this, new T_outhosestateRowChangeEvent(((T_outhosestateRow)(e.Row)), e.Action));
+                if ((this.rowChangingHandler != null)) {
+                    this.rowChangingHandler(this, new T_outhosestateRowChangeEvent(((T_outhosestateRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.gg != null)) {
-                    this.gg(this, new T_outhosestateRowChangeEvent(((T_outhosestateRow)(e.Row)), e.Action));
+                if ((this.rowDeletedHandler != null)) {
+                    this.rowDeletedHandler(this, new T_outhosestateRowChangeEvent(((T_outhosestateRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.gf != null)) {
-                    this.gf(this, new T_outhosestateRowChangeEvent(((T_outhosestateRow)(e.Row)), e.Action));
+                if ((this.rowDeletingHandler != null)) {
+                    this.rowDeletingHandler(this, new T_outhosestateRowChangeEvent(((T_outhosestateRow)(e.Row)), e.Action));
                 }
             }
 
@@ -409,13 +409,12 @@ namespace Services.MODEL {
             
             private global::System.Data.DataColumn columnCustInStock;
             
-            private T_CsPortGoodsServiceCommandRowChangeEventHandler gh;
+            private T_CsPortGoodsServiceCommandRowChangeEventHandler rowChangingHandler;
             
-            private T_CsPortGoodsServiceCommandRowChangeEventHandler gi;
+            private T_CsPortGoodsServiceCommandRowChangeEventHandler rowChangedHandler;
             
-            private T_CsPortGoodsServiceCommandRowChangeEventHandler gj;
+            private T_CsPortGoodsServiceCommandRowChangeEventHandler rowDeletingHandler;
             
-            private T_CsPortGoodsServiceCommandRowChangeEventHandler gk;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public T_CsPortGoodsServiceCommandDataTable() {
@@ -961,28 +960,28 @@ namespace Services.MODEL {
 
             public event T_CsPortGoodsServiceCommandRowChangeEventHandler T_CsPortGoodsServiceCommandRowChanging {
                 add {
-                    this.gh += value;
+                    this.rowChangingHandler += value;
                 }
                 remove {
-                    this.gh -= value;
+                    this.rowChangingHandler -= value;
                 }
             }
             
             public event T_CsPortGoodsServiceCommandRowChangeEventHandler T_CsPortGoodsServiceCommandRowChanged {
                 add {
-                    this.gi += value;
+                    this.rowChangedHandler += value;
                 }
                 remove {
-                    this.gi -= value;
+                    this.rowChangedHandler -= value;
                 }
             }
             
             public event T_CsPortGoodsServiceCommandRowChangeEventHandler T_CsPortGoodsServiceCommandRowDeleting {
                 add {
-                    this.gj += value;
+                    this.rowDeletingHandler += value;
                 }
                 remove {
-                    this.gj -= value;
+                    this.rowDeletingHandler -= value;
                 }
             }
         }

@@ -79,13 +79,13 @@ namespace Services.MODEL {
 
             private global::System.Data.DataColumn columnFatherOrderDetailsRowID;
 
-            private T_CsPortGoodsServiceTransDetailRowChangeEventHandler fr;
+            private T_CsPortGoodsServiceTransDetailRowChangeEventHandler rowChangingHandler;
 
-            private T_CsPortGoodsServiceTransDetailRowChangeEventHandler fs;
+            private T_CsPortGoodsServiceTransDetailRowChangeEventHandler rowChangedHandler;
 
-            private T_CsPortGoodsServiceTransDetailRowChangeEventHandler ft;
+            private T_CsPortGoodsServiceTransDetailRowChangeEventHandler rowDeletingHandler;
 
-            private T_CsPortGoodsServiceTransDetailRowChangeEventHandler fu;
+            private T_CsPortGoodsServiceTransDetailRowChangeEventHandler rowDeletedHandler;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public T_CsPortGoodsServiceTransDetailDataTable() {
@@ -365,37 +365,37 @@ namespace Services.MODEL {
 
             public event T_CsPortGoodsServiceTransDetailRowChangeEventHandler T_CsPortGoodsServiceTransDetailRowChanging {
                 add {
-                    this.fr += value;
+                    this.rowChangingHandler += value;
                 }
                 remove {
-                    this.fr -= value;
+                    this.rowChangingHandler -= value;
                 }
             }
 
             public event T_CsPortGoodsServiceTransDetailRowChangeEventHandler T_CsPortGoodsServiceTransDetailRowChanged {
                 add {
-                    this.fs += value;
+                    this.rowChangedHandler += value;
                 }
                 remove {
-                    this.fs -= value;
+                    this.rowChangedHandler -= value;
                 }
             }
 
             public event T_CsPortGoodsServiceTransDetailRowChangeEventHandler T_CsPortGoodsServiceTransDetailRowDeleting {
                 add {
-                    this.ft += value;
+                    this.rowDeletingHandler += value;
                 }
                 remove {
-                    this.ft -= value;
+                    this.rowDeletingHandler -= value;
                 }
             }
 
             public event T_CsPortGoodsServiceTransDetailRowChangeEventHandler T_CsPortGoodsServiceTransDetailRowDeleted {
                 add {
-                    this.fu += value;
+                    this.rowDeletedHandler += value;
                 }
                 remove {
-                    this.fu -= value;
+                    this.rowDeletedHandler -= value;
                 }
             }
 
@@ -624,8 +624,8 @@ namespace Services.MODEL {
                 base.OnRowChanged(e);
                 // The typed notification is sent only when a handler is present, and it wraps the
                 // same row and action in the typed event arguments.
-                if ((this.fs != null)) {
-                    this.fs(this, new T_CsPortGoodsServiceTransDetailRowChangeEvent(((T_CsPortGoodsServiceTransDetailRow)(e.Row)), e.Action));
+                if ((this.rowChangedHandler != null)) {
+                    this.rowChangedHandler(this, new T_CsPortGoodsServiceTransDetailRowChangeEvent(((T_CsPortGoodsServiceTransDetailRow)(e.Row)), e.Action));
                 }
             }
             
@@ -634,8 +634,8 @@ namespace Services.MODEL {
                 // This is raised before the change is committed. An exception thrown by a handler
                 // stops the change.
                 base.OnRowChanging(e);
-                if ((this.fr != null)) {
-                    this.fr(this, new T_CsPortGoodsServiceTransDetailRowChangeEvent(((T_CsPortGoodsServiceTransDetailRow)(e.Row)), e.Action));
+                if ((this.rowChangingHandler != null)) {
+                    this.rowChangingHandler(this, new T_CsPortGoodsServiceTransDetailRowChangeEvent(((T_CsPortGoodsServiceTransDetailRow)(e.Row)), e.Action));
                 }
             }
             
@@ -644,8 +644,8 @@ namespace Services.MODEL {
                 // By this point the row is marked deleted, and reading its current values throws.
                 // Handlers should use the original version.
                 base.OnRowDeleted(e);
-                if ((this.fu != null)) {
-                    this.fu(this, new T_CsPortGoodsServiceTransDetailRowChangeEvent(((T_CsPortGoodsServiceTransDetailRow)(e.Row)), e.Action));
+                if ((this.rowDeletedHandler != null)) {
+                    this.rowDeletedHandler(this, new T_CsPortGoodsServiceTransDetailRowChangeEvent(((T_CsPortGoodsServiceTransDetailRow)(e.Row)), e.Action));
                 }
             }
             
@@ -653,8 +653,8 @@ namespace Services.MODEL {
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 // This is raised before the delete. The row's values can still be read here.
                 base.OnRowDeleting(e);
-                if ((this.ft != null)) {
-                    this.ft(this, new T_CsPortGoodsServiceTransDetailRowChangeEvent(((T_CsPortGoodsServiceTransDetailRow)(e.Row)), e.Action));
+                if ((this.rowDeletingHandler != null)) {
+                    this.rowDeletingHandler(this, new T_CsPortGoodsServiceTransDetailRowChangeEvent(((T_CsPortGoodsServiceTransDetailRow)(e.Row)), e.Action));
                 }
             }
 

@@ -270,13 +270,13 @@ namespace Services.MODEL {
             
             private System.Data.DataColumn columnPriceAccount;
             
-            private V_orderMainRowChangeEventHandler auw;
+            private V_orderMainRowChangeEventHandler rowChangingHandler;
             
-            private V_orderMainRowChangeEventHandler aux;
+            private V_orderMainRowChangeEventHandler rowChangedHandler;
             
-            private V_orderMainRowChangeEventHandler auy;
+            private V_orderMainRowChangeEventHandler rowDeletingHandler;
             
-            private V_orderMainRowChangeEventHandler auz;
+            private V_orderMainRowChangeEventHandler rowDeletedHandler;
             
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]

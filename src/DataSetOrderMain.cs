@@ -1012,14 +1012,14 @@ namespace Services.MODEL {
                 add {
                     // Delegate.Combine returns a new delegate, so the field must be reassigned.
                     // Combining with a null field yields just the new handler.
-                    this.auw = ((V_orderMainRowChangeEventHandler)(global::System.Delegate.Combine(this.auw, value)));
+                    this.rowChangingHandler = ((V_orderMainRowChangeEventHandler)(global::System.Delegate.Combine(this.rowChangingHandler, value)));
                 }
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
                     // Removing a handler that was never added leaves the delegate unchanged.
                     // Removing the last one sets the field to null, so code that raises the event
                     // must check for null first.
-                    this.auw = ((V_orderMainRowChangeEventHandler)(global::System.Delegate.Remove(this.auw, value)));
+                    this.rowChangingHandler = ((V_orderMainRowChangeEventHandler)(global::System.Delegate.Remove(this.rowChangingHandler, value)));
                 }
             }
             
@@ -1030,11 +1030,11 @@ namespace Services.MODEL {
             public event V_orderMainRowChangeEventHandler V_orderMainRowChanged {
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.aux = ((V_orderMainRowChangeEventHandler)(global::System.Delegate.Combine(this.aux, value)));
+                    this.rowChangedHandler = ((V_orderMainRowChangeEventHandler)(global::System.Delegate.Combine(this.rowChangedHandler, value)));
                 }
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.aux = ((V_orderMainRowChangeEventHandler)(global::System.Delegate.Remove(this.aux, value)));
+                    this.rowChangedHandler = ((V_orderMainRowChangeEventHandler)(global::System.Delegate.Remove(this.rowChangedHandler, value)));
                 }
             }
             
@@ -1045,11 +1045,11 @@ namespace Services.MODEL {
             public event V_orderMainRowChangeEventHandler V_orderMainRowDeleting {
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.auy = ((V_orderMainRowChangeEventHandler)(global::System.Delegate.Combine(this.auy, value)));
+                    this.rowDeletingHandler = ((V_orderMainRowChangeEventHandler)(global::System.Delegate.Combine(this.rowDeletingHandler, value)));
                 }
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.auy = ((V_orderMainRowChangeEventHandler)(global::System.Delegate.Remove(this.auy, value)));
+                    this.rowDeletingHandler = ((V_orderMainRowChangeEventHandler)(global::System.Delegate.Remove(this.rowDeletingHandler, value)));
                 }
             }
             
@@ -1061,11 +1061,11 @@ namespace Services.MODEL {
             public event V_orderMainRowChangeEventHandler V_orderMainRowDeleted {
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.auz = ((V_orderMainRowChangeEventHandler)(global::System.Delegate.Combine(this.auz, value)));
+                    this.rowDeletedHandler = ((V_orderMainRowChangeEventHandler)(global::System.Delegate.Combine(this.rowDeletedHandler, value)));
                 }
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.auz = ((V_orderMainRowChangeEventHandler)(global::System.Delegate.Remove(this.auz, value)));
+                    this.rowDeletedHandler = ((V_orderMainRowChangeEventHandler)(global::System.Delegate.Remove(this.rowDeletedHandler, value)));
                 }
             }
             

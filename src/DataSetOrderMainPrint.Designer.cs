@@ -29,8 +29,8 @@ namespace Services.MODEL {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.aux != null)) {
-                    this.aux(this, new V_orderMainRowChangeEvent(((V_orderMainRow)(e.Row)), e.Action));
+                if ((this.rowChangedHandler != null)) {
+                    this.rowChangedHandler(this, new V_orderMainRowChangeEvent(((V_orderMainRow)(e.Row)), e.Action));
                 }
             }
 
@@ -38,8 +38,8 @@ namespace Services.MODEL {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.auw != null)) {
-                    this.auw(this, new V_orderMainRowChangeEvent(((V_orderMainRow)(e.Row)), e.Action));
+                if ((this.rowChangingHandler != null)) {
+                    this.rowChangingHandler(this, new V_orderMainRowChangeEvent(((V_orderMainRow)(e.Row)), e.Action));
                 }
             }
 
@@ -47,8 +47,8 @@ namespace Services.MODEL {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.auz != null)) {
-                    this.auz(this, new V_orderMainRowChangeEvent(((V_orderMainRow)(e.Row)), e.Action));
+                if ((this.rowDeletedHandler != null)) {
+                    this.rowDeletedHandler(this, new V_orderMainRowChangeEvent(((V_orderMainRow)(e.Row)), e.Action));
                 }
             }
 
@@ -56,8 +56,8 @@ namespace Services.MODEL {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.auy != null)) {
-                    this.auy(this, new V_orderMainRowChangeEvent(((V_orderMainRow)(e.Row)), e.Action));
+                if ((this.rowDeletingHandler != null)) {
+                    this.rowDeletingHandler(this, new V_orderMainRowChangeEvent(((V_orderMainRow)(e.Row)), e.Action));
                 }
             }
             

@@ -386,10 +386,10 @@ namespace Services.MODEL {
       private global::System.Data.DataColumn columnSumGrossWeight;
       private global::System.Data.DataColumn columnInStockinventory;
       private global::System.Data.DataColumn columnOldInStockinventory;
-      private V_orderMainRowChangeEventHandler bgc;
-      private V_orderMainRowChangeEventHandler bgd;
-      private V_orderMainRowChangeEventHandler bge;
-      private V_orderMainRowChangeEventHandler bgf;
+      private V_orderMainRowChangeEventHandler rowChangingHandler;
+      private V_orderMainRowChangeEventHandler rowChangedHandler;
+      private V_orderMainRowChangeEventHandler rowDeletingHandler;
+      private V_orderMainRowChangeEventHandler rowDeletedHandler;
       [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
       public V_orderMainDataTable() {
         this.TableName = "V_orderMain";
@@ -1249,41 +1249,41 @@ namespace Services.MODEL {
       public event V_orderMainRowChangeEventHandler V_orderMainRowChanging {
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         add {
-          this.bgc += value;
+          this.rowChangingHandler += value;
         }
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         remove {
-          this.bgc -= value;
+          this.rowChangingHandler -= value;
         }
       }
       public event V_orderMainRowChangeEventHandler V_orderMainRowChanged {
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         add {
-          this.bgd += value;
+          this.rowChangedHandler += value;
         }
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         remove {
-          this.bgd -= value;
+          this.rowChangedHandler -= value;
         }
       }
       public event V_orderMainRowChangeEventHandler V_orderMainRowDeleting {
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         add {
-          this.bge += value;
+          this.rowDeletingHandler += value;
         }
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         remove {
-          this.bge -= value;
+          this.rowDeletingHandler -= value;
         }
       }
       public event V_orderMainRowChangeEventHandler V_orderMainRowDeleted {
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         add {
-          this.bgf += value;
+          this.rowDeletedHandler += value;
         }
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         remove {
-          this.bgf -= value;
+          this.rowDeletedHandler -= value;
         }
       }
       [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -160,32 +160,32 @@ namespace Services.MODEL {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.acu != null)) {
-                    this.acu(this, new V_Report_OverlandCargoTurnover_GoodsRowChangeEvent(((V_Report_OverlandCargoTurnover_GoodsRow)(e.Row)), e.Action));
+                if ((this.rowChangedHandler != null)) {
+                    this.rowChangedHandler(this, new V_Report_OverlandCargoTurnover_GoodsRowChangeEvent(((V_Report_OverlandCargoTurnover_GoodsRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.act != null)) {
-                    this.act(this, new V_Report_OverlandCargoTurnover_GoodsRowChangeEvent(((V_Report_OverlandCargoTurnover_GoodsRow)(e.Row)), e.Action));
+                if ((this.rowChangingHandler != null)) {
+                    this.rowChangingHandler(this, new V_Report_OverlandCargoTurnover_GoodsRowChangeEvent(((V_Report_OverlandCargoTurnover_GoodsRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.acw != null)) {
-                    this.acw(this, new V_Report_OverlandCargoTurnover_GoodsRowChangeEvent(((V_Report_OverlandCargoTurnover_GoodsRow)(e.Row)), e.Action));
+                if ((this.rowDeletedHandler != null)) {
+                    this.rowDeletedHandler(this, new V_Report_OverlandCargoTurnover_GoodsRowChangeEvent(((V_Report_OverlandCargoTurnover_GoodsRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.acv != null)) {
-                    this.acv(this, new V_Report_OverlandCargoTurnover_GoodsRowChangeEvent(((V_Report_OverlandCargoTurnover_GoodsRow)(e.Row)), e.Action));
+                if ((this.rowDeletingHandler != null)) {
+                    this.rowDeletingHandler(this, new V_Report_OverlandCargoTurnover_GoodsRowChangeEvent(((V_Report_OverlandCargoTurnover_GoodsRow)(e.Row)), e.Action));
                 }
             }
             

@@ -1094,13 +1094,13 @@ namespace Services.MODEL {
 
             private global::System.Data.DataColumn columnConsigneeCIQCode;
 
-            private V_Report_OverlandCargoTurnover_GoodsRowChangeEventHandler act;
+            private V_Report_OverlandCargoTurnover_GoodsRowChangeEventHandler rowChangingHandler;
 
-            private V_Report_OverlandCargoTurnover_GoodsRowChangeEventHandler acu;
+            private V_Report_OverlandCargoTurnover_GoodsRowChangeEventHandler rowChangedHandler;
 
-            private V_Report_OverlandCargoTurnover_GoodsRowChangeEventHandler acv;
+            private V_Report_OverlandCargoTurnover_GoodsRowChangeEventHandler rowDeletingHandler;
 
-            private V_Report_OverlandCargoTurnover_GoodsRowChangeEventHandler acw;
+            private V_Report_OverlandCargoTurnover_GoodsRowChangeEventHandler rowDeletedHandler;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public V_Report_OverlandCargoTurnover_GoodsDataTable() {
@@ -1571,44 +1571,44 @@ namespace Services.MODEL {
             public event V_Report_OverlandCargoTurnover_GoodsRowChangeEventHandler V_Report_OverlandCargoTurnover_GoodsRowChanging {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.act += value;
+                    this.rowChangingHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.act -= value;
+                    this.rowChangingHandler -= value;
                 }
             }
             
             public event V_Report_OverlandCargoTurnover_GoodsRowChangeEventHandler V_Report_OverlandCargoTurnover_GoodsRowChanged {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.acu += value;
+                    this.rowChangedHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.acu -= value;
+                    this.rowChangedHandler -= value;
                 }
             }
             
             public event V_Report_OverlandCargoTurnover_GoodsRowChangeEventHandler V_Report_OverlandCargoTurnover_GoodsRowDeleting {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.acv += value;
+                    this.rowDeletingHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.acv -= value;
+                    this.rowDeletingHandler -= value;
                 }
             }
             
             public event V_Report_OverlandCargoTurnover_GoodsRowChangeEventHandler V_Report_OverlandCargoTurnover_GoodsRowDeleted {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.acw += value;
+                    this.rowDeletedHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.acw -= value;
+                    this.rowDeletedHandler -= value;
                 }
             }
 

@@ -2678,13 +2678,13 @@ namespace Services.MODEL {
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class V_pactWarehouseServiceDataTable : global::System.Data.TypedTableBase<V_pactWarehouseServiceRow> {
             
-            private V_pactWarehouseServiceRowChangeEventHandler ah;
+            private V_pactWarehouseServiceRowChangeEventHandler rowChangingHandler;
 
-            private V_pactWarehouseServiceRowChangeEventHandler ai;
+            private V_pactWarehouseServiceRowChangeEventHandler rowChangedHandler;
 
-            private V_pactWarehouseServiceRowChangeEventHandler aj;
+            private V_pactWarehouseServiceRowChangeEventHandler rowDeletingHandler;
 
-            private V_pactWarehouseServiceRowChangeEventHandler ak;
+            private V_pactWarehouseServiceRowChangeEventHandler rowDeletedHandler;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public V_pactWarehouseServiceDataTable() {
@@ -2734,44 +2734,44 @@ namespace Services.MODEL {
             public event V_pactWarehouseServiceRowChangeEventHandler V_pactWarehouseServiceRowChanging {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.ah += value;
+                    this.rowChangingHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.ah -= value;
+                    this.rowChangingHandler -= value;
                 }
             }
 
             public event V_pactWarehouseServiceRowChangeEventHandler V_pactWarehouseServiceRowChanged {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.ai += value;
+                    this.rowChangedHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.ai -= value;
+                    this.rowChangedHandler -= value;
                 }
             }
 
             public event V_pactWarehouseServiceRowChangeEventHandler V_pactWarehouseServiceRowDeleting {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.aj += value;
+                    this.rowDeletingHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.aj -= value;
+                    this.rowDeletingHandler -= value;
                 }
             }
 
             public event V_pactWarehouseServiceRowChangeEventHandler V_pactWarehouseServiceRowDeleted {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.ak += value;
+                    this.rowDeletedHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.ak -= value;
+                    this.rowDeletedHandler -= value;
                 }
             }
 
@@ -2827,32 +2827,32 @@ namespace Services.MODEL {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.ai != null)) {
-                    this.ai(this, new V_pactWarehouseServiceRowChangeEvent(((V_pactWarehouseServiceRow)(e.Row)), e.Action));
+                if ((this.rowChangedHandler != null)) {
+                    this.rowChangedHandler(this, new V_pactWarehouseServiceRowChangeEvent(((V_pactWarehouseServiceRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.ah != null)) {
-                    this.ah(this, new V_pactWarehouseServiceRowChangeEvent(((V_pactWarehouseServiceRow)(e.Row)), e.Action));
+                if ((this.rowChangingHandler != null)) {
+                    this.rowChangingHandler(this, new V_pactWarehouseServiceRowChangeEvent(((V_pactWarehouseServiceRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.ak != null)) {
-                    this.ak(this, new V_pactWarehouseServiceRowChangeEvent(((V_pactWarehouseServiceRow)(e.Row)), e.Action));
+                if ((this.rowDeletedHandler != null)) {
+                    this.rowDeletedHandler(this, new V_pactWarehouseServiceRowChangeEvent(((V_pactWarehouseServiceRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.aj != null)) {
-                    this.aj(this, new V_pactWarehouseServiceRowChangeEvent(((V_pactWarehouseServiceRow)(e.Row)), e.Action));
+                if ((this.rowDeletingHandler != null)) {
+                    this.rowDeletingHandler(this, new V_pactWarehouseServiceRowChangeEvent(((V_pactWarehouseServiceRow)(e.Row)), e.Action));
                 }
             }
             

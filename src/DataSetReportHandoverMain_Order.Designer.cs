@@ -379,13 +379,13 @@ namespace Services.MODEL {
 
             private global::System.Data.DataColumn columnOrderCode;
 
-            private Table5RowChangeEventHandler bra;
+            private Table5RowChangeEventHandler rowChangingHandler;
 
-            private Table5RowChangeEventHandler brb;
+            private Table5RowChangeEventHandler rowChangedHandler;
 
-            private Table5RowChangeEventHandler brc;
+            private Table5RowChangeEventHandler rowDeletingHandler;
 
-            private Table5RowChangeEventHandler brd;
+            private Table5RowChangeEventHandler rowDeletedHandler;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public Table5DataTable() {
@@ -456,44 +456,44 @@ namespace Services.MODEL {
             public event Table5RowChangeEventHandler Table5RowChanging {
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.bra += value;
+                    this.rowChangingHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.bra -= value;
+                    this.rowChangingHandler -= value;
                 }
             }
             
             public event Table5RowChangeEventHandler Table5RowChanged {
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.brb += value;
+                    this.rowChangedHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.brb -= value;
+                    this.rowChangedHandler -= value;
                 }
             }
             
             public event Table5RowChangeEventHandler Table5RowDeleting {
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.brc += value;
+                    this.rowDeletingHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.brc -= value;
+                    this.rowDeletingHandler -= value;
                 }
             }
             
             public event Table5RowChangeEventHandler Table5RowDeleted {
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.brd += value;
+                    this.rowDeletedHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.brd -= value;
+                    this.rowDeletedHandler -= value;
                 }
             }
 
@@ -562,32 +562,32 @@ namespace Services.MODEL {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.brb != null)) {
-                    this.brb(this, new Table5RowChangeEvent(((Table5Row)(e.Row)), e.Action));
+                if ((this.rowChangedHandler != null)) {
+                    this.rowChangedHandler(this, new Table5RowChangeEvent(((Table5Row)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.bra != null)) {
-                    this.bra(this, new Table5RowChangeEvent(((Table5Row)(e.Row)), e.Action));
+                if ((this.rowChangingHandler != null)) {
+                    this.rowChangingHandler(this, new Table5RowChangeEvent(((Table5Row)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.brd != null)) {
-                    this.brd(this, new Table5RowChangeEvent(((Table5Row)(e.Row)), e.Action));
+                if ((this.rowDeletedHandler != null)) {
+                    this.rowDeletedHandler(this, new Table5RowChangeEvent(((Table5Row)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.brc != null)) {
-                    this.brc(this, new Table5RowChangeEvent(((Table5Row)(e.Row)), e.Action));
+                if ((this.rowDeletingHandler != null)) {
+                    this.rowDeletingHandler(this, new Table5RowChangeEvent(((Table5Row)(e.Row)), e.Action));
                 }
             }
             

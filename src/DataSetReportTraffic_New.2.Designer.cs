@@ -51,44 +51,44 @@ namespace Services.MODEL {
             public event T_reportTranffic_DetailsRowChangeEventHandler T_reportTranffic_DetailsRowChanging {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.awk += value;
+                    this.rowChangingHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.awk -= value;
+                    this.rowChangingHandler -= value;
                 }
             }
             
             public event T_reportTranffic_DetailsRowChangeEventHandler T_reportTranffic_DetailsRowChanged {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.awl += value;
+                    this.rowChangedHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.awl -= value;
+                    this.rowChangedHandler -= value;
                 }
             }
             
             public event T_reportTranffic_DetailsRowChangeEventHandler T_reportTranffic_DetailsRowDeleting {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.awm += value;
+                    this.rowDeletingHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.awm -= value;
+                    this.rowDeletingHandler -= value;
                 }
             }
             
             public event T_reportTranffic_DetailsRowChangeEventHandler T_reportTranffic_DetailsRowDeleted {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.awn += value;
+                    this.rowDeletedHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.awn -= value;
+                    this.rowDeletedHandler -= value;
                 }
             }
             
@@ -236,32 +236,32 @@ namespace Services.MODEL {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.awl != null)) {
-                    this.awl(this, new T_reportTranffic_DetailsRowChangeEvent(((T_reportTranffic_DetailsRow)(e.Row)), e.Action));
+                if ((this.rowChangedHandler != null)) {
+                    this.rowChangedHandler(this, new T_reportTranffic_DetailsRowChangeEvent(((T_reportTranffic_DetailsRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.awk != null)) {
-                    this.awk(this, new T_reportTranffic_DetailsRowChangeEvent(((T_reportTranffic_DetailsRow)(e.Row)), e.Action));
+                if ((this.rowChangingHandler != null)) {
+                    this.rowChangingHandler(this, new T_reportTranffic_DetailsRowChangeEvent(((T_reportTranffic_DetailsRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.awn != null)) {
-                    this.awn(this, new T_reportTranffic_DetailsRowChangeEvent(((T_reportTranffic_DetailsRow)(e.Row)), e.Action));
+                if ((this.rowDeletedHandler != null)) {
+                    this.rowDeletedHandler(this, new T_reportTranffic_DetailsRowChangeEvent(((T_reportTranffic_DetailsRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.awm != null)) {
-                    this.awm(this, new T_reportTranffic_DetailsRowChangeEvent(((T_reportTranffic_DetailsRow)(e.Row)), e.Action));
+                if ((this.rowDeletingHandler != null)) {
+                    this.rowDeletingHandler(this, new T_reportTranffic_DetailsRowChangeEvent(((T_reportTranffic_DetailsRow)(e.Row)), e.Action));
                 }
             }
             
@@ -497,13 +497,13 @@ namespace Services.MODEL {
             
             private global::System.Data.DataColumn columnSumNetWeight;
             
-            private T_reportTranffic_MainRowChangeEventHandler awo;
+            private T_reportTranffic_MainRowChangeEventHandler rowChangingHandler;
             
-            private T_reportTranffic_MainRowChangeEventHandler awp;
+            private T_reportTranffic_MainRowChangeEventHandler rowChangedHandler;
             
-            private T_reportTranffic_MainRowChangeEventHandler awq;
+            private T_reportTranffic_MainRowChangeEventHandler rowDeletingHandler;
             
-            private T_reportTranffic_MainRowChangeEventHandler awr;
+            private T_reportTranffic_MainRowChangeEventHandler rowDeletedHandler;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public T_reportTranffic_MainDataTable() {
@@ -1099,44 +1099,44 @@ namespace Services.MODEL {
             public event T_reportTranffic_MainRowChangeEventHandler T_reportTranffic_MainRowChanging {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.awo += value;
+                    this.rowChangingHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.awo -= value;
+                    this.rowChangingHandler -= value;
                 }
             }
             
             public event T_reportTranffic_MainRowChangeEventHandler T_reportTranffic_MainRowChanged {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.awp += value;
+                    this.rowChangedHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.awp -= value;
+                    this.rowChangedHandler -= value;
                 }
             }
             
             public event T_reportTranffic_MainRowChangeEventHandler T_reportTranffic_MainRowDeleting {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.awq += value;
+                    this.rowDeletingHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.awq -= value;
+                    this.rowDeletingHandler -= value;
                 }
             }
             
             public event T_reportTranffic_MainRowChangeEventHandler T_reportTranffic_MainRowDeleted {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.awr += value;
+                    this.rowDeletedHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.awr -= value;
+                    this.rowDeletedHandler -= value;
                 }
             }
             

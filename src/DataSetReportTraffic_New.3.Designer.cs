@@ -282,32 +282,32 @@ namespace Services.MODEL {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.awp != null)) {
-                    this.awp(this, new T_reportTranffic_MainRowChangeEvent(((T_reportTranffic_MainRow)(e.Row)), e.Action));
+                if ((this.rowChangedHandler != null)) {
+                    this.rowChangedHandler(this, new T_reportTranffic_MainRowChangeEvent(((T_reportTranffic_MainRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.awo != null)) {
-                    this.awo(this, new T_reportTranffic_MainRowChangeEvent(((T_reportTranffic_MainRow)(e.Row)), e.Action));
+                if ((this.rowChangingHandler != null)) {
+                    this.rowChangingHandler(this, new T_reportTranffic_MainRowChangeEvent(((T_reportTranffic_MainRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.awr != null)) {
-                    this.awr(this, new T_reportTranffic_MainRowChangeEvent(((T_reportTranffic_MainRow)(e.Row)), e.Action));
+                if ((this.rowDeletedHandler != null)) {
+                    this.rowDeletedHandler(this, new T_reportTranffic_MainRowChangeEvent(((T_reportTranffic_MainRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.awq != null)) {
-                    this.awq(this, new T_reportTranffic_MainRowChangeEvent(((T_reportTranffic_MainRow)(e.Row)), e.Action));
+                if ((this.rowDeletingHandler != null)) {
+                    this.rowDeletingHandler(this, new T_reportTranffic_MainRowChangeEvent(((T_reportTranffic_MainRow)(e.Row)), e.Action));
                 }
             }
             

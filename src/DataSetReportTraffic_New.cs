@@ -500,13 +500,13 @@ namespace Services.MODEL {
             /// events. They are raised from the OnRow overrides with the row already cast to the
             /// typed row.
             /// </summary>
-            private T_reportTranffic_DetailsRowChangeEventHandler awk;
+            private T_reportTranffic_DetailsRowChangeEventHandler rowChangingHandler;
             
-            private T_reportTranffic_DetailsRowChangeEventHandler awl;
+            private T_reportTranffic_DetailsRowChangeEventHandler rowChangedHandler;
             
-            private T_reportTranffic_DetailsRowChangeEventHandler awm;
+            private T_reportTranffic_DetailsRowChangeEventHandler rowDeletingHandler;
             
-            private T_reportTranffic_DetailsRowChangeEventHandler awn;
+            private T_reportTranffic_DetailsRowChangeEventHandler rowDeletedHandler;
             
             /// <summary>
             /// BeginInit and EndInit around InitClass defer constraint checks until all the columns

@@ -33,10 +33,10 @@ namespace Services.MODEL {
             private DataColumn columnMinPrice;
             private DataColumn columnAddPrice;
             private DataColumn columnItmClass;
-            private T_CsPortGoodsAddValueDetailRowChangeEventHandler auc;
-            private T_CsPortGoodsAddValueDetailRowChangeEventHandler aud;
-            private T_CsPortGoodsAddValueDetailRowChangeEventHandler aue;
-            private T_CsPortGoodsAddValueDetailRowChangeEventHandler auf;
+            private T_CsPortGoodsAddValueDetailRowChangeEventHandler rowChangingHandler;
+            private T_CsPortGoodsAddValueDetailRowChangeEventHandler rowChangedHandler;
+            private T_CsPortGoodsAddValueDetailRowChangeEventHandler rowDeletingHandler;
+            private T_CsPortGoodsAddValueDetailRowChangeEventHandler rowDeletedHandler;
 
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public T_CsPortGoodsAddValueDetailDataTable() {
@@ -261,44 +261,44 @@ namespace Services.MODEL {
             public event T_CsPortGoodsAddValueDetailRowChangeEventHandler T_CsPortGoodsAddValueDetailRowChanging {
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.auc += value;
+                    this.rowChangingHandler += value;
                 }
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.auc -= value;
+                    this.rowChangingHandler -= value;
                 }
             }
 
             public event T_CsPortGoodsAddValueDetailRowChangeEventHandler T_CsPortGoodsAddValueDetailRowChanged {
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.aud += value;
+                    this.rowChangedHandler += value;
                 }
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.aud -= value;
+                    this.rowChangedHandler -= value;
                 }
             }
 
             public event T_CsPortGoodsAddValueDetailRowChangeEventHandler T_CsPortGoodsAddValueDetailRowDeleting {
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.aue += value;
+                    this.rowDeletingHandler += value;
                 }
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.aue -= value;
+                    this.rowDeletingHandler -= value;
                 }
             }
 
             public event T_CsPortGoodsAddValueDetailRowChangeEventHandler T_CsPortGoodsAddValueDetailRowDeleted {
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.auf += value;
+                    this.rowDeletedHandler += value;
                 }
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.auf -= value;
+                    this.rowDeletedHandler -= value;
                 }
             }
 
@@ -474,32 +474,32 @@ namespace Services.MODEL {
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.aud != null)) {
-                    this.aud(this, new T_CsPortGoodsAddValueDetailRowChangeEvent(((T_CsPortGoodsAddValueDetailRow)(e.Row)), e.Action));
+                if ((this.rowChangedHandler != null)) {
+                    this.rowChangedHandler(this, new T_CsPortGoodsAddValueDetailRowChangeEvent(((T_CsPortGoodsAddValueDetailRow)(e.Row)), e.Action));
                 }
             }
 
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.auc != null)) {
-                    this.auc(this, new T_CsPortGoodsAddValueDetailRowChangeEvent(((T_CsPortGoodsAddValueDetailRow)(e.Row)), e.Action));
+                if ((this.rowChangingHandler != null)) {
+                    this.rowChangingHandler(this, new T_CsPortGoodsAddValueDetailRowChangeEvent(((T_CsPortGoodsAddValueDetailRow)(e.Row)), e.Action));
                 }
             }
 
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.auf != null)) {
-                    this.auf(this, new T_CsPortGoodsAddValueDetailRowChangeEvent(((T_CsPortGoodsAddValueDetailRow)(e.Row)), e.Action));
+                if ((this.rowDeletedHandler != null)) {
+                    this.rowDeletedHandler(this, new T_CsPortGoodsAddValueDetailRowChangeEvent(((T_CsPortGoodsAddValueDetailRow)(e.Row)), e.Action));
                 }
             }
 
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.aue != null)) {
-                    this.aue(this, new T_CsPortGoodsAddValueDetailRowChangeEvent(((T_CsPortGoodsAddValueDetailRow)(e.Row)), e.Action));
+                if ((this.rowDeletingHandler != null)) {
+                    this.rowDeletingHandler(this, new T_CsPortGoodsAddValueDetailRowChangeEvent(((T_CsPortGoodsAddValueDetailRow)(e.Row)), e.Action));
                 }
             }
 

@@ -46,13 +46,13 @@ namespace Services.MODEL
 
             private DataColumn columnArank;
 
-            private T_baseReceivableAndCostBalanceItemOKRowChangeEventHandler vy;
+            private T_baseReceivableAndCostBalanceItemOKRowChangeEventHandler rowChangingHandler;
 
-            private T_baseReceivableAndCostBalanceItemOKRowChangeEventHandler vz;
+            private T_baseReceivableAndCostBalanceItemOKRowChangeEventHandler rowChangedHandler;
 
-            private T_baseReceivableAndCostBalanceItemOKRowChangeEventHandler wa;
+            private T_baseReceivableAndCostBalanceItemOKRowChangeEventHandler rowDeletingHandler;
 
-            private T_baseReceivableAndCostBalanceItemOKRowChangeEventHandler wb;
+            private T_baseReceivableAndCostBalanceItemOKRowChangeEventHandler rowDeletedHandler;
 
             [DebuggerNonUserCodeAttribute()]
             public T_baseReceivableAndCostBalanceItemOKDataTable()
@@ -249,12 +249,12 @@ namespace Services.MODEL
                 [MethodImpl(MethodImplOptions.Synchronized)]
                 add
                 {
-                    this.vy = ((T_baseReceivableAndCostBalanceItemOKRowChangeEventHandler)(System.Delegate.Combine(this.vy, value)));
+                    this.rowChangingHandler = ((T_baseReceivableAndCostBalanceItemOKRowChangeEventHandler)(System.Delegate.Combine(this.rowChangingHandler, value)));
                 }
                 [MethodImpl(MethodImplOptions.Synchronized)]
                 remove
                 {
-                    this.vy = ((T_baseReceivableAndCostBalanceItemOKRowChangeEventHandler)(System.Delegate.Remove(this.vy, value)));
+                    this.rowChangingHandler = ((T_baseReceivableAndCostBalanceItemOKRowChangeEventHandler)(System.Delegate.Remove(this.rowChangingHandler, value)));
                 }
             }
 
@@ -263,12 +263,12 @@ namespace Services.MODEL
                 [MethodImpl(MethodImplOptions.Synchronized)]
                 add
                 {
-                    this.vz = ((T_baseReceivableAndCostBalanceItemOKRowChangeEventHandler)(System.Delegate.Combine(this.vz, value)));
+                    this.rowChangedHandler = ((T_baseReceivableAndCostBalanceItemOKRowChangeEventHandler)(System.Delegate.Combine(this.rowChangedHandler, value)));
                 }
                 [MethodImpl(MethodImplOptions.Synchronized)]
                 remove
                 {
-                    this.vz = ((T_baseReceivableAndCostBalanceItemOKRowChangeEventHandler)(System.Delegate.Remove(this.vz, value)));
+                    this.rowChangedHandler = ((T_baseReceivableAndCostBalanceItemOKRowChangeEventHandler)(System.Delegate.Remove(this.rowChangedHandler, value)));
                 }
             }
 
@@ -277,12 +277,12 @@ namespace Services.MODEL
                 [MethodImpl(MethodImplOptions.Synchronized)]
                 add
                 {
-                    this.wa = ((T_baseReceivableAndCostBalanceItemOKRowChangeEventHandler)(System.Delegate.Combine(this.wa, value)));
+                    this.rowDeletingHandler = ((T_baseReceivableAndCostBalanceItemOKRowChangeEventHandler)(System.Delegate.Combine(this.rowDeletingHandler, value)));
                 }
                 [MethodImpl(MethodImplOptions.Synchronized)]
                 remove
                 {
-                    this.wa = ((T_baseReceivableAndCostBalanceItemOKRowChangeEventHandler)(System.Delegate.Remove(this.wa, value)));
+                    this.rowDeletingHandler = ((T_baseReceivableAndCostBalanceItemOKRowChangeEventHandler)(System.Delegate.Remove(this.rowDeletingHandler, value)));
                 }
             }
 
@@ -291,12 +291,12 @@ namespace Services.MODEL
                 [MethodImpl(MethodImplOptions.Synchronized)]
                 add
                 {
-                    this.wb = ((T_baseReceivableAndCostBalanceItemOKRowChangeEventHandler)(System.Delegate.Combine(this.wb, value)));
+                    this.rowDeletedHandler = ((T_baseReceivableAndCostBalanceItemOKRowChangeEventHandler)(System.Delegate.Combine(this.rowDeletedHandler, value)));
                 }
                 [MethodImpl(MethodImplOptions.Synchronized)]
                 remove
                 {
-                    this.wb = ((T_baseReceivableAndCostBalanceItemOKRowChangeEventHandler)(System.Delegate.Remove(this.wb, value)));
+                    this.rowDeletedHandler = ((T_baseReceivableAndCostBalanceItemOKRowChangeEventHandler)(System.Delegate.Remove(this.rowDeletedHandler, value)));
                 }
             }
 
@@ -423,9 +423,9 @@ namespace Services.MODEL
             protected override void OnRowChanged(DataRowChangeEventArgs e)
             {
                 base.OnRowChanged(e);
-                if ((this.vz != null))
+                if ((this.rowChangedHandler != null))
                 {
-                    this.vz(this, new T_baseReceivableAndCostBalanceItemOKRowChangeEvent(((T_baseReceivableAndCostBalanceItemOKRow)(e.Row)), e.Action));
+                    this.rowChangedHandler(this, new T_baseReceivableAndCostBalanceItemOKRowChangeEvent(((T_baseReceivableAndCostBalanceItemOKRow)(e.Row)), e.Action));
                 }
             }
 
@@ -433,9 +433,9 @@ namespace Services.MODEL
             protected override void OnRowChanging(DataRowChangeEventArgs e)
             {
                 base.OnRowChanging(e);
-                if ((this.vy != null))
+                if ((this.rowChangingHandler != null))
                 {
-                    this.vy(this, new T_baseReceivableAndCostBalanceItemOKRowChangeEvent(((T_baseReceivableAndCostBalanceItemOKRow)(e.Row)), e.Action));
+                    this.rowChangingHandler(this, new T_baseReceivableAndCostBalanceItemOKRowChangeEvent(((T_baseReceivableAndCostBalanceItemOKRow)(e.Row)), e.Action));
                 }
             }
 
@@ -443,9 +443,9 @@ namespace Services.MODEL
             protected override void OnRowDeleted(DataRowChangeEventArgs e)
             {
                 base.OnRowDeleted(e);
-                if ((this.wb != null))
+                if ((this.rowDeletedHandler != null))
                 {
-                    this.wb(this, new T_baseReceivableAndCostBalanceItemOKRowChangeEvent(((T_baseReceivableAndCostBalanceItemOKRow)(e.Row)), e.Action));
+                    this.rowDeletedHandler(this, new T_baseReceivableAndCostBalanceItemOKRowChangeEvent(((T_baseReceivableAndCostBalanceItemOKRow)(e.Row)), e.Action));
                 }
             }
 
@@ -453,9 +453,9 @@ namespace Services.MODEL
             protected override void OnRowDeleting(DataRowChangeEventArgs e)
             {
                 base.OnRowDeleting(e);
-                if ((this.wa != null))
+                if ((this.rowDeletingHandler != null))
                 {
-                    this.wa(this, new T_baseReceivableAndCostBalanceItemOKRowChangeEvent(((T_baseReceivableAndCostBalanceItemOKRow)(e.Row)), e.Action));
+                    this.rowDeletingHandler(this, new T_baseReceivableAndCostBalanceItemOKRowChangeEvent(((T_baseReceivableAndCostBalanceItemOKRow)(e.Row)), e.Action));
                 }
             }
 

@@ -56,13 +56,13 @@ namespace Services.MODEL {
 
             private global::System.Data.DataColumn columnTransFirstBalanceCustomerName;
 
-            private V_traffic_TranshipDetailsRowChangeEventHandler bcw;
+            private V_traffic_TranshipDetailsRowChangeEventHandler rowChangingHandler;
 
-            private V_traffic_TranshipDetailsRowChangeEventHandler bcx;
+            private V_traffic_TranshipDetailsRowChangeEventHandler rowChangedHandler;
 
-            private V_traffic_TranshipDetailsRowChangeEventHandler bcy;
+            private V_traffic_TranshipDetailsRowChangeEventHandler rowDeletingHandler;
 
-            private V_traffic_TranshipDetailsRowChangeEventHandler bcz;
+            private V_traffic_TranshipDetailsRowChangeEventHandler rowDeletedHandler;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public V_traffic_TranshipDetailsDataTable() {
@@ -286,37 +286,37 @@ namespace Services.MODEL {
             
             public event V_traffic_TranshipDetailsRowChangeEventHandler V_traffic_TranshipDetailsRowChanging {
                 add {
-                    this.bcw += value;
+                    this.rowChangingHandler += value;
                 }
                 remove {
-                    this.bcw -= value;
+                    this.rowChangingHandler -= value;
                 }
             }
             
             public event V_traffic_TranshipDetailsRowChangeEventHandler V_traffic_TranshipDetailsRowChanged {
                 add {
-                    this.bcx += value;
+                    this.rowChangedHandler += value;
                 }
                 remove {
-                    this.bcx -= value;
+                    this.rowChangedHandler -= value;
                 }
             }
 
             public event V_traffic_TranshipDetailsRowChangeEventHandler V_traffic_TranshipDetailsRowDeleting {
                 add {
-                    this.bcy += value;
+                    this.rowDeletingHandler += value;
                 }
                 remove {
-                    this.bcy -= value;
+                    this.rowDeletingHandler -= value;
                 }
             }
 
             public event V_traffic_TranshipDetailsRowChangeEventHandler V_traffic_TranshipDetailsRowDeleted {
                 add {
-                    this.bcz += value;
+                    this.rowDeletedHandler += value;
                 }
                 remove {
-                    this.bcz -= value;
+                    this.rowDeletedHandler -= value;
                 }
             }
 
@@ -487,32 +487,32 @@ namespace Services.MODEL {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.bcx != null)) {
-                    this.bcx(this, new V_traffic_TranshipDetailsRowChangeEvent(((V_traffic_TranshipDetailsRow)(e.Row)), e.Action));
+                if ((this.rowChangedHandler != null)) {
+                    this.rowChangedHandler(this, new V_traffic_TranshipDetailsRowChangeEvent(((V_traffic_TranshipDetailsRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.bcw != null)) {
-                    this.bcw(this, new V_traffic_TranshipDetailsRowChangeEvent(((V_traffic_TranshipDetailsRow)(e.Row)), e.Action));
+                if ((this.rowChangingHandler != null)) {
+                    this.rowChangingHandler(this, new V_traffic_TranshipDetailsRowChangeEvent(((V_traffic_TranshipDetailsRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.bcz != null)) {
-                    this.bcz(this, new V_traffic_TranshipDetailsRowChangeEvent(((V_traffic_TranshipDetailsRow)(e.Row)), e.Action));
+                if ((this.rowDeletedHandler != null)) {
+                    this.rowDeletedHandler(this, new V_traffic_TranshipDetailsRowChangeEvent(((V_traffic_TranshipDetailsRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.bcy != null)) {
-                    this.bcy(this, new V_traffic_TranshipDetailsRowChangeEvent(((V_traffic_TranshipDetailsRow)(e.Row)), e.Action));
+                if ((this.rowDeletingHandler != null)) {
+                    this.rowDeletingHandler(this, new V_traffic_TranshipDetailsRowChangeEvent(((V_traffic_TranshipDetailsRow)(e.Row)), e.Action));
                 }
             }
             
@@ -700,13 +700,9 @@ namespace Services.MODEL {
             
             private global::System.Data.DataColumn columnCarNumberChangedTimes;
             
-            private V_Attemper_PlantVehicleMainRowChangeEventHandler bda;
 
-            private V_Attemper_PlantVehicleMainRowChangeEventHandler bdb;
 
-            private V_Attemper_PlantVehicleMainRowChangeEventHandler bdc;
 
-            private V_Attemper_PlantVehicleMainRowChangeEventHandler bdd;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public V_Attemper_PlantVehicleMainDataTable() {

@@ -789,13 +789,13 @@ namespace Services.MODEL {
 
             private global::System.Data.DataColumn columnModifyDate;
 
-            private T_custExisting_Linkman_SocietyRowChangeEventHandler io;
+            private T_custExisting_Linkman_SocietyRowChangeEventHandler rowChangingHandler;
 
-            private T_custExisting_Linkman_SocietyRowChangeEventHandler ip;
+            private T_custExisting_Linkman_SocietyRowChangeEventHandler rowChangedHandler;
 
-            private T_custExisting_Linkman_SocietyRowChangeEventHandler iq;
+            private T_custExisting_Linkman_SocietyRowChangeEventHandler rowDeletingHandler;
 
-            private T_custExisting_Linkman_SocietyRowChangeEventHandler ir;
+            private T_custExisting_Linkman_SocietyRowChangeEventHandler rowDeletedHandler;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public T_custExisting_Linkman_SocietyDataTable() {
@@ -930,11 +930,11 @@ namespace Services.MODEL {
             public event T_custExisting_Linkman_SocietyRowChangeEventHandler T_custExisting_Linkman_SocietyRowChanging {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.io = ((T_custExisting_Linkman_SocietyRowChangeEventHandler)global::System.Delegate.Combine(this.io, value));
+                    this.rowChangingHandler = ((T_custExisting_Linkman_SocietyRowChangeEventHandler)global::System.Delegate.Combine(this.rowChangingHandler, value));
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.io = ((T_custExisting_Linkman_SocietyRowChangeEventHandler)global::System.Delegate.Remove(this.io, value));
+                    this.rowChangingHandler = ((T_custExisting_Linkman_SocietyRowChangeEventHandler)global::System.Delegate.Remove(this.rowChangingHandler, value));
                 }
             }
 
@@ -942,11 +942,11 @@ namespace Services.MODEL {
             public event T_custExisting_Linkman_SocietyRowChangeEventHandler T_custExisting_Linkman_SocietyRowChanged {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.ip = ((T_custExisting_Linkman_SocietyRowChangeEventHandler)global::System.Delegate.Combine(this.ip, value));
+                    this.rowChangedHandler = ((T_custExisting_Linkman_SocietyRowChangeEventHandler)global::System.Delegate.Combine(this.rowChangedHandler, value));
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.ip = ((T_custExisting_Linkman_SocietyRowChangeEventHandler)global::System.Delegate.Remove(this.ip, value));
+                    this.rowChangedHandler = ((T_custExisting_Linkman_SocietyRowChangeEventHandler)global::System.Delegate.Remove(this.rowChangedHandler, value));
                 }
             }
 
@@ -954,11 +954,11 @@ namespace Services.MODEL {
             public event T_custExisting_Linkman_SocietyRowChangeEventHandler T_custExisting_Linkman_SocietyRowDeleting {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.iq = ((T_custExisting_Linkman_SocietyRowChangeEventHandler)global::System.Delegate.Combine(this.iq, value));
+                    this.rowDeletingHandler = ((T_custExisting_Linkman_SocietyRowChangeEventHandler)global::System.Delegate.Combine(this.rowDeletingHandler, value));
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.iq = ((T_custExisting_Linkman_SocietyRowChangeEventHandler)global::System.Delegate.Remove(this.iq, value));
+                    this.rowDeletingHandler = ((T_custExisting_Linkman_SocietyRowChangeEventHandler)global::System.Delegate.Remove(this.rowDeletingHandler, value));
                 }
             }
 
@@ -966,11 +966,11 @@ namespace Services.MODEL {
             public event T_custExisting_Linkman_SocietyRowChangeEventHandler T_custExisting_Linkman_SocietyRowDeleted {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.ir = ((T_custExisting_Linkman_SocietyRowChangeEventHandler)global::System.Delegate.Combine(this.ir, value));
+                    this.rowDeletedHandler = ((T_custExisting_Linkman_SocietyRowChangeEventHandler)global::System.Delegate.Combine(this.rowDeletedHandler, value));
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.ir = ((T_custExisting_Linkman_SocietyRowChangeEventHandler)global::System.Delegate.Remove(this.ir, value));
+                    this.rowDeletedHandler = ((T_custExisting_Linkman_SocietyRowChangeEventHandler)global::System.Delegate.Remove(this.rowDeletedHandler, value));
                 }
             }
 
@@ -1087,32 +1087,32 @@ namespace Services.MODEL {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.ip != null)) {
-                    this.ip(this, new T_custExisting_Linkman_SocietyRowChangeEvent(((T_custExisting_Linkman_SocietyRow)(e.Row)), e.Action));
+                if ((this.rowChangedHandler != null)) {
+                    this.rowChangedHandler(this, new T_custExisting_Linkman_SocietyRowChangeEvent(((T_custExisting_Linkman_SocietyRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.io != null)) {
-                    this.io(this, new T_custExisting_Linkman_SocietyRowChangeEvent(((T_custExisting_Linkman_SocietyRow)(e.Row)), e.Action));
+                if ((this.rowChangingHandler != null)) {
+                    this.rowChangingHandler(this, new T_custExisting_Linkman_SocietyRowChangeEvent(((T_custExisting_Linkman_SocietyRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.ir != null)) {
-                    this.ir(this, new T_custExisting_Linkman_SocietyRowChangeEvent(((T_custExisting_Linkman_SocietyRow)(e.Row)), e.Action));
+                if ((this.rowDeletedHandler != null)) {
+                    this.rowDeletedHandler(this, new T_custExisting_Linkman_SocietyRowChangeEvent(((T_custExisting_Linkman_SocietyRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.iq != null)) {
-                    this.iq(this, new T_custExisting_Linkman_SocietyRowChangeEvent(((T_custExisting_Linkman_SocietyRow)(e.Row)), e.Action));
+                if ((this.rowDeletingHandler != null)) {
+                    this.rowDeletingHandler(this, new T_custExisting_Linkman_SocietyRowChangeEvent(((T_custExisting_Linkman_SocietyRow)(e.Row)), e.Action));
                 }
             }
             

@@ -460,13 +460,13 @@ namespace Services.MODEL {
 
             private global::System.Data.DataColumn columnMainBusinessUserName;
 
-            private V_Vedition_LatentCustLinkManRowChangeEventHandler hv;
+            private V_Vedition_LatentCustLinkManRowChangeEventHandler rowChangingHandler;
 
-            private V_Vedition_LatentCustLinkManRowChangeEventHandler hw;
+            private V_Vedition_LatentCustLinkManRowChangeEventHandler rowChangedHandler;
 
-            private V_Vedition_LatentCustLinkManRowChangeEventHandler hx;
+            private V_Vedition_LatentCustLinkManRowChangeEventHandler rowDeletingHandler;
 
-            private V_Vedition_LatentCustLinkManRowChangeEventHandler hy;
+            private V_Vedition_LatentCustLinkManRowChangeEventHandler rowDeletedHandler;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public V_Vedition_LatentCustLinkManDataTable() {
@@ -699,11 +699,11 @@ namespace Services.MODEL {
             public event V_Vedition_LatentCustLinkManRowChangeEventHandler V_Vedition_LatentCustLinkManRowChanging {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.hv = ((V_Vedition_LatentCustLinkManRowChangeEventHandler)global::System.Delegate.Combine(this.hv, value));
+                    this.rowChangingHandler = ((V_Vedition_LatentCustLinkManRowChangeEventHandler)global::System.Delegate.Combine(this.rowChangingHandler, value));
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.hv = ((V_Vedition_LatentCustLinkManRowChangeEventHandler)global::System.Delegate.Remove(this.hv, value));
+                    this.rowChangingHandler = ((V_Vedition_LatentCustLinkManRowChangeEventHandler)global::System.Delegate.Remove(this.rowChangingHandler, value));
                 }
             }
             
@@ -711,11 +711,11 @@ namespace Services.MODEL {
             public event V_Vedition_LatentCustLinkManRowChangeEventHandler V_Vedition_LatentCustLinkManRowChanged {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.hw = ((V_Vedition_LatentCustLinkManRowChangeEventHandler)global::System.Delegate.Combine(this.hw, value));
+                    this.rowChangedHandler = ((V_Vedition_LatentCustLinkManRowChangeEventHandler)global::System.Delegate.Combine(this.rowChangedHandler, value));
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.hw = ((V_Vedition_LatentCustLinkManRowChangeEventHandler)global::System.Delegate.Remove(this.hw, value));
+                    this.rowChangedHandler = ((V_Vedition_LatentCustLinkManRowChangeEventHandler)global::System.Delegate.Remove(this.rowChangedHandler, value));
                 }
             }
             
@@ -723,11 +723,11 @@ namespace Services.MODEL {
             public event V_Vedition_LatentCustLinkManRowChangeEventHandler V_Vedition_LatentCustLinkManRowDeleting {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.hx = ((V_Vedition_LatentCustLinkManRowChangeEventHandler)global::System.Delegate.Combine(this.hx, value));
+                    this.rowDeletingHandler = ((V_Vedition_LatentCustLinkManRowChangeEventHandler)global::System.Delegate.Combine(this.rowDeletingHandler, value));
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.hx = ((V_Vedition_LatentCustLinkManRowChangeEventHandler)global::System.Delegate.Remove(this.hx, value));
+                    this.rowDeletingHandler = ((V_Vedition_LatentCustLinkManRowChangeEventHandler)global::System.Delegate.Remove(this.rowDeletingHandler, value));
                 }
             }
             
@@ -735,11 +735,11 @@ namespace Services.MODEL {
             public event V_Vedition_LatentCustLinkManRowChangeEventHandler V_Vedition_LatentCustLinkManRowDeleted {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.hy = ((V_Vedition_LatentCustLinkManRowChangeEventHandler)global::System.Delegate.Combine(this.hy, value));
+                    this.rowDeletedHandler = ((V_Vedition_LatentCustLinkManRowChangeEventHandler)global::System.Delegate.Combine(this.rowDeletedHandler, value));
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.hy = ((V_Vedition_LatentCustLinkManRowChangeEventHandler)global::System.Delegate.Remove(this.hy, value));
+                    this.rowDeletedHandler = ((V_Vedition_LatentCustLinkManRowChangeEventHandler)global::System.Delegate.Remove(this.rowDeletedHandler, value));
                 }
             }
             
@@ -930,32 +930,32 @@ namespace Services.MODEL {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.hw != null)) {
-                    this.hw(this, new V_Vedition_LatentCustLinkManRowChangeEvent(((V_Vedition_LatentCustLinkManRow)(e.Row)), e.Action));
+                if ((this.rowChangedHandler != null)) {
+                    this.rowChangedHandler(this, new V_Vedition_LatentCustLinkManRowChangeEvent(((V_Vedition_LatentCustLinkManRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.hv != null)) {
-                    this.hv(this, new V_Vedition_LatentCustLinkManRowChangeEvent(((V_Vedition_LatentCustLinkManRow)(e.Row)), e.Action));
+                if ((this.rowChangingHandler != null)) {
+                    this.rowChangingHandler(this, new V_Vedition_LatentCustLinkManRowChangeEvent(((V_Vedition_LatentCustLinkManRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.hy != null)) {
-                    this.hy(this, new V_Vedition_LatentCustLinkManRowChangeEvent(((V_Vedition_LatentCustLinkManRow)(e.Row)), e.Action));
+                if ((this.rowDeletedHandler != null)) {
+                    this.rowDeletedHandler(this, new V_Vedition_LatentCustLinkManRowChangeEvent(((V_Vedition_LatentCustLinkManRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.hx != null)) {
-                    this.hx(this, new V_Vedition_LatentCustLinkManRowChangeEvent(((V_Vedition_LatentCustLinkManRow)(e.Row)), e.Action));
+                if ((this.rowDeletingHandler != null)) {
+                    this.rowDeletingHandler(this, new V_Vedition_LatentCustLinkManRowChangeEvent(((V_Vedition_LatentCustLinkManRow)(e.Row)), e.Action));
                 }
             }
             

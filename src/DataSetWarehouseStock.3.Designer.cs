@@ -577,55 +577,55 @@ namespace Services.MODEL {
                 }
             }
             
-            private V_Warehouse_StockRowChangeEventHandler abf;
+            private V_Warehouse_StockRowChangeEventHandler rowChangingHandler;
             
-            private V_Warehouse_StockRowChangeEventHandler abg;
+            private V_Warehouse_StockRowChangeEventHandler rowChangedHandler;
             
-            private V_Warehouse_StockRowChangeEventHandler abh;
+            private V_Warehouse_StockRowChangeEventHandler rowDeletingHandler;
             
-            private V_Warehouse_StockRowChangeEventHandler abi;
+            private V_Warehouse_StockRowChangeEventHandler rowDeletedHandler;
             
             public event V_Warehouse_StockRowChangeEventHandler V_Warehouse_StockRowChanging {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.abf += value;
+                    this.rowChangingHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.abf -= value;
+                    this.rowChangingHandler -= value;
                 }
             }
             
             public event V_Warehouse_StockRowChangeEventHandler V_Warehouse_StockRowChanged {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.abg += value;
+                    this.rowChangedHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.abg -= value;
+                    this.rowChangedHandler -= value;
                 }
             }
             
             public event V_Warehouse_StockRowChangeEventHandler V_Warehouse_StockRowDeleting {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.abh += value;
+                    this.rowDeletingHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.abh -= value;
+                    this.rowDeletingHandler -= value;
                 }
             }
             
             public event V_Warehouse_StockRowChangeEventHandler V_Warehouse_StockRowDeleted {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.abi += value;
+                    this.rowDeletedHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.abi -= value;
+                    this.rowDeletedHandler -= value;
                 }
             }
             

@@ -607,32 +607,32 @@ namespace Services.MODEL {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.abg != null)) {
-                    this.abg(this, new V_Warehouse_StockRowChangeEvent(((V_Warehouse_StockRow)(e.Row)), e.Action));
+                if ((this.rowChangedHandler != null)) {
+                    this.rowChangedHandler(this, new V_Warehouse_StockRowChangeEvent(((V_Warehouse_StockRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.abf != null)) {
-                    this.abf(this, new V_Warehouse_StockRowChangeEvent(((V_Warehouse_StockRow)(e.Row)), e.Action));
+                if ((this.rowChangingHandler != null)) {
+                    this.rowChangingHandler(this, new V_Warehouse_StockRowChangeEvent(((V_Warehouse_StockRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.abi != null)) {
-                    this.abi(this, new V_Warehouse_StockRowChangeEvent(((V_Warehouse_StockRow)(e.Row)), e.Action));
+                if ((this.rowDeletedHandler != null)) {
+                    this.rowDeletedHandler(this, new V_Warehouse_StockRowChangeEvent(((V_Warehouse_StockRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.abh != null)) {
-                    this.abh(this, new V_Warehouse_StockRowChangeEvent(((V_Warehouse_StockRow)(e.Row)), e.Action));
+                if ((this.rowDeletingHandler != null)) {
+                    this.rowDeletingHandler(this, new V_Warehouse_StockRowChangeEvent(((V_Warehouse_StockRow)(e.Row)), e.Action));
                 }
             }
             

@@ -255,32 +255,32 @@ namespace Services.MODEL {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.ee != null)) {
-                    this.ee(this, new V_WayBillCommand_TPRowChangeEvent(((V_WayBillCommand_TPRow)(e.Row)), e.Action));
+                if ((this.rowChangedHandler != null)) {
+                    this.rowChangedHandler(this, new V_WayBillCommand_TPRowChangeEvent(((V_WayBillCommand_TPRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.ed != null)) {
-                    this.ed(this, new V_WayBillCommand_TPRowChangeEvent(((V_WayBillCommand_TPRow)(e.Row)), e.Action));
+                if ((this.rowChangingHandler != null)) {
+                    this.rowChangingHandler(this, new V_WayBillCommand_TPRowChangeEvent(((V_WayBillCommand_TPRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.eg != null)) {
-                    this.eg(this, new V_WayBillCommand_TPRowChangeEvent(((V_WayBillCommand_TPRow)(e.Row)), e.Action));
+                if ((this.rowDeletedHandler != null)) {
+                    this.rowDeletedHandler(this, new V_WayBillCommand_TPRowChangeEvent(((V_WayBillCommand_TPRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.ef != null)) {
-                    this.ef(this, new V_WayBillCommand_TPRowChangeEvent(((V_WayBillCommand_TPRow)(e.Row)), e.Action));
+                if ((this.rowDeletingHandler != null)) {
+                    this.rowDeletingHandler(this, new V_WayBillCommand_TPRowChangeEvent(((V_WayBillCommand_TPRow)(e.Row)), e.Action));
                 }
             }
             

@@ -172,13 +172,13 @@ namespace Services.MODEL {
 
             private global::System.Data.DataColumn columnIsIntegration;
 
-            private V_WayBillCommand_TPRowChangeEventHandler ed;
+            private V_WayBillCommand_TPRowChangeEventHandler rowChangingHandler;
 
-            private V_WayBillCommand_TPRowChangeEventHandler ee;
+            private V_WayBillCommand_TPRowChangeEventHandler rowChangedHandler;
 
-            private V_WayBillCommand_TPRowChangeEventHandler ef;
+            private V_WayBillCommand_TPRowChangeEventHandler rowDeletingHandler;
 
-            private V_WayBillCommand_TPRowChangeEventHandler eg;
+            private V_WayBillCommand_TPRowChangeEventHandler rowDeletedHandler;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public V_WayBillCommand_TPDataTable() {
@@ -781,44 +781,44 @@ namespace Services.MODEL {
             public event V_WayBillCommand_TPRowChangeEventHandler V_WayBillCommand_TPRowChanging {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.ed += value;
+                    this.rowChangingHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.ed -= value;
+                    this.rowChangingHandler -= value;
                 }
             }
             
             public event V_WayBillCommand_TPRowChangeEventHandler V_WayBillCommand_TPRowChanged {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.ee += value;
+                    this.rowChangedHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.ee -= value;
+                    this.rowChangedHandler -= value;
                 }
             }
             
             public event V_WayBillCommand_TPRowChangeEventHandler V_WayBillCommand_TPRowDeleting {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.ef += value;
+                    this.rowDeletingHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.ef -= value;
+                    this.rowDeletingHandler -= value;
                 }
             }
             
             public event V_WayBillCommand_TPRowChangeEventHandler V_WayBillCommand_TPRowDeleted {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.eg += value;
+                    this.rowDeletedHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.eg -= value;
+                    this.rowDeletedHandler -= value;
                 }
             }
             

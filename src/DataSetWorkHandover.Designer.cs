@@ -462,13 +462,13 @@ namespace Services.MODEL {
 
             private global::System.Data.DataColumn columnRemark;
 
-            private V_WorkHandover_Copy_mainRowChangeEventHandler aqb;
+            private V_WorkHandover_Copy_mainRowChangeEventHandler rowChangingHandler;
 
-            private V_WorkHandover_Copy_mainRowChangeEventHandler aqc;
+            private V_WorkHandover_Copy_mainRowChangeEventHandler rowChangedHandler;
 
-            private V_WorkHandover_Copy_mainRowChangeEventHandler aqd;
+            private V_WorkHandover_Copy_mainRowChangeEventHandler rowDeletingHandler;
 
-            private V_WorkHandover_Copy_mainRowChangeEventHandler aqe;
+            private V_WorkHandover_Copy_mainRowChangeEventHandler rowDeletedHandler;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public V_WorkHandover_Copy_mainDataTable() {
@@ -882,44 +882,44 @@ namespace Services.MODEL {
             public event V_WorkHandover_Copy_mainRowChangeEventHandler V_WorkHandover_Copy_mainRowChanging {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.aqb += value;
+                    this.rowChangingHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.aqb -= value;
+                    this.rowChangingHandler -= value;
                 }
             }
             
             public event V_WorkHandover_Copy_mainRowChangeEventHandler V_WorkHandover_Copy_mainRowChanged {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.aqc += value;
+                    this.rowChangedHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.aqc -= value;
+                    this.rowChangedHandler -= value;
                 }
             }
             
             public event V_WorkHandover_Copy_mainRowChangeEventHandler V_WorkHandover_Copy_mainRowDeleting {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.aqd += value;
+                    this.rowDeletingHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.aqd -= value;
+                    this.rowDeletingHandler -= value;
                 }
             }
             
             public event V_WorkHandover_Copy_mainRowChangeEventHandler V_WorkHandover_Copy_mainRowDeleted {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.aqe += value;
+                    this.rowDeletedHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.aqe -= value;
+                    this.rowDeletedHandler -= value;
                 }
             }
             
@@ -1223,32 +1223,32 @@ namespace Services.MODEL {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.aqc != null)) {
-                    this.aqc(this, new V_WorkHandover_Copy_mainRowChangeEvent(((V_WorkHandover_Copy_mainRow)(e.Row)), e.Action));
+                if ((this.rowChangedHandler != null)) {
+                    this.rowChangedHandler(this, new V_WorkHandover_Copy_mainRowChangeEvent(((V_WorkHandover_Copy_mainRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.aqb != null)) {
-                    this.aqb(this, new V_WorkHandover_Copy_mainRowChangeEvent(((V_WorkHandover_Copy_mainRow)(e.Row)), e.Action));
+                if ((this.rowChangingHandler != null)) {
+                    this.rowChangingHandler(this, new V_WorkHandover_Copy_mainRowChangeEvent(((V_WorkHandover_Copy_mainRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.aqe != null)) {
-                    this.aqe(this, new V_WorkHandover_Copy_mainRowChangeEvent(((V_WorkHandover_Copy_mainRow)(e.Row)), e.Action));
+                if ((this.rowDeletedHandler != null)) {
+                    this.rowDeletedHandler(this, new V_WorkHandover_Copy_mainRowChangeEvent(((V_WorkHandover_Copy_mainRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.aqd != null)) {
-                    this.aqd(this, new V_WorkHandover_Copy_mainRowChangeEvent(((V_WorkHandover_Copy_mainRow)(e.Row)), e.Action));
+                if ((this.rowDeletingHandler != null)) {
+                    this.rowDeletingHandler(this, new V_WorkHandover_Copy_mainRowChangeEvent(((V_WorkHandover_Copy_mainRow)(e.Row)), e.Action));
                 }
             }
             
